@@ -1303,6 +1303,69 @@ namespace SETLINE
         }
 
         /// <summary>
+        /// Sends trame_emiss on the FTDI USB link, DTR raised only when bus is false, as
+        /// PortSerie_Write does on the serial link.
+        /// </summary>
+        private unsafe static void USB_Write(bool bus, byte nombre_octet)
+        {
+            System.UInt32 ecrits = 0;
+            if (bus == false)
+                FT_SetDtr(USB_Port[index_periph]);
+            else
+                FT_ClrDtr(USB_Port[index_periph]);
+            fixed (byte* pbuffer = trame_emiss)
+            {
+                FT_Write(USB_Port[index_periph], pbuffer, nombre_octet, ref ecrits);
+            }
+        }
+
+        /// <summary>
+        /// Gathers the USB reply into trame_recept until a frame with a valid CRC from the slave
+        /// that was asked is in (trame_recue), or the reply time of the serial link runs out.
+        /// </summary>
+        private unsafe static void USB_Read()
+        {
+            int l = 0;
+            System.UInt32 RxBytes = 0, TxBytes = 0, EventStatus = 0, lus = 0;
+            sortie_erreur.Change(400 + 52 * (trame_emiss[4] * 256 + trame_emiss[5]), -1);
+            while (fContinue && Running == 2)
+            {
+                FT_GetStatus(USB_Port[index_periph], ref RxBytes, ref TxBytes, ref EventStatus);
+                if (RxBytes == 0 || l + RxBytes > 256)
+                {
+                    Thread.Sleep(1);
+                    continue;
+                }
+                fixed (byte* pbuffer = &trame_recept[l])
+                {
+                    FT_Read(USB_Port[index_periph], pbuffer, RxBytes, ref lus);
+                }
+                l += (int)lus;
+                FT_GetStatus(USB_Port[index_periph], ref RxBytes, ref TxBytes, ref EventStatus);
+                if (RxBytes == 0 && l > 1)
+                {
+                    int CRC = 65535;
+                    for (int bcl = 0; bcl < l - 2; bcl++)
+                    {
+                        CRC = CRC ^ trame_recept[bcl];
+                        for (int bcl2 = 0; bcl2 <= 7; bcl2++)
+                            CRC = (CRC & 1) != 0 ? (CRC >> 1) ^ 0xA001 : CRC >> 1;
+                    }
+                    if ((CRC & 0xFF) == trame_recept[l - 2] && (CRC >> 8) == trame_recept[l - 1] && trame_recept[0] == trame_emiss[0])
+                    {
+                        fContinue = false;
+                        trame_recue = true;
+                    }
+                    else if (trame_recept[0] != trame_emiss[0])
+                    {
+                        l = 0;
+                    }
+                }
+            }
+            sortie_erreur.Change(-1, -1);
+        }
+
+        /// <summary>
         /// Turns the RTU frame in trame_emiss into a Modbus TCP frame, in place.
         /// </summary>
         private static void ETH_Write(bool bus, byte nombre_octet)
