@@ -28,7 +28,7 @@ namespace SETLINE
             this.Controls.Add(Web_aide);
 
             Reference_aide = "Defaut.html";
-            Web_aide.Navigate(Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\")) + @"\aide\" + Reference_aide, false);
+            Web_aide.Navigate(Application.StartupPath + @"\aide\" + Reference_aide, false);
 
             Pnl_taille.Left = 0;
             Pnl_taille.Width = this.Width;
@@ -92,14 +92,14 @@ namespace SETLINE
            {
                try
                {
-                   if (File.Exists(Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\")) + @"\aide\" + Page))
+                   if (File.Exists(Application.StartupPath + @"\aide\" + Page))
                    {
-                       Web_aide.Navigate(Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\")) + @"\aide\" + Page, false);
+                       Web_aide.Navigate(Application.StartupPath + @"\aide\" + Page, false);
 
                    }
                    else
                    {
-                       Web_aide.Navigate(Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\")) + @"\aide\" + "zero.html", false);
+                       Web_aide.Navigate(Application.StartupPath + @"\aide\" + "zero.html", false);
                    }
                }
                catch { }

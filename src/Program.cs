@@ -6,7 +6,7 @@ namespace SETLINE
     /// <summary>
     /// Depart du programme : la fenetre principale MDI, le fil de communication, l'aide et Start.
     /// </summary>
-    static class Program
+    public static class Program
     {
         [STAThread]
         static void Main()

@@ -805,7 +805,7 @@ namespace SETLINE
 			// tr_fr_en.ini sits next to the executable and is read in groups of three lines: a
 			// French term, its English term, and a separator line. The first and last characters
 			// of each term line are stripped, for example "[Vitesse]" becomes "Vitesse".
-			StreamReader Trad = new StreamReader(Application.ExecutablePath.Substring(0, (Application.ExecutablePath.LastIndexOf("\\"))) + "\\tr_fr_en.ini", System.Text.Encoding.Default);
+			StreamReader Trad = new StreamReader(Application.StartupPath + "\\tr_fr_en.ini", System.Text.Encoding.Default);
 			StreamWriter Trad_finale = new StreamWriter(fichier + "_trad", false, System.Text.Encoding.UTF8);
 			listBox1.Items.Clear();
 			listBox2.Items.Clear();
