@@ -256,7 +256,7 @@ namespace SETLINE
 
             Lbl_start_infos.BringToFront();
             Lbl_start_infos.Visible = true;
-			Ouvrir_configuration();
+			Ouvrir_configuration_2();
 
 			// Page 5 before calling "next" makes the measurement pages start again from the first.
 			Page_mesure = 5;

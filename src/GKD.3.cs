@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Drawing;
-using SourceForge.Win32;
-using SETLINE_UTIL;
+// using SourceForge.Win32; (namespace declared nowhere in the program; nothing in this file uses it)
+// using SETLINE_UTIL; (namespace declared nowhere in the program; nothing in this file uses it)
 
 namespace SETLINE
 {

@@ -529,13 +529,13 @@ namespace SETLINE
                     i += this.MAP_modbus_type[Convert.ToInt16(label2.Tag.ToString())] - 1;
                     continue;
                 }
-                // Offsets up to 0x2F97 come from Mapping, one byte each. Conversion errors leave
-                // the byte at zero.
+                // Offsets up to 0x2F97 come from Mapping, one byte each, placed from the start of
+                // this block's buffer. Conversion errors leave the byte at zero.
                 if (i < 0x2f98)
                 {
                     try
                     {
-                        buffer2[i - 0x2ebc] = (byte) this.Fcts.Decompose_en_float(this.Mapping[i - 0x2ebc]);
+                        buffer2[i - ((adresse_debut - 0x12) * 2)] = (byte) this.Fcts.Decompose_en_float(this.Mapping[i - 0x2ebc]);
                     }
                     catch
                     {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace BRALELOR
+namespace SETLINE
 {
 	public partial class GKD : System.Windows.Forms.Form
 	{

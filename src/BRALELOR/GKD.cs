@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.IO.Ports;
 
-namespace BRALELOR
+namespace SETLINE
 {
     public partial class GKD: Form
     {
@@ -65,9 +65,10 @@ namespace BRALELOR
             Compil_print(Lbl_parametres0.Text, false, "true", 0, 0);
             Compil_print("", false, "false", 0, 0);
 
-            // Character 11 of the designation decides whether the display and contrast lines
-            // apply. The designation must have at least 11 characters, or Substring throws.
-            if (Chx_designation.Text.Substring(10, 1) == "U")
+            // Character 9 of the designation ("U" in "GKD 9400U2") decides whether the display
+            // and contrast lines apply. The designation must have at least 9 characters, or
+            // Substring throws.
+            if (Chx_designation.Text.Substring(8, 1) == "U")
             {
                 Compil_print(Lbl_affichage.Text + " : " + Chx_affichage.Text, false, "false", 0, 0);
                 Compil_print(Lbl_contraste.Text + " : " + Chx_contraste.Text, false, "false", 1, (byte)(tps + 2));
@@ -95,7 +96,7 @@ namespace BRALELOR
             }
             else
             {
-                if (Chx_designation.Text.Substring(10, 1) == "U")
+                if (Chx_designation.Text.Substring(8, 1) == "U")
                 {
                     Slash_acces.Visible = true;
                     Chx_type_prog.Visible = true;

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 
-namespace BRALELOR
+namespace SETLINE
 {
     public partial class GKD : System.Windows.Forms.Form
     {
@@ -132,7 +132,7 @@ namespace BRALELOR
   private void Chx_connexion_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
   {
    // Lets the user pick the link type from the connexion list.
-   Configurer(Chx_connexion, Lbl_connexion.Text, 0, connexion);
+   Configurer(Chx_connexion, Lbl_connexion.Text, 0, connexion, 0, 0, 0, "");
 
   }
 
@@ -143,7 +143,7 @@ namespace BRALELOR
    // in the order of the connexion list.
    if(Chx_connexion.Text == connexion[0])
     {
-     Configurer(Chx_peripherique, Lbl_peripherique.Text, 0, Globale.Interfaces_Portserie);
+     Configurer(Chx_peripherique, Lbl_peripherique.Text, 0, Globale.Interfaces_Portserie, 0, 0, 0, "");
     }
    else if(Chx_connexion.Text == connexion[1])
     {
@@ -153,7 +153,7 @@ namespace BRALELOR
     {
      // The USB list is offered only when at least one interface was found.
      if(Globale.Interfaces_USB[0] != null)
-      {Configurer(Chx_peripherique, Lbl_peripherique.Text, 0, Globale.Interfaces_USB);
+      {Configurer(Chx_peripherique, Lbl_peripherique.Text, 0, Globale.Interfaces_USB, 0, 0, 0, "");
       }
     }
   }
