@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Setup;
+// using Setup; (namespace declared nowhere in the program; nothing in this file uses it)
 
 namespace SETLINE
 {

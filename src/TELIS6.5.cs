@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Globalization;		// CultureInfo
 using System.Resources;			// ResourceManager
-using TORNADO2;
+// using TORNADO2; (namespace declared nowhere in the program; nothing in this file uses it)
 #endregion
 
 namespace SETLINE

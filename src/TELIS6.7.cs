@@ -149,7 +149,7 @@ namespace SETLINE
         #region FONCTIONS CONFIGURATION : CANAL SA1
         private void Chx_limite_SA1_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_limite_SA1, Lbl_limite_SA1.Text, 0, Flag_OffOn);
+            Configurer(Chx_limite_SA1, Lbl_limite_SA1.Text, 0, Flag_OffOn, 0, 0, 0, "");
         }
         private void Chx_limite_basse_SA1_Click(object sender, System.EventArgs e)
         {
@@ -263,11 +263,11 @@ namespace SETLINE
         #region FONCTIONS CONFIGURATION : CANAL SA2
         private void Chx_affectation_SA2_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_affectation_SA2, Lbl_affectation_SA2.Text, 0, Affectation);
+            Configurer(Chx_affectation_SA2, Lbl_affectation_SA2.Text, 0, Affectation, 0, 0, 0, "");
         }
         private void Chx_calibre_SA2_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_calibre_SA2, Lbl_calibre_SA2.Text, 0, Calibre_SA);
+            Configurer(Chx_calibre_SA2, Lbl_calibre_SA2.Text, 0, Calibre_SA, 0, 0, 0, "");
         }
         private void Chx_depart_SA2_Click(object sender, System.EventArgs e)
         {
@@ -289,7 +289,7 @@ namespace SETLINE
         }
         private void Chx_limite_SA2_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_limite_SA2, Lbl_limite_SA2.Text, 0, Flag_OffOn);
+            Configurer(Chx_limite_SA2, Lbl_limite_SA2.Text, 0, Flag_OffOn, 0, 0, 0, "");
         }
         private void Chx_limite_basse_SA2_Click(object sender, System.EventArgs e)
         {
@@ -313,40 +313,40 @@ namespace SETLINE
         #region FONCTIONS CONFIGURATION : RELAIS RL1
         private void Chx_affectation_RL1_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_affectation_RL1, Lbl_affectation_RL1.Text, 0, Affectation);
+            Configurer(Chx_affectation_RL1, Lbl_affectation_RL1.Text, 0, Affectation, 0, 0, 0, "");
         }
         private void Chx_mode_RL1_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_mode_RL1, Lbl_mode_RL1.Text, 0, Mode_RL);
+            Configurer(Chx_mode_RL1, Lbl_mode_RL1.Text, 0, Mode_RL, 0, 0, 0, "");
         }
         private void Chx_indication_RL1_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_indication_RL1, Lbl_indication_RL1.Text, 0, Visu_alarme);
+            Configurer(Chx_indication_RL1, Lbl_indication_RL1.Text, 0, Visu_alarme, 0, 0, 0, "");
         }
         private void Chx_relais_RL1_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_relais_RL1, Lbl_relais_RL1.Text, 0, Relais_alarme);
+            Configurer(Chx_relais_RL1, Lbl_relais_RL1.Text, 0, Relais_alarme, 0, 0, 0, "");
         }
         private void Chx_hysteresis_RL1_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_hysteresis_RL1, Lbl_hysteresis_RL1.Text, 0, Hysteresis);
+            Configurer(Chx_hysteresis_RL1, Lbl_hysteresis_RL1.Text, 0, Hysteresis, 0, 0, 0, "");
         }
         private void Chx_tempo1_RL1_Click(object sender, System.EventArgs e)
         {
             // Both delays accept 0 to 250.
-            Configurer(Chx_tempo1_RL1, Lbl_tempos_RL1.Text, 1, null, 0, 250, 1);
+            Configurer(Chx_tempo1_RL1, Lbl_tempos_RL1.Text, 1, null, 0, 250, 1, "");
         }
         private void Chx_tempo2_RL1_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_tempo2_RL1, Lbl_tempos_RL1.Text, 1, null, 0, 250, 1);
+            Configurer(Chx_tempo2_RL1, Lbl_tempos_RL1.Text, 1, null, 0, 250, 1, "");
         }
         private void Chx_memo_alarme_RL1_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_memo_alarme_RL1, Lbl_memo_alarme_RL1.Text, 0, Flag_OffOn);
+            Configurer(Chx_memo_alarme_RL1, Lbl_memo_alarme_RL1.Text, 0, Flag_OffOn, 0, 0, 0, "");
         }
         private void Chx_memo_relais_RL1_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_memo_relais_RL1, Lbl_memo_relais_RL1.Text, 0, Flag_OffOn);
+            Configurer(Chx_memo_relais_RL1, Lbl_memo_relais_RL1.Text, 0, Flag_OffOn, 0, 0, 0, "");
         }
         private void Chx_virgule_seuil1_RL1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
@@ -356,7 +356,7 @@ namespace SETLINE
             // characters. Position i being "0" hides decimal choice i; null entries are taken to
             // be left out of the list.
             for (int i = 0; i < 4; i++) if (Affectation_settings[Fcts.Recup_index(Chx_affectation_RL1.Text, Affectation), 3].Substring(i, 1) == "0") tmp[i] = null;
-            Configurer(Chx_virgule_seuil1_RL1, Lbl_seuil1_RL1.Text, 0, tmp);
+            Configurer(Chx_virgule_seuil1_RL1, Lbl_seuil1_RL1.Text, 0, tmp, 0, 0, 0, "");
         }
         private void Chx_valeur_seuil1_RL1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
@@ -372,14 +372,14 @@ namespace SETLINE
             // Column 2 masks the exponent choices in the same way. Choices that stay get the unit
             // from column 5 appended, for example exponent text followed by the unit string.
             for (int i = 0; i < 4; i++) if (Affectation_settings[Fcts.Recup_index(Chx_affectation_RL1.Text, Affectation), 2].Substring(i, 1) == "0") tmp[i] = null; else tmp[i] += Affectation_settings[Fcts.Recup_index(Chx_affectation_RL1.Text, Affectation), 5];
-            Configurer(Chx_expo_seuil1_RL1, Lbl_seuil1_RL1.Text, 0, tmp);
+            Configurer(Chx_expo_seuil1_RL1, Lbl_seuil1_RL1.Text, 0, tmp, 0, 0, 0, "");
         }
         private void Chx_virgule_seuil2_RL1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             string[] tmp = new string[4];
             Virgule.CopyTo(tmp, 0);
             for (int i = 0; i < 4; i++) if (Affectation_settings[Fcts.Recup_index(Chx_affectation_RL1.Text, Affectation), 3].Substring(i, 1) == "0") tmp[i] = null;
-            Configurer(Chx_virgule_seuil2_RL1, Lbl_seuil2_RL1.Text, 0, tmp);
+            Configurer(Chx_virgule_seuil2_RL1, Lbl_seuil2_RL1.Text, 0, tmp, 0, 0, 0, "");
         }
         private void Chx_valeur_seuil2_RL1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
@@ -390,14 +390,14 @@ namespace SETLINE
             string[] tmp = new string[4];
             Exposant.CopyTo(tmp, 0);
             for (int i = 0; i < 4; i++) if (Affectation_settings[Fcts.Recup_index(Chx_affectation_RL1.Text, Affectation), 2].Substring(i, 1) == "0") tmp[i] = null; else tmp[i] += Affectation_settings[Fcts.Recup_index(Chx_affectation_RL1.Text, Affectation), 5];
-            Configurer(Chx_expo_seuil2_RL1, Lbl_seuil2_RL1.Text, 0, tmp);
+            Configurer(Chx_expo_seuil2_RL1, Lbl_seuil2_RL1.Text, 0, tmp, 0, 0, 0, "");
         }
         private void Chx_virgule_hyst_RL1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             string[] tmp = new string[4];
             Virgule.CopyTo(tmp, 0);
             for (int i = 0; i < 4; i++) if (Affectation_settings[Fcts.Recup_index(Chx_affectation_RL1.Text, Affectation), 3].Substring(i, 1) == "0") tmp[i] = null;
-            Configurer(Chx_virgule_hyst_RL1, Lbl_hysteresis_RL1.Text, 0, tmp);
+            Configurer(Chx_virgule_hyst_RL1, Lbl_hysteresis_RL1.Text, 0, tmp, 0, 0, 0, "");
         }
         private void Chx_valeur_hyst_RL1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
@@ -410,7 +410,7 @@ namespace SETLINE
             string[] tmp = new string[4];
             Exposant.CopyTo(tmp, 0);
             for (int i = 0; i < 4; i++) if (Affectation_settings[Fcts.Recup_index(Chx_affectation_RL1.Text, Affectation), 2].Substring(i, 1) == "0") tmp[i] = null; else tmp[i] += Affectation_settings[Fcts.Recup_index(Chx_affectation_RL1.Text, Affectation), 5];
-            Configurer(Chx_expo_hyst_RL1, Lbl_hysteresis_RL1.Text, 0, tmp);
+            Configurer(Chx_expo_hyst_RL1, Lbl_hysteresis_RL1.Text, 0, tmp, 0, 0, 0, "");
         }
         #endregion
         #region FONCTIONS CONFIGURATION : RELAIS RL2
@@ -418,46 +418,46 @@ namespace SETLINE
         {
             // The RL2 handlers are wired to LinkClicked, unlike RL1's Click handlers, but each
             // opens the same editor with the same lists.
-            Configurer(Chx_affectation_RL2, Lbl_affectation_RL2.Text, 0, Affectation);
+            Configurer(Chx_affectation_RL2, Lbl_affectation_RL2.Text, 0, Affectation, 0, 0, 0, "");
         }
         private void Chx_indication_RL2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(Chx_indication_RL2, Lbl_indication_RL2.Text, 0, Visu_alarme);
+            Configurer(Chx_indication_RL2, Lbl_indication_RL2.Text, 0, Visu_alarme, 0, 0, 0, "");
         }
         private void Chx_relais_RL2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(Chx_relais_RL2, Lbl_relais_RL2.Text, 0, Relais_alarme);
+            Configurer(Chx_relais_RL2, Lbl_relais_RL2.Text, 0, Relais_alarme, 0, 0, 0, "");
         }
         private void Chx_mode_RL2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(Chx_mode_RL2, Lbl_mode_RL2.Text, 0, Mode_RL);
+            Configurer(Chx_mode_RL2, Lbl_mode_RL2.Text, 0, Mode_RL, 0, 0, 0, "");
         }
         private void Chx_memo_alarme_RL2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(Chx_memo_alarme_RL2, Lbl_memo_alarme_RL2.Text, 0, Flag_OffOn);
+            Configurer(Chx_memo_alarme_RL2, Lbl_memo_alarme_RL2.Text, 0, Flag_OffOn, 0, 0, 0, "");
         }
         private void Chx_memo_relais_RL2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(Chx_memo_relais_RL2, Lbl_memo_relais_RL2.Text, 0, Flag_OffOn);
+            Configurer(Chx_memo_relais_RL2, Lbl_memo_relais_RL2.Text, 0, Flag_OffOn, 0, 0, 0, "");
         }
         private void Chx_tempo1_RL2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(Chx_tempo1_RL2, Lbl_tempos_RL2.Text, 1, null, 0, 250, 1);
+            Configurer(Chx_tempo1_RL2, Lbl_tempos_RL2.Text, 1, null, 0, 250, 1, "");
         }
         private void Chx_tempo2_RL2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(Chx_tempo2_RL2, Lbl_tempos_RL2.Text, 1, null, 0, 250, 1);
+            Configurer(Chx_tempo2_RL2, Lbl_tempos_RL2.Text, 1, null, 0, 250, 1, "");
         }
         private void Chx_hysteresis_RL2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(Chx_hysteresis_RL2, Lbl_hysteresis_RL2.Text, 0, Hysteresis);
+            Configurer(Chx_hysteresis_RL2, Lbl_hysteresis_RL2.Text, 0, Hysteresis, 0, 0, 0, "");
         }
         private void Chx_virgule_seuil1_RL2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             string[] tmp = new string[4];
             Virgule.CopyTo(tmp, 0);
             for (int i = 0; i < 4; i++) if (Affectation_settings[Fcts.Recup_index(Chx_affectation_RL2.Text, Affectation), 3].Substring(i, 1) == "0") tmp[i] = null;
-            Configurer(Chx_virgule_seuil1_RL2, Lbl_seuil1_RL2.Text, 0, tmp);
+            Configurer(Chx_virgule_seuil1_RL2, Lbl_seuil1_RL2.Text, 0, tmp, 0, 0, 0, "");
         }
         private void Chx_valeur_seuil1_RL2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
@@ -468,14 +468,14 @@ namespace SETLINE
             string[] tmp = new string[4];
             Exposant.CopyTo(tmp, 0);
             for (int i = 0; i < 4; i++) if (Affectation_settings[Fcts.Recup_index(Chx_affectation_RL2.Text, Affectation), 2].Substring(i, 1) == "0") tmp[i] = null; else tmp[i] += Affectation_settings[Fcts.Recup_index(Chx_affectation_RL2.Text, Affectation), 5];
-            Configurer(Chx_expo_seuil1_RL2, Lbl_seuil1_RL2.Text, 0, tmp);
+            Configurer(Chx_expo_seuil1_RL2, Lbl_seuil1_RL2.Text, 0, tmp, 0, 0, 0, "");
         }
         private void Chx_virgule_seuil2_RL2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             string[] tmp = new string[4];
             Virgule.CopyTo(tmp, 0);
             for (int i = 0; i < 4; i++) if (Affectation_settings[Fcts.Recup_index(Chx_affectation_RL2.Text, Affectation), 3].Substring(i, 1) == "0") tmp[i] = null;
-            Configurer(Chx_virgule_seuil2_RL2, Lbl_seuil2_RL2.Text, 0, tmp);
+            Configurer(Chx_virgule_seuil2_RL2, Lbl_seuil2_RL2.Text, 0, tmp, 0, 0, 0, "");
         }
         private void Chx_valeur_seuil2_RL2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
@@ -486,14 +486,14 @@ namespace SETLINE
             string[] tmp = new string[4];
             Exposant.CopyTo(tmp, 0);
             for (int i = 0; i < 4; i++) if (Affectation_settings[Fcts.Recup_index(Chx_affectation_RL2.Text, Affectation), 2].Substring(i, 1) == "0") tmp[i] = null; else tmp[i] += Affectation_settings[Fcts.Recup_index(Chx_affectation_RL2.Text, Affectation), 5];
-            Configurer(Chx_expo_seuil2_RL2, Lbl_seuil2_RL2.Text, 0, tmp);
+            Configurer(Chx_expo_seuil2_RL2, Lbl_seuil2_RL2.Text, 0, tmp, 0, 0, 0, "");
         }
         private void Chx_virgule_hyst_RL2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             string[] tmp = new string[4];
             Virgule.CopyTo(tmp, 0);
             for (int i = 0; i < 4; i++) if (Affectation_settings[Fcts.Recup_index(Chx_affectation_RL2.Text, Affectation), 3].Substring(i, 1) == "0") tmp[i] = null;
-            Configurer(Chx_virgule_hyst_RL2, Lbl_hysteresis_RL2.Text, 0, tmp);
+            Configurer(Chx_virgule_hyst_RL2, Lbl_hysteresis_RL2.Text, 0, tmp, 0, 0, 0, "");
         }
         private void Chx_valeur_hyst_RL2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
@@ -504,17 +504,17 @@ namespace SETLINE
             string[] tmp = new string[4];
             Exposant.CopyTo(tmp, 0);
             for (int i = 0; i < 4; i++) if (Affectation_settings[Fcts.Recup_index(Chx_affectation_RL2.Text, Affectation), 2].Substring(i, 1) == "0") tmp[i] = null; else tmp[i] += Affectation_settings[Fcts.Recup_index(Chx_affectation_RL2.Text, Affectation), 5];
-            Configurer(Chx_expo_hyst_RL2, Lbl_hysteresis_RL2.Text, 0, tmp);
+            Configurer(Chx_expo_hyst_RL2, Lbl_hysteresis_RL2.Text, 0, tmp, 0, 0, 0, "");
         }
         #endregion
         #region FONCTIONS CONFIGURATION : RELAIS RL3
         private void Chx_affectation_RL3_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_affectation_RL3, Lbl_affectation_RL3.Text, 0, Affectation);
+            Configurer(Chx_affectation_RL3, Lbl_affectation_RL3.Text, 0, Affectation, 0, 0, 0, "");
         }
         private void Chx_mode_RL3_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_mode_RL3, Lbl_mode_RL3.Text, 0, Mode_RL);
+            Configurer(Chx_mode_RL3, Lbl_mode_RL3.Text, 0, Mode_RL, 0, 0, 0, "");
         }
         #endregion
     }

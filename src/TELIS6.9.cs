@@ -478,14 +478,21 @@ namespace SETLINE
 							case 23:
 							case 66:
 							case 67:
+							case 88:
+							case 89:
+							case 110:
+							case 111:
+							case 132:
+							case 133:
 								if (lecture)
 								{
 									obj.Text = Fcts.Replace_valeur_num(Convert.ToString(Convert.ToInt16(valeur1)), 1, 0);
 								}
 								else
 								{
-									// These one-byte fields carry one decimal on the device, so
-									// 2.5 is sent as 25 and read back with one decimal shown.
+									// These one-byte fields (SA filter and the two delays of each
+									// relay) carry one decimal on the device, so 2.5 is sent as 25
+									// and read back with one decimal shown.
 									octets[0] = Convert.ToByte(Fcts.Decompose_en_float(valeur1) * 10f);
 								}
 								break;

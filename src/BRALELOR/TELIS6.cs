@@ -6,7 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 
 
-namespace BRALELOR
+namespace SETLINE
 {
     public partial class TELIS6 : Form
     {
@@ -302,11 +302,12 @@ namespace BRALELOR
 
 
                     int indexisc = 0;
-                    // Searches backwards from the line count for register 2202; index 0 is never
-                    // checked, so indexisc == 0 means not found.
+                    // Searches backwards from the line count for key 2300, the first mapping entry
+                    // Enregistrer_configuration_2 writes; index 0 is never checked, so indexisc == 0
+                    // means not found.
                     for (int k = LectureOK; k > 0; k--)
                     {                        
-                        if (MAPPINGLIEU[k] == "2202")
+                        if (MAPPINGLIEU[k] == "2300")
                         {
                             indexisc = k;
                             break;
@@ -314,9 +315,9 @@ namespace BRALELOR
                     }
 
                     LectureOK = 0;
-                    // Copies the 198 values that follow register 2202 in sorted order into
-                    // Mapping; slots past the array end or still null become "0", and all become
-                    // "0" when 2202 is missing.
+                    // Copies the 198 values from key 2300 on, in sorted order, into Mapping; slots
+                    // past the array end or still null become "0", and all become "0" when 2300 is
+                    // missing.
                     for (; LectureOK < 198; LectureOK++)
                     {
                         try
