@@ -1,7 +1,10 @@
+// These usings name namespaces nothing declares (Aide is a SETLINE class): left out of the build.
+#if false
 using Aide;
 using Affichage;
 using Affichage_45;
 using AKP_SPICTLSET;
+#endif
 using System;
 using System.IO;
 using System.IO.Compression;
@@ -12,8 +15,11 @@ using System.Windows.Forms;
 using System.Text;
 using SETLINE;
 
+// Namespaces nothing declares: left out of the build.
+#if false
 using Communication;
 using Fonction;
+#endif
 using System.Diagnostics;
 
 namespace SETLINE
@@ -326,11 +332,11 @@ namespace SETLINE
 			Lbl_start_infos.Visible = true;
 
 			//Ouverture de la configuration en cours
-			Ouvrir_configuration();
+			Ouvrir_configuration_2();
 
 			//Redemarrage en mode normal suite à l'ouverture d'un fichier
 			Page_mesure = 5;
-			// Ouvrir_configuration hides the start label only when it loaded something; stepping
+			// Ouvrir_configuration_2 hides the start label only when it loaded something; stepping
 			// from page 5 with the "next" button then shows the first measurement page.
 			if (Lbl_start_infos.Visible == false)
 			{

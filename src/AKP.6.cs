@@ -279,9 +279,9 @@ namespace SETLINE
             // Chx_resolution in Resolution_t. Index 0 gives 1, and index 1 gives 0. Same rule as
             // the SA2 scale and relay threshold editors.
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_fin_affichage, this.Lbl_affichage.Text, 1, null, -19999, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+                Configurer(this.Chx_fin_affichage, this.Lbl_affichage.Text, 1, null, -19999, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
             else
-                Configurer(this.Chx_fin_affichage, this.Lbl_affichage.Text, 1, null, -19999, 99999, 1 - SETLINE.Fcts.Recup_index(Chx_resolution.Text, SETLINE.AKP.Resolution_t), "");
+                Configurer(this.Chx_fin_affichage, this.Lbl_affichage.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution.Text, this.Resolution_t), "");
         }
         /// <summary>
         /// The list offered depends on the input type: Resolution_p for the first two types,
@@ -291,24 +291,24 @@ namespace SETLINE
         private void Chx_resolution_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_resolution, this.Lbl_resolution.Text, 0, SETLINE.AKP.Resolution_p, 0, 0, 0, "");
+                Configurer(this.Chx_resolution, this.Lbl_resolution.Text, 0, this.Resolution_p, 0, 0, 0, "");
             else
-                Configurer(this.Chx_resolution, this.Lbl_resolution.Text, 0, SETLINE.AKP.Resolution_t, 0, 0, 0, "");
+                Configurer(this.Chx_resolution, this.Lbl_resolution.Text, 0, this.Resolution_t, 0, 0, 0, "");
         }
         private void Chx_cutoff_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_cutoff, this.Lbl_cutoff.Text, 0, SETLINE.AKP.Cutoff, 0, 0, 0, "");
+            Configurer(this.Chx_cutoff, this.Lbl_cutoff.Text, 0, this.Cutoff, 0, 0, 0, "");
         }
         /// <summary>
         /// Always uses the Chx_point rule, even for input types that use Resolution_t elsewhere.
         /// </summary>
         private void Chx_valeur_cutoff_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_valeur_cutoff, this.Lbl_cutoff.Text, 1, null, -19999, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+            Configurer(this.Chx_valeur_cutoff, this.Lbl_cutoff.Text, 1, null, -19999, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
         }
         private void Chx_csf_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_csf, this.Lbl_csf.Text, 0, SETLINE.AKP.Type_CSF, 0, 0, 0, "");
+            Configurer(this.Chx_csf, this.Lbl_csf.Text, 0, this.Type_CSF, 0, 0, 0, "");
         }
         /// <summary>
         /// Unfolds down to the bottom of Chx_filtre, the last field of the input section.
@@ -330,7 +330,7 @@ namespace SETLINE
         }
         private void Chx_unite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_unite, this.Lbl_unite.Text, 0, SETLINE.AKP.Unite, 0, 0, 0, "");
+            Configurer(this.Chx_unite, this.Lbl_unite.Text, 0, this.Unite, 0, 0, 0, "");
         }
 		
         #region SA2 et RL1
@@ -416,7 +416,7 @@ namespace SETLINE
         #region SA2
         private void Chx_calibre_SA2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_calibre_SA2, this.Lbl_calibre_SA2.Text, 0, SETLINE.AKP.Calibre_SA, 0, 0, 0, "");
+            Configurer(this.Chx_calibre_SA2, this.Lbl_calibre_SA2.Text, 0, this.Calibre_SA, 0, 0, 0, "");
         }
         /// <summary>
         /// Calibre index 6 edits in mA from 0 to 200. Index 7 edits in V from -100 to 100. Any
@@ -443,16 +443,16 @@ namespace SETLINE
         private void Chx_debut_echelle_SA2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_debut_echelle_SA2, this.Lbl_echelle_SA2.Text, 1, null, -19999, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+                Configurer(this.Chx_debut_echelle_SA2, this.Lbl_echelle_SA2.Text, 1, null, -19999, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
             else
-                Configurer(this.Chx_debut_echelle_SA2, this.Lbl_echelle_SA2.Text, 1, null, -19999, 99999, 1 - SETLINE.Fcts.Recup_index(Chx_resolution.Text, SETLINE.AKP.Resolution_t), "");
+                Configurer(this.Chx_debut_echelle_SA2, this.Lbl_echelle_SA2.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution.Text, this.Resolution_t), "");
         }
         private void Chx_fin_echelle_SA2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_fin_echelle_SA2, this.Lbl_echelle_SA2.Text, 1, null, -19999, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+                Configurer(this.Chx_fin_echelle_SA2, this.Lbl_echelle_SA2.Text, 1, null, -19999, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
             else
-                Configurer(this.Chx_fin_echelle_SA2, this.Lbl_echelle_SA2.Text, 1, null, -19999, 99999, 1 - SETLINE.Fcts.Recup_index(Chx_resolution.Text, SETLINE.AKP.Resolution_t), "");
+                Configurer(this.Chx_fin_echelle_SA2, this.Lbl_echelle_SA2.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution.Text, this.Resolution_t), "");
         }
         /// <summary>
         /// Calibres 0, 1 and 6 take a fallback in mA from 0 to 210. All others take V from -110 to
@@ -469,21 +469,21 @@ namespace SETLINE
         #region RL1
         private void Chx_mode_RL1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_mode_RL1, this.Lbl_mode_RL1.Text, 0, SETLINE.AKP.Mode_RL, 0, 0, 0, "");
+            Configurer(this.Chx_mode_RL1, this.Lbl_mode_RL1.Text, 0, this.Mode_RL, 0, 0, 0, "");
         }
         private void Chx_seuil1_RL1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_seuil1_RL1, this.Lbl_seuils_RL1.Text, 1, null, -19999, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+                Configurer(this.Chx_seuil1_RL1, this.Lbl_seuils_RL1.Text, 1, null, -19999, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
             else
-                Configurer(this.Chx_seuil1_RL1, this.Lbl_seuils_RL1.Text, 1, null, -19999, 99999, 1 - SETLINE.Fcts.Recup_index(Chx_resolution.Text, SETLINE.AKP.Resolution_t), "");
+                Configurer(this.Chx_seuil1_RL1, this.Lbl_seuils_RL1.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution.Text, this.Resolution_t), "");
         }
         private void Chx_seuil2_RL1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_seuil2_RL1, this.Lbl_seuils_RL1.Text, 1, null, -19999, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+                Configurer(this.Chx_seuil2_RL1, this.Lbl_seuils_RL1.Text, 1, null, -19999, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
             else
-                Configurer(this.Chx_seuil2_RL1, this.Lbl_seuils_RL1.Text, 1, null, -19999, 99999, 1 - SETLINE.Fcts.Recup_index(Chx_resolution.Text, SETLINE.AKP.Resolution_t), "");
+                Configurer(this.Chx_seuil2_RL1, this.Lbl_seuils_RL1.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution.Text, this.Resolution_t), "");
         }
         /// <summary>
         /// Edits the shared Chx_indication_RL control, not one specific to RL1. The same applies to
@@ -491,15 +491,15 @@ namespace SETLINE
         /// </summary>
         private void Chx_indication_RL1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_indication_RL, this.Lbl_indication_RL.Text, 0, SETLINE.AKP.Visu_alarme, 0, 0, 0, "");
+            Configurer(this.Chx_indication_RL, this.Lbl_indication_RL.Text, 0, this.Visu_alarme, 0, 0, 0, "");
         }
         private void Chx_relais_RL1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_relais_RL, this.Lbl_relais_RL.Text, 0, SETLINE.AKP.Relais_alarme, 0, 0, 0, "");
+            Configurer(this.Chx_relais_RL, this.Lbl_relais_RL.Text, 0, this.Relais_alarme, 0, 0, 0, "");
         }
         private void Chx_hysteresis_RL1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_hysteresis_RL1, this.Lbl_hysteresis_RL1.Text, 0, SETLINE.AKP.Hysteresis, 0, 0, 0, "");
+            Configurer(this.Chx_hysteresis_RL1, this.Lbl_hysteresis_RL1.Text, 0, this.Hysteresis, 0, 0, 0, "");
         }
         /// <summary>
         /// The hysteresis value has a minimum of 0, unlike the thresholds, which go down to -19999.
@@ -507,9 +507,9 @@ namespace SETLINE
         private void Chx_valeur_hyst_RL1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_valeur_hyst_RL1, this.Lbl_hysteresis_RL1.Text, 1, null, 0, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+                Configurer(this.Chx_valeur_hyst_RL1, this.Lbl_hysteresis_RL1.Text, 1, null, 0, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
             else
-                Configurer(this.Chx_valeur_hyst_RL1, this.Lbl_hysteresis_RL1.Text, 1, null, 0, 99999, 1 - SETLINE.Fcts.Recup_index(Chx_resolution.Text, SETLINE.AKP.Resolution_t), "");
+                Configurer(this.Chx_valeur_hyst_RL1, this.Lbl_hysteresis_RL1.Text, 1, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution.Text, this.Resolution_t), "");
         }
         /// <summary>
         /// Delays are limited to 0 to 250.
@@ -524,7 +524,7 @@ namespace SETLINE
         }
         private void Chx_securite_RL1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_securite_RL1, this.Lbl_securite_RL1.Text, 0, SETLINE.AKP.Flag_OffOn, 0, 0, 0, "");
+            Configurer(this.Chx_securite_RL1, this.Lbl_securite_RL1.Text, 0, this.Flag_OffOn, 0, 0, 0, "");
         }
         /// <summary>
         /// Latching of alarm and relay appears only in the RL1 region, and edits the shared _RL
@@ -532,42 +532,42 @@ namespace SETLINE
         /// </summary>
         private void Chx_memo_alarme_RL1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_memo_alarme_RL, this.Lbl_memo_alarme_RL.Text, 0, SETLINE.AKP.Flag_OffOn, 0, 0, 0, "");
+            Configurer(this.Chx_memo_alarme_RL, this.Lbl_memo_alarme_RL.Text, 0, this.Flag_OffOn, 0, 0, 0, "");
         }
         private void Chx_memo_relais_RL1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_memo_relais_RL, this.Lbl_memo_relais_RL.Text, 0, SETLINE.AKP.Flag_OffOn, 0, 0, 0, "");
+            Configurer(this.Chx_memo_relais_RL, this.Lbl_memo_relais_RL.Text, 0, this.Flag_OffOn, 0, 0, 0, "");
         }
         #endregion
         #region RL2
         private void Chx_mode_RL2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_mode_RL2, this.Lbl_mode_RL2.Text, 0, SETLINE.AKP.Mode_RL, 0, 0, 0, "");
+            Configurer(this.Chx_mode_RL2, this.Lbl_mode_RL2.Text, 0, this.Mode_RL, 0, 0, 0, "");
         }
         private void Chx_seuil1_RL2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_seuil1_RL2, this.Lbl_seuils_RL2.Text, 1, null, -19999, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+                Configurer(this.Chx_seuil1_RL2, this.Lbl_seuils_RL2.Text, 1, null, -19999, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
             else
-                Configurer(this.Chx_seuil1_RL2, this.Lbl_seuils_RL2.Text, 1, null, -19999, 99999, 1 - SETLINE.Fcts.Recup_index(Chx_resolution.Text, SETLINE.AKP.Resolution_t), "");
+                Configurer(this.Chx_seuil1_RL2, this.Lbl_seuils_RL2.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution.Text, this.Resolution_t), "");
         }
         private void Chx_seuil2_RL2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_seuil2_RL2, this.Lbl_seuils_RL2.Text, 1, null, -19999, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+                Configurer(this.Chx_seuil2_RL2, this.Lbl_seuils_RL2.Text, 1, null, -19999, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
             else
-                Configurer(this.Chx_seuil2_RL2, this.Lbl_seuils_RL2.Text, 1, null, -19999, 99999, 1 - SETLINE.Fcts.Recup_index(Chx_resolution.Text, SETLINE.AKP.Resolution_t), "");
+                Configurer(this.Chx_seuil2_RL2, this.Lbl_seuils_RL2.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution.Text, this.Resolution_t), "");
         }
         private void Chx_hysteresis_RL2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_hysteresis_RL2, this.Lbl_hysteresis_RL2.Text, 0, SETLINE.AKP.Hysteresis, 0, 0, 0, "");
+            Configurer(this.Chx_hysteresis_RL2, this.Lbl_hysteresis_RL2.Text, 0, this.Hysteresis, 0, 0, 0, "");
         }
         private void Chx_valeur_hyst_RL2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_valeur_hyst_RL2, this.Lbl_hysteresis_RL2.Text, 1, null, 0, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+                Configurer(this.Chx_valeur_hyst_RL2, this.Lbl_hysteresis_RL2.Text, 1, null, 0, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
             else
-                Configurer(this.Chx_valeur_hyst_RL2, this.Lbl_hysteresis_RL2.Text, 1, null, 0, 99999, 1 - SETLINE.Fcts.Recup_index(Chx_resolution.Text, SETLINE.AKP.Resolution_t), "");
+                Configurer(this.Chx_valeur_hyst_RL2, this.Lbl_hysteresis_RL2.Text, 1, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution.Text, this.Resolution_t), "");
         }
         private void Chx_tempo1_RL2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -579,38 +579,38 @@ namespace SETLINE
         }
         private void Chx_securite_RL2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_securite_RL2, this.Lbl_securite_RL2.Text, 0, SETLINE.AKP.Flag_OffOn, 0, 0, 0, "");
+            Configurer(this.Chx_securite_RL2, this.Lbl_securite_RL2.Text, 0, this.Flag_OffOn, 0, 0, 0, "");
         }
         #endregion
         #region RL3
         private void Chx_mode_RL3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_mode_RL3, this.Lbl_mode_RL3.Text, 0, SETLINE.AKP.Mode_RL, 0, 0, 0, "");
+            Configurer(this.Chx_mode_RL3, this.Lbl_mode_RL3.Text, 0, this.Mode_RL, 0, 0, 0, "");
         }
         private void Chx_seuil1_RL3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_seuil1_RL3, this.Lbl_seuils_RL3.Text, 1, null, -19999, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+                Configurer(this.Chx_seuil1_RL3, this.Lbl_seuils_RL3.Text, 1, null, -19999, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
             else
-                Configurer(this.Chx_seuil1_RL3, this.Lbl_seuils_RL3.Text, 1, null, -19999, 99999, 1 - SETLINE.Fcts.Recup_index(Chx_resolution.Text, SETLINE.AKP.Resolution_t), "");
+                Configurer(this.Chx_seuil1_RL3, this.Lbl_seuils_RL3.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution.Text, this.Resolution_t), "");
         }
         private void Chx_seuil2_RL3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_seuil2_RL3, this.Lbl_seuils_RL3.Text, 1, null, -19999, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+                Configurer(this.Chx_seuil2_RL3, this.Lbl_seuils_RL3.Text, 1, null, -19999, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
             else
-                Configurer(this.Chx_seuil2_RL3, this.Lbl_seuils_RL3.Text, 1, null, -19999, 99999, 1 - SETLINE.Fcts.Recup_index(Chx_resolution.Text, SETLINE.AKP.Resolution_t), "");
+                Configurer(this.Chx_seuil2_RL3, this.Lbl_seuils_RL3.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution.Text, this.Resolution_t), "");
         }
         private void Chx_hysteresis_RL3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_hysteresis_RL3, this.Lbl_hysteresis_RL3.Text, 0, SETLINE.AKP.Hysteresis, 0, 0, 0, "");
+            Configurer(this.Chx_hysteresis_RL3, this.Lbl_hysteresis_RL3.Text, 0, this.Hysteresis, 0, 0, 0, "");
         }
         private void Chx_valeur_hyst_RL3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_valeur_hyst_RL3, this.Lbl_hysteresis_RL3.Text, 1, null, 0, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+                Configurer(this.Chx_valeur_hyst_RL3, this.Lbl_hysteresis_RL3.Text, 1, null, 0, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
             else
-                Configurer(this.Chx_valeur_hyst_RL3, this.Lbl_hysteresis_RL3.Text, 1, null, 0, 99999, 1 - SETLINE.Fcts.Recup_index(Chx_resolution.Text, SETLINE.AKP.Resolution_t), "");
+                Configurer(this.Chx_valeur_hyst_RL3, this.Lbl_hysteresis_RL3.Text, 1, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution.Text, this.Resolution_t), "");
         }
         private void Chx_tempo1_RL3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -622,38 +622,38 @@ namespace SETLINE
         }
         private void Chx_securite_RL3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_securite_RL3, this.Lbl_securite_RL3.Text, 0, SETLINE.AKP.Flag_OffOn, 0, 0, 0, "");
+            Configurer(this.Chx_securite_RL3, this.Lbl_securite_RL3.Text, 0, this.Flag_OffOn, 0, 0, 0, "");
         }
         #endregion
         #region RL4
         private void Chx_mode_RL4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_mode_RL4, this.Lbl_mode_RL4.Text, 0, SETLINE.AKP.Mode_RL, 0, 0, 0, "");
+            Configurer(this.Chx_mode_RL4, this.Lbl_mode_RL4.Text, 0, this.Mode_RL, 0, 0, 0, "");
         }
         private void Chx_seuil1_RL4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_seuil1_RL4, this.Lbl_seuils_RL4.Text, 1, null, -19999, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+                Configurer(this.Chx_seuil1_RL4, this.Lbl_seuils_RL4.Text, 1, null, -19999, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
             else
-                Configurer(this.Chx_seuil1_RL4, this.Lbl_seuils_RL4.Text, 1, null, -19999, 99999, 1 - SETLINE.Fcts.Recup_index(Chx_resolution.Text, SETLINE.AKP.Resolution_t), "");
+                Configurer(this.Chx_seuil1_RL4, this.Lbl_seuils_RL4.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution.Text, this.Resolution_t), "");
         }
         private void Chx_seuil2_RL4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_seuil2_RL4, this.Lbl_seuils_RL4.Text, 1, null, -19999, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+                Configurer(this.Chx_seuil2_RL4, this.Lbl_seuils_RL4.Text, 1, null, -19999, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
             else
-                Configurer(this.Chx_seuil2_RL4, this.Lbl_seuils_RL4.Text, 1, null, -19999, 99999, 1 - SETLINE.Fcts.Recup_index(Chx_resolution.Text, SETLINE.AKP.Resolution_t), "");
+                Configurer(this.Chx_seuil2_RL4, this.Lbl_seuils_RL4.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution.Text, this.Resolution_t), "");
         }
         private void Chx_hysteresis_RL4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Configurer(this.Chx_hysteresis_RL4, this.Lbl_hysteresis_RL4.Text, 0, SETLINE.AKP.Hysteresis, 0, 0, 0, "");
+            Configurer(this.Chx_hysteresis_RL4, this.Lbl_hysteresis_RL4.Text, 0, this.Hysteresis, 0, 0, 0, "");
         }
         private void Chx_valeur_hyst_RL4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
-                Configurer(this.Chx_valeur_hyst_RL4, this.Lbl_hysteresis_RL4.Text, 1, null, 0, 99999, 3 - SETLINE.Fcts.Recup_index(Chx_point.Text, SETLINE.AKP.Point), "");
+                Configurer(this.Chx_valeur_hyst_RL4, this.Lbl_hysteresis_RL4.Text, 1, null, 0, 99999, 3 - Fcts.Recup_index(Chx_point.Text, this.Point), "");
             else
-                Configurer(this.Chx_valeur_hyst_RL4, this.Lbl_hysteresis_RL4.Text, 1, null, 0, 99999, 1 - SETLINE.Fcts.Recup_index(Chx_resolution.Text, SETLINE.AKP.Resolution_t), "");
+                Configurer(this.Chx_valeur_hyst_RL4, this.Lbl_hysteresis_RL4.Text, 1, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution.Text, this.Resolution_t), "");
         }
         #endregion
         #endregion

@@ -726,13 +726,13 @@ namespace SETLINE
             }
             catch { }
 
-            ulong totalLength = (ulong)(this.Constantes.Map_AK.Length / 3);
+            ulong totalLength = (ulong)(Constantes.Map_AK.Length / 3);
 
             for (byte b = 2; b < totalLength; b++)
             {
-                if (!this.Synchronisation_donnees(visible, false, Convert.ToInt32(this.Constantes.Map_AK[b, 0]), Convert.ToByte(this.Constantes.Map_AK[b, 1])))
+                if (!this.Synchronisation_donnees(visible, false, Convert.ToInt32(Constantes.Map_AK[b, 0]), Convert.ToByte(Constantes.Map_AK[b, 1])))
                 {
-                    MessageBox.Show(this.Constantes.Erreur_synchro, "SET LINE", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(Constantes.Erreur_synchro, "SET LINE", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     this.Lbl_status.Text = "O f f l i n e";
                     try
                     {

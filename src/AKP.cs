@@ -6,23 +6,31 @@ namespace SETLINE
 	using System.Threading;
     public partial class AKP : System.Windows.Forms.Form
     {
+        // Duplicate without values: the copy built is the one with its values in AKP.2.cs.
+#if false
         private LinkLabel Retour_chx;
         private Fonctions_generales Fcts;
         private Communications Comm;
         private Label[] Lbl_pt_segment;
         private LinkLabel[] Chx_pt_segment_entree;
         private LinkLabel[] Chx_pt_segment_affich;
+#endif
         private float Valeur_mini;
         private float Valeur_maxi;
         private int Position_virgule;
         private int Page_segment;
+        // Duplicate without values: the copy built is the one with its values in AKP.2.cs.
+#if false
         private string[,] Segments;
         private bool First_open;
         private string Fichier_en_cours;
+#endif
         private int Taille_config;
         private int Taille_param;
         private byte Nbre_SA;
         private byte Nbre_REL;
+        // Duplicate without values: the copy built is the one with its values in AKP.2.cs.
+#if false
         private bool premiere_comm;
         private string[,] Bornes_Capteur_TC;
         private string[] Affichage,
@@ -52,24 +60,37 @@ namespace SETLINE
         private byte[] MAP_modbus_type;
         private string[][] MAP_config_suppl;
         private bool Mise_a_jour_continue;
+#endif
         private byte Compteur_Online;
+        // Duplicate without values: the copy built is the one with its values in AKP.2.cs.
+#if false
         private bool Mise_a_jour_mesures;
         private string[] Mesures;
+#endif
         private byte Page_mesure;
+        // Duplicate without values: the copy built is the one with its values in AKP.2.cs.
+#if false
         private string Adresse_modbus_valide,
                        Vitesse_modbus_valide;
         private string Position_Bus;
+#endif
         private bool Taille;
         private int evolution_taille;
         private int Cle_comm_lecture,
                     Cle_comm_ecriture,
                     Cle_comm_acquit;
+        // Duplicate without values: the copy built is the one with its values in AKP.2.cs.
+#if false
         private string[,,] Page_print;
         private byte[] Ligne_print;
+#endif
         private bool Requete_print;
         private byte Page_count;
 
+        // Duplicate without values: the copy built is the one with its values in AKP.2.cs.
+#if false
         private string[] Branchement;
+#endif
 
         #region Codes designer
         private IContainer components;

@@ -29,7 +29,7 @@ namespace SETLINE
 				((Control)Btn_page_mesure_prec).Visible = true;
 				((Control)Btn_page_mesure_suiv).Visible = true;
 			}
-			if (((ComboBox)Chx_type_affichage).Text == Type_affichage[1] || ((ComboBox)Chx_type_affichage).Text == Type_affichage[2])
+			if (((Control)Chx_type_affichage).Text == Type_affichage[1] || ((Control)Chx_type_affichage).Text == Type_affichage[2])
 			{
 				// A Left of 0 on Pnl_mes_ent is taken as meaning the input page is on screen. The
 				// pages are then tidied and the next-page handler is run with Page_mesure preset
@@ -41,7 +41,7 @@ namespace SETLINE
 					Btn_page_mesure_suiv_Click(this, null);
 				}
 			}
-			if (((ComboBox)Chx_type_affichage).Text == Type_affichage[1])
+			if (((Control)Chx_type_affichage).Text == Type_affichage[1])
 			{
 				((Control)Btn_val_simul).Visible = false;
 				((Control)Chx_simul).Enabled = false;
@@ -53,7 +53,7 @@ namespace SETLINE
 			}
 			// For display type 0, the same page jump is used with Page_mesure preset to 3 when the
 			// simulation panel sits at Left 0.
-			if (((ComboBox)Chx_type_affichage).Text == Type_affichage[0] && ((Control)Pnl_simul_v).Left == 0)
+			if (((Control)Chx_type_affichage).Text == Type_affichage[0] && ((Control)Pnl_simul_v).Left == 0)
 			{
 				Rangement_pages_mesures();
 				Page_mesure = 3;
@@ -63,7 +63,7 @@ namespace SETLINE
 			{
 				// When offline, only the offline notice and the hidden acknowledge buttons are
 				// updated. The measurement fields keep their last values.
-				if (((Control)Lbl_status).Text == "O f f l i n e")
+				if (Lbl_status.Text == "O f f l i n e")
 				{
 					((Control)Lbl_start_infos).Text = "\n\r\n\r - Appareil Offline - \n\r\n\n\r Pour synchroniser l'appareil, cliquez sur 'Offline' dans la barre d'état ci-dessus. \n\r\n";
 					((Control)Btn_AL_acquit).Visible = false;
@@ -73,106 +73,106 @@ namespace SETLINE
 				((Control)Lbl_start_infos).Visible = false;
 				((Control)Btn_AL_acquit).Visible = true;
 				((Control)Btn_acquit).Visible = true;
-				if (((ComboBox)Chx_type_entree).Text == Type_entree[0] || ((ComboBox)Chx_type_entree).Text == Type_entree[1])
+				if (((Control)Chx_type_entree).Text == Type_entree[0] || ((Control)Chx_type_entree).Text == Type_entree[1])
 				{
 					// The decimal count is 3 minus the position of the chosen point in Point, so
 					// position 1 gives 2 decimals. The value is multiplied by 10^n, rounded, then
 					// formatted with n decimals. Math.Round rounds halves to even, so 12.345 with
 					// 2 decimals becomes 1234.
-					nv_param = (byte)(3 - Fcts.Recup_index(((ComboBox)Chx_point).Text, Point));
+					nv_param = (byte)(3 - Fcts.Recup_index(((Control)Chx_point).Text, Point));
 					nv_math = 0;
 				}
 				else
 				{
 					// Here the decimal count is 1 minus the position in Resolution_t, so only
 					// positions 0 and 1 give a count of 1 or 0.
-					nv_param = (byte)(1 - Fcts.Recup_index(((ComboBox)Chx_resolution).Text, Resolution_t));
+					nv_param = (byte)(1 - Fcts.Recup_index(((Control)Chx_resolution).Text, Resolution_t));
 					nv_math = 0;
 				}
 				// These three strings are sentinel measurements. They are shown as text labels
 				// instead of numbers, and the same values pin the alarm markers further down.
 				if (Mesures[0] == "100000")
 				{
-					((ComboBox)Chx_mes_format).Text = "-Rupt-";
-					((ComboBox)Chx_mes_phy).Text = ".rupt.";
+					((Control)Chx_mes_format).Text = "-Rupt-";
+					((Control)Chx_mes_phy).Text = ".rupt.";
 				}
 				else if (Mesures[0] == "150000")
 				{
-					((ComboBox)Chx_mes_format).Text = "Maxi";
-					((ComboBox)Chx_mes_phy).Text = "max";
+					((Control)Chx_mes_format).Text = "Maxi";
+					((Control)Chx_mes_phy).Text = "max";
 				}
 				else if (Mesures[0] == "-150000")
 				{
-					((ComboBox)Chx_mes_format).Text = "Mini";
-					((ComboBox)Chx_mes_phy).Text = "min";
+					((Control)Chx_mes_format).Text = "Mini";
+					((Control)Chx_mes_phy).Text = "min";
 				}
 				else
 				{
-					((ComboBox)Chx_mes_format).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[0]) * Math.Pow(10.0, nv_param))), nv_param, nv_math);
-					if (((ComboBox)Chx_type_entree).Text == Type_entree[0])
+					((Control)Chx_mes_format).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[0]) * Math.Pow(10.0, nv_param))), nv_param, nv_math);
+					if (((Control)Chx_type_entree).Text == Type_entree[0])
 					{
-						((ComboBox)Chx_mes_phy).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[3]) * Math.Pow(10.0, 1.0))), 1, 0);
+						((Control)Chx_mes_phy).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[3]) * Math.Pow(10.0, 1.0))), 1, 0);
 					}
-					else if (((ComboBox)Chx_type_entree).Text == Type_entree[1])
+					else if (((Control)Chx_type_entree).Text == Type_entree[1])
 					{
-						if (((ComboBox)Chx_calibre_process).Text == Calibre_process[0] || ((ComboBox)Chx_calibre_process).Text == Calibre_process[6] || ((ComboBox)Chx_calibre_process).Text == Calibre_process[16])
+						if (((Control)Chx_calibre_process).Text == Calibre_process[0] || ((Control)Chx_calibre_process).Text == Calibre_process[6] || ((Control)Chx_calibre_process).Text == Calibre_process[12])
 						{
-							((ComboBox)Chx_mes_phy).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[3]) * Math.Pow(10.0, 2.0))), 2, 0);
+							((Control)Chx_mes_phy).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[3]) * Math.Pow(10.0, 2.0))), 2, 0);
 						}
 						else
 						{
-							((ComboBox)Chx_mes_phy).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[3]) * Math.Pow(10.0, 2.0))), 2, 0);
+							((Control)Chx_mes_phy).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[3]) * Math.Pow(10.0, 2.0))), 2, 0);
 						}
 					}
-					else if (((ComboBox)Chx_type_entree).Text == Type_entree[2])
+					else if (((Control)Chx_type_entree).Text == Type_entree[2])
 					{
-						((ComboBox)Chx_mes_phy).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[3]) * Math.Pow(10.0, 1.0))), 1, 0);
+						((Control)Chx_mes_phy).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[3]) * Math.Pow(10.0, 1.0))), 1, 0);
 					}
-					else if (((ComboBox)Chx_type_entree).Text == Type_entree[3] || ((ComboBox)Chx_type_entree).Text == Type_entree[4])
+					else if (((Control)Chx_type_entree).Text == Type_entree[3] || ((Control)Chx_type_entree).Text == Type_entree[4])
 					{
-						((ComboBox)Chx_mes_phy).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[3]) * Math.Pow(10.0, 1.0))), 1, 0);
+						((Control)Chx_mes_phy).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[3]) * Math.Pow(10.0, 1.0))), 1, 0);
 					}
-					else if (((ComboBox)Chx_type_entree).Text == Type_entree[5])
+					else if (((Control)Chx_type_entree).Text == Type_entree[5])
 					{
-						((ComboBox)Chx_mes_phy).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[3]) * Math.Pow(10.0, 2.0))), 2, 0);
+						((Control)Chx_mes_phy).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[3]) * Math.Pow(10.0, 2.0))), 2, 0);
 					}
 				}
-				if (((ComboBox)Chx_type_entree).Text == Type_entree[0])
+				if (((Control)Chx_type_entree).Text == Type_entree[0])
 				{
 					// Calibre positions 0 and 12 read in mV. Positions 1 to 9 and position 13 read
 					// in V. Every other position reads in mA.
-					if (((ComboBox)Chx_calibre_process).Text == Calibre_process[0] || ((ComboBox)Chx_calibre_process).Text == Calibre_process[12])
+					if (((Control)Chx_calibre_process).Text == Calibre_process[0] || ((Control)Chx_calibre_process).Text == Calibre_process[12])
 					{
-						((ComboBox)Chx_mes_unite).Text = "mV";
+						((Control)Chx_mes_unite).Text = "mV";
 					}
-					else if (Fcts.Recup_index(((ComboBox)Chx_calibre_process).Text, Calibre_process) > 0 && Fcts.Recup_index(((ComboBox)Chx_calibre_process).Text, Calibre_process) < 10 || ((ComboBox)Chx_calibre_process).Text == Calibre_process[13])
+					else if (Fcts.Recup_index(((Control)Chx_calibre_process).Text, Calibre_process) > 0 && Fcts.Recup_index(((Control)Chx_calibre_process).Text, Calibre_process) < 10 || ((Control)Chx_calibre_process).Text == Calibre_process[13])
 					{
-						((ComboBox)Chx_mes_unite).Text = "V";
+						((Control)Chx_mes_unite).Text = "V";
 					}
 					else
 					{
-						((ComboBox)Chx_mes_unite).Text = "mA";
+						((Control)Chx_mes_unite).Text = "mA";
 					}
 				}
-				else if (((ComboBox)Chx_type_entree).Text == Type_entree[1])
+				else if (((Control)Chx_type_entree).Text == Type_entree[1])
 				{
-					((ComboBox)Chx_mes_unite).Text = "%";
+					((Control)Chx_mes_unite).Text = "%";
 				}
-				else if (((ComboBox)Chx_designation).Text == "AK3400P1" || ((ComboBox)Chx_calibre_temperature).Text == Calibre_temperature[0] || (((ComboBox)Chx_calibre_temperature).Text == Calibre_temperature[11] && ((ComboBox)Chx_Temp_SPEC).Text == Calibre_temperature[0]))
+				else if (((Control)Chx_designation).Text == "AK3400P1" || ((Control)Chx_calibre_temperature).Text == Calibre_temperature[0] || (((Control)Chx_calibre_temperature).Text == Calibre_temperature[11] && ((Control)Chx_Temp_SPEC).Text == Calibre_temperature[0]))
 				{
-					((ComboBox)Chx_mes_unite).Text = "ohms";
+					((Control)Chx_mes_unite).Text = "ohms";
 				}
 				else
 				{
-					((ComboBox)Chx_mes_unite).Text = "mV";
+					((Control)Chx_mes_unite).Text = "mV";
 				}
-				if (((ComboBox)Chx_type_affichage).Text == Type_affichage[1] || ((ComboBox)Chx_type_affichage).Text == Type_affichage[2])
+				if (((Control)Chx_type_affichage).Text == Type_affichage[1] || ((Control)Chx_type_affichage).Text == Type_affichage[2])
 				{
-					((ComboBox)Chx_simul).Text = Fcts.Replace_valeur_num(Convert.ToString(Fcts.Decompose_en_float(Mesures[4]) / (float)Math.Pow(10.0, nv_math)), nv_param, nv_math);
-					((ComboBox)Chx_mes_format).Text = ((ComboBox)Chx_simul).Text;
+					((Control)Chx_simul).Text = Fcts.Replace_valeur_num(Convert.ToString(Fcts.Decompose_en_float(Mesures[4]) / (float)Math.Pow(10.0, nv_math)), nv_param, nv_math);
+					((Control)Chx_mes_format).Text = ((Control)Chx_simul).Text;
 				}
-				((ComboBox)Chx_mes_min).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[1]) * Math.Pow(10.0, nv_param))), nv_param, nv_math);
-				((ComboBox)Chx_mes_max).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[2]) * Math.Pow(10.0, nv_param))), nv_param, nv_math);
+				((Control)Chx_mes_min).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[1]) * Math.Pow(10.0, nv_param))), nv_param, nv_math);
+				((Control)Chx_mes_max).Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[2]) * Math.Pow(10.0, nv_param))), nv_param, nv_math);
 				// With no relays the alarm label, the first alarm box and the alarm acknowledge
 				// button are hidden. This overrides the acknowledge button being made visible
 				// above.
@@ -200,7 +200,7 @@ namespace SETLINE
 					// therefore show the active state in opposite colours.
 					if (Mesures[9] == "1")
 					{
-						if (((ComboBox)Chx_indication_RL).Text == Visu_alarme[0])
+						if (((Control)Chx_indication_RL).Text == Visu_alarme[0])
 						{
 							((Control)Chx_AL1).BackColor = Color.RoyalBlue;
 						}
@@ -209,7 +209,7 @@ namespace SETLINE
 							((Control)Chx_AL1).BackColor = Color.Red;
 						}
 					}
-					else if (((ComboBox)Chx_indication_RL).Text == Visu_alarme[1])
+					else if (((Control)Chx_indication_RL).Text == Visu_alarme[1])
 					{
 						((Control)Chx_AL1).BackColor = Color.RoyalBlue;
 					}
@@ -219,7 +219,7 @@ namespace SETLINE
 					}
 					// Mode indexes 0 and 3 colour the outer bars as the alarm zone. Every other
 					// mode colours the inner bar instead.
-					if (Fcts.Recup_index(((ComboBox)Chx_mode_RL1).Text, Mode_RL) == 0 || Fcts.Recup_index(((ComboBox)Chx_mode_RL1).Text, Mode_RL) == 3)
+					if (Fcts.Recup_index(((Control)Chx_mode_RL1).Text, Mode_RL) == 0 || Fcts.Recup_index(((Control)Chx_mode_RL1).Text, Mode_RL) == 3)
 					{
 						((Control)Bar_under_AL1).BackColor = Color.Firebrick;
 						((Control)Bar_upper_AL1).BackColor = Color.Firebrick;
@@ -233,17 +233,17 @@ namespace SETLINE
 					}
 					// Mode indexes above 1 use two thresholds and show the upper bar and the
 					// second label. Indexes 0 and 1 use threshold 1 only.
-					if (Fcts.Recup_index(((ComboBox)Chx_mode_RL1).Text, Mode_RL) > 1)
+					if (Fcts.Recup_index(((Control)Chx_mode_RL1).Text, Mode_RL) > 1)
 					{
 						((Control)Bar_upper_AL1).Visible = true;
 						((Control)Lbl_mes_seuil2_AL1).Visible = true;
-						((Control)Bar_under_AL1).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL1).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)));
+						((Control)Bar_under_AL1).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_seuil1_RL1).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)));
 						((Control)Bar_AL1).Left = ((Control)Bar_under_AL1).Left + ((Control)Bar_under_AL1).Width - 1;
-						((Control)Bar_AL1).Width = (int)((float)(158 - ((Control)Bar_AL1).Left) / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL1).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_seuil2_RL1).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL1).Text))) - 1;
+						((Control)Bar_AL1).Width = (int)((float)(158 - ((Control)Bar_AL1).Left) / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_seuil1_RL1).Text)) * (Fcts.Decompose_en_float(((Control)Chx_seuil2_RL1).Text) - Fcts.Decompose_en_float(((Control)Chx_seuil1_RL1).Text))) - 1;
 						((Control)Bar_upper_AL1).Left = ((Control)Bar_AL1).Left + ((Control)Bar_AL1).Width - 1;
 						((Control)Bar_upper_AL1).Width = 158 - ((Control)Bar_upper_AL1).Left;
-						((Control)Lbl_mes_seuil1_AL1).Text = ((ComboBox)Chx_seuil1_RL1).Text;
-						((Control)Lbl_mes_seuil2_AL1).Text = ((ComboBox)Chx_seuil2_RL1).Text;
+						((Control)Lbl_mes_seuil1_AL1).Text = ((Control)Chx_seuil1_RL1).Text;
+						((Control)Lbl_mes_seuil2_AL1).Text = ((Control)Chx_seuil2_RL1).Text;
 						// If the lower bar is narrower than its threshold label, the label is
 						// pinned at the left margin of 3. Otherwise the label is right-aligned to
 						// the end of the lower bar.
@@ -284,17 +284,17 @@ namespace SETLINE
 						}
 						else
 						{
-							((Control)Lbl_affect_AL1).Left = (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_mes_format).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text))) + 3;
+							((Control)Lbl_affect_AL1).Left = (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_mes_format).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text))) + 3;
 						}
 					}
 					else
 					{
 						((Control)Bar_upper_AL1).Visible = false;
 						((Control)Lbl_mes_seuil2_AL1).Visible = false;
-						((Control)Bar_under_AL1).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL1).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)));
+						((Control)Bar_under_AL1).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_seuil1_RL1).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)));
 						((Control)Bar_AL1).Left = ((Control)Bar_under_AL1).Left + ((Control)Bar_under_AL1).Width - 1;
 						((Control)Bar_AL1).Width = 158 - ((Control)Bar_AL1).Left;
-						((Control)Lbl_mes_seuil1_AL1).Text = ((ComboBox)Chx_seuil1_RL1).Text;
+						((Control)Lbl_mes_seuil1_AL1).Text = ((Control)Chx_seuil1_RL1).Text;
 						// With a single threshold the label is centred on the threshold, then
 						// clamped. It is pinned at the left margin when less than half a label
 						// fits before the threshold, and right-aligned to the end of Bar_AL when
@@ -325,7 +325,7 @@ namespace SETLINE
 						}
 						else
 						{
-							((Control)Lbl_affect_AL1).Left = (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_mes_format).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text))) + 3;
+							((Control)Lbl_affect_AL1).Left = (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_mes_format).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text))) + 3;
 						}
 					}
 					// Each further relay block is shown only when Nbre_REL exceeds its index, so
@@ -345,7 +345,7 @@ namespace SETLINE
 						}
 						if (Mesures[10] == "2")
 						{
-							if (((ComboBox)Chx_indication_RL).Text == Visu_alarme[0])
+							if (((Control)Chx_indication_RL).Text == Visu_alarme[0])
 							{
 								((Control)Chx_AL2).BackColor = Color.RoyalBlue;
 							}
@@ -354,7 +354,7 @@ namespace SETLINE
 								((Control)Chx_AL2).BackColor = Color.Red;
 							}
 						}
-						else if (((ComboBox)Chx_indication_RL).Text == Visu_alarme[1])
+						else if (((Control)Chx_indication_RL).Text == Visu_alarme[1])
 						{
 							((Control)Chx_AL2).BackColor = Color.RoyalBlue;
 						}
@@ -362,7 +362,7 @@ namespace SETLINE
 						{
 							((Control)Chx_AL2).BackColor = Color.Red;
 						}
-						if (Fcts.Recup_index(((ComboBox)Chx_mode_RL2).Text, Mode_RL) == 0 || Fcts.Recup_index(((ComboBox)Chx_mode_RL2).Text, Mode_RL) == 3)
+						if (Fcts.Recup_index(((Control)Chx_mode_RL2).Text, Mode_RL) == 0 || Fcts.Recup_index(((Control)Chx_mode_RL2).Text, Mode_RL) == 3)
 						{
 							((Control)Bar_under_AL2).BackColor = Color.Firebrick;
 							((Control)Bar_upper_AL2).BackColor = Color.Firebrick;
@@ -374,17 +374,17 @@ namespace SETLINE
 							((Control)Bar_upper_AL2).BackColor = Color.White;
 							((Control)Bar_AL2).BackColor = Color.Firebrick;
 						}
-						if (Fcts.Recup_index(((ComboBox)Chx_mode_RL2).Text, Mode_RL) > 1)
+						if (Fcts.Recup_index(((Control)Chx_mode_RL2).Text, Mode_RL) > 1)
 						{
 							((Control)Bar_upper_AL2).Visible = true;
 							((Control)Lbl_mes_seuil2_AL2).Visible = true;
-							((Control)Bar_under_AL2).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL2).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)));
+							((Control)Bar_under_AL2).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_seuil1_RL2).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)));
 							((Control)Bar_AL2).Left = ((Control)Bar_under_AL2).Left + ((Control)Bar_under_AL2).Width - 1;
-							((Control)Bar_AL2).Width = (int)((float)(158 - ((Control)Bar_AL2).Left) / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL2).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_seuil2_RL2).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL2).Text))) - 1;
+							((Control)Bar_AL2).Width = (int)((float)(158 - ((Control)Bar_AL2).Left) / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_seuil1_RL2).Text)) * (Fcts.Decompose_en_float(((Control)Chx_seuil2_RL2).Text) - Fcts.Decompose_en_float(((Control)Chx_seuil1_RL2).Text))) - 1;
 							((Control)Bar_upper_AL2).Left = ((Control)Bar_AL2).Left + ((Control)Bar_AL2).Width - 1;
 							((Control)Bar_upper_AL2).Width = 158 - ((Control)Bar_upper_AL2).Left;
-							((Control)Lbl_mes_seuil1_AL2).Text = ((ComboBox)Chx_seuil1_RL2).Text;
-							((Control)Lbl_mes_seuil2_AL2).Text = ((ComboBox)Chx_seuil2_RL2).Text;
+							((Control)Lbl_mes_seuil1_AL2).Text = ((Control)Chx_seuil1_RL2).Text;
+							((Control)Lbl_mes_seuil2_AL2).Text = ((Control)Chx_seuil2_RL2).Text;
 							if (((Control)Bar_under_AL2).Width < ((Control)Lbl_mes_seuil1_AL2).Width)
 							{
 								((Control)Lbl_mes_seuil1_AL2).Left = 3;
@@ -415,17 +415,17 @@ namespace SETLINE
 							}
 							else
 							{
-								((Control)Lbl_affect_AL2).Left = (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_mes_format).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text))) + 3;
+								((Control)Lbl_affect_AL2).Left = (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_mes_format).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text))) + 3;
 							}
 						}
 						else
 						{
 							((Control)Bar_upper_AL2).Visible = false;
 							((Control)Lbl_mes_seuil2_AL2).Visible = false;
-							((Control)Bar_under_AL2).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL2).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)));
+							((Control)Bar_under_AL2).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_seuil1_RL2).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)));
 							((Control)Bar_AL2).Left = ((Control)Bar_under_AL2).Left + ((Control)Bar_under_AL2).Width - 1;
 							((Control)Bar_AL2).Width = 158 - ((Control)Bar_AL2).Left;
-							((Control)Lbl_mes_seuil1_AL2).Text = ((ComboBox)Chx_seuil1_RL2).Text;
+							((Control)Lbl_mes_seuil1_AL2).Text = ((Control)Chx_seuil1_RL2).Text;
 							if (((Control)Bar_under_AL2).Width < ((Control)Lbl_mes_seuil1_AL2).Width / 2)
 							{
 								((Control)Lbl_mes_seuil1_AL2).Left = 3;
@@ -452,7 +452,7 @@ namespace SETLINE
 							}
 							else
 							{
-								((Control)Lbl_affect_AL2).Left = (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_mes_format).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text))) + 3;
+								((Control)Lbl_affect_AL2).Left = (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_mes_format).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text))) + 3;
 							}
 						}
 					}
@@ -477,7 +477,7 @@ namespace SETLINE
 						}
 						if (Mesures[11] == "4")
 						{
-							if (((ComboBox)Chx_indication_RL).Text == Visu_alarme[0])
+							if (((Control)Chx_indication_RL).Text == Visu_alarme[0])
 							{
 								((Control)Chx_AL3).BackColor = Color.RoyalBlue;
 							}
@@ -486,7 +486,7 @@ namespace SETLINE
 								((Control)Chx_AL3).BackColor = Color.Red;
 							}
 						}
-						else if (((ComboBox)Chx_indication_RL).Text == Visu_alarme[1])
+						else if (((Control)Chx_indication_RL).Text == Visu_alarme[1])
 						{
 							((Control)Chx_AL3).BackColor = Color.RoyalBlue;
 						}
@@ -494,7 +494,7 @@ namespace SETLINE
 						{
 							((Control)Chx_AL3).BackColor = Color.Red;
 						}
-						if (Fcts.Recup_index(((ComboBox)Chx_mode_RL3).Text, Mode_RL) == 0 || Fcts.Recup_index(((ComboBox)Chx_mode_RL3).Text, Mode_RL) == 3)
+						if (Fcts.Recup_index(((Control)Chx_mode_RL3).Text, Mode_RL) == 0 || Fcts.Recup_index(((Control)Chx_mode_RL3).Text, Mode_RL) == 3)
 						{
 							((Control)Bar_under_AL3).BackColor = Color.Firebrick;
 							((Control)Bar_upper_AL3).BackColor = Color.Firebrick;
@@ -506,17 +506,17 @@ namespace SETLINE
 							((Control)Bar_upper_AL3).BackColor = Color.White;
 							((Control)Bar_AL3).BackColor = Color.Firebrick;
 						}
-						if (Fcts.Recup_index(((ComboBox)Chx_mode_RL3).Text, Mode_RL) > 1)
+						if (Fcts.Recup_index(((Control)Chx_mode_RL3).Text, Mode_RL) > 1)
 						{
 							((Control)Bar_upper_AL3).Visible = true;
 							((Control)Lbl_mes_seuil2_AL3).Visible = true;
-							((Control)Bar_under_AL3).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL3).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)));
+							((Control)Bar_under_AL3).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_seuil1_RL3).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)));
 							((Control)Bar_AL3).Left = ((Control)Bar_under_AL3).Left + ((Control)Bar_under_AL3).Width - 1;
-							((Control)Bar_AL3).Width = (int)((float)(158 - ((Control)Bar_AL3).Left) / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL3).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_seuil2_RL3).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL3).Text))) - 1;
+							((Control)Bar_AL3).Width = (int)((float)(158 - ((Control)Bar_AL3).Left) / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_seuil1_RL3).Text)) * (Fcts.Decompose_en_float(((Control)Chx_seuil2_RL3).Text) - Fcts.Decompose_en_float(((Control)Chx_seuil1_RL3).Text))) - 1;
 							((Control)Bar_upper_AL3).Left = ((Control)Bar_AL3).Left + ((Control)Bar_AL3).Width - 1;
 							((Control)Bar_upper_AL3).Width = 158 - ((Control)Bar_upper_AL3).Left;
-							((Control)Lbl_mes_seuil1_AL3).Text = ((ComboBox)Chx_seuil1_RL3).Text;
-							((Control)Lbl_mes_seuil2_AL3).Text = ((ComboBox)Chx_seuil2_RL3).Text;
+							((Control)Lbl_mes_seuil1_AL3).Text = ((Control)Chx_seuil1_RL3).Text;
+							((Control)Lbl_mes_seuil2_AL3).Text = ((Control)Chx_seuil2_RL3).Text;
 							if (((Control)Bar_under_AL3).Width < ((Control)Lbl_mes_seuil1_AL3).Width)
 							{
 								((Control)Lbl_mes_seuil1_AL3).Left = 3;
@@ -547,17 +547,17 @@ namespace SETLINE
 							}
 							else
 							{
-								((Control)Lbl_affect_AL3).Left = (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_mes_format).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text))) + 3;
+								((Control)Lbl_affect_AL3).Left = (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_mes_format).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text))) + 3;
 							}
 						}
 						else
 						{
 							((Control)Bar_upper_AL3).Visible = false;
 							((Control)Lbl_mes_seuil2_AL3).Visible = false;
-							((Control)Bar_under_AL3).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL3).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)));
+							((Control)Bar_under_AL3).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_seuil1_RL3).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)));
 							((Control)Bar_AL3).Left = ((Control)Bar_under_AL3).Left + ((Control)Bar_under_AL3).Width - 1;
 							((Control)Bar_AL3).Width = 158 - ((Control)Bar_AL3).Left;
-							((Control)Lbl_mes_seuil1_AL3).Text = ((ComboBox)Chx_seuil1_RL3).Text;
+							((Control)Lbl_mes_seuil1_AL3).Text = ((Control)Chx_seuil1_RL3).Text;
 							if (((Control)Bar_under_AL3).Width < ((Control)Lbl_mes_seuil1_AL3).Width / 2)
 							{
 								((Control)Lbl_mes_seuil1_AL3).Left = 3;
@@ -584,7 +584,7 @@ namespace SETLINE
 							}
 							else
 							{
-								((Control)Lbl_affect_AL3).Left = (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_mes_format).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text))) + 3;
+								((Control)Lbl_affect_AL3).Left = (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_mes_format).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text))) + 3;
 							}
 						}
 					}
@@ -609,7 +609,7 @@ namespace SETLINE
 						}
 						if (Mesures[12] == "8")
 						{
-							if (((ComboBox)Chx_indication_RL).Text == Visu_alarme[0])
+							if (((Control)Chx_indication_RL).Text == Visu_alarme[0])
 							{
 								((Control)Chx_AL4).BackColor = Color.RoyalBlue;
 							}
@@ -618,7 +618,7 @@ namespace SETLINE
 								((Control)Chx_AL4).BackColor = Color.Red;
 							}
 						}
-						else if (((ComboBox)Chx_indication_RL).Text == Visu_alarme[1])
+						else if (((Control)Chx_indication_RL).Text == Visu_alarme[1])
 						{
 							((Control)Chx_AL4).BackColor = Color.RoyalBlue;
 						}
@@ -626,7 +626,7 @@ namespace SETLINE
 						{
 							((Control)Chx_AL4).BackColor = Color.Red;
 						}
-						if (Fcts.Recup_index(((ComboBox)Chx_mode_RL4).Text, Mode_RL) == 0 || Fcts.Recup_index(((ComboBox)Chx_mode_RL4).Text, Mode_RL) == 3)
+						if (Fcts.Recup_index(((Control)Chx_mode_RL4).Text, Mode_RL) == 0 || Fcts.Recup_index(((Control)Chx_mode_RL4).Text, Mode_RL) == 3)
 						{
 							((Control)Bar_under_AL4).BackColor = Color.Firebrick;
 							((Control)Bar_upper_AL4).BackColor = Color.Firebrick;
@@ -638,17 +638,17 @@ namespace SETLINE
 							((Control)Bar_upper_AL4).BackColor = Color.White;
 							((Control)Bar_AL4).BackColor = Color.Firebrick;
 						}
-						if (Fcts.Recup_index(((ComboBox)Chx_mode_RL4).Text, Mode_RL) > 1)
+						if (Fcts.Recup_index(((Control)Chx_mode_RL4).Text, Mode_RL) > 1)
 						{
 							((Control)Bar_upper_AL4).Visible = true;
 							((Control)Lbl_mes_seuil2_AL4).Visible = true;
-							((Control)Bar_under_AL4).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL4).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)));
+							((Control)Bar_under_AL4).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_seuil1_RL4).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)));
 							((Control)Bar_AL4).Left = ((Control)Bar_under_AL4).Left + ((Control)Bar_under_AL4).Width - 1;
-							((Control)Bar_AL4).Width = (int)((float)(158 - ((Control)Bar_AL4).Left) / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL4).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_seuil2_RL4).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL4).Text))) - 1;
+							((Control)Bar_AL4).Width = (int)((float)(158 - ((Control)Bar_AL4).Left) / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_seuil1_RL4).Text)) * (Fcts.Decompose_en_float(((Control)Chx_seuil2_RL4).Text) - Fcts.Decompose_en_float(((Control)Chx_seuil1_RL4).Text))) - 1;
 							((Control)Bar_upper_AL4).Left = ((Control)Bar_AL4).Left + ((Control)Bar_AL4).Width - 1;
 							((Control)Bar_upper_AL4).Width = 158 - ((Control)Bar_upper_AL4).Left;
-							((Control)Lbl_mes_seuil1_AL4).Text = ((ComboBox)Chx_seuil1_RL4).Text;
-							((Control)Lbl_mes_seuil2_AL4).Text = ((ComboBox)Chx_seuil2_RL4).Text;
+							((Control)Lbl_mes_seuil1_AL4).Text = ((Control)Chx_seuil1_RL4).Text;
+							((Control)Lbl_mes_seuil2_AL4).Text = ((Control)Chx_seuil2_RL4).Text;
 							if (((Control)Bar_under_AL4).Width < ((Control)Lbl_mes_seuil1_AL4).Width)
 							{
 								((Control)Lbl_mes_seuil1_AL4).Left = 3;
@@ -679,17 +679,17 @@ namespace SETLINE
 							}
 							else
 							{
-								((Control)Lbl_affect_AL4).Left = (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_mes_format).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text))) + 3;
+								((Control)Lbl_affect_AL4).Left = (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_mes_format).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text))) + 3;
 							}
 						}
 						else
 						{
 							((Control)Bar_upper_AL4).Visible = false;
 							((Control)Lbl_mes_seuil2_AL4).Visible = false;
-							((Control)Bar_under_AL4).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_seuil1_RL4).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)));
+							((Control)Bar_under_AL4).Width = 1 + (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_seuil1_RL4).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)));
 							((Control)Bar_AL4).Left = ((Control)Bar_under_AL4).Left + ((Control)Bar_under_AL4).Width - 1;
 							((Control)Bar_AL4).Width = 158 - ((Control)Bar_AL4).Left;
-							((Control)Lbl_mes_seuil1_AL4).Text = ((ComboBox)Chx_seuil1_RL4).Text;
+							((Control)Lbl_mes_seuil1_AL4).Text = ((Control)Chx_seuil1_RL4).Text;
 							if (((Control)Bar_under_AL4).Width < ((Control)Lbl_mes_seuil1_AL4).Width / 2)
 							{
 								((Control)Lbl_mes_seuil1_AL4).Left = 3;
@@ -716,7 +716,7 @@ namespace SETLINE
 							}
 							else
 							{
-								((Control)Lbl_affect_AL4).Left = (int)(155f / (Fcts.Decompose_en_float(((ComboBox)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((ComboBox)Chx_mes_format).Text) - Fcts.Decompose_en_float(((ComboBox)Chx_debut_affichage).Text))) + 3;
+								((Control)Lbl_affect_AL4).Left = (int)(155f / (Fcts.Decompose_en_float(((Control)Chx_fin_affichage).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text)) * (Fcts.Decompose_en_float(((Control)Chx_mes_format).Text) - Fcts.Decompose_en_float(((Control)Chx_debut_affichage).Text))) + 3;
 							}
 						}
 					}

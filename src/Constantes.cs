@@ -60,6 +60,11 @@ namespace SETLINE
             new ushort[,] { {30,4,0},{0,0,0},{37,4,0},{45,1,0},                {50,50,0},{100,50,0},{150,50,0},{200,50,0},{250,40,0}, // donnees variables sur ligne
                             {1030,50,0},{1193,16,0},{1186,1,0},{1181,28,0},{1463,6,0},{1189,8,0},{1181,18,0} }; //ligne de production graine
 
+        // AK: status images (imageList3: 0 synchro, 1 offline), measure pages, window heights
+        public enum STATUS { ONLINE = 0, OFFLINE = 1 }
+        public const byte MESURE_ENTREE = 0, MESURE_SORTIE = 1, MESURE_SA = 2, MESURE_RELAIS = 3;
+        public const int Hauteur_reduite = 345, Basse_hauteur = 305;
+
         /// <summary>
         /// Shown to the user when a read sequence did not complete, so displayed values may be
         /// partial.

@@ -80,6 +80,7 @@ namespace SETLINE
                 foreach (KeyValuePair<string, string> kv in Valeurs[section])
                     texte.Append(kv.Key + "=" + kv.Value + "\r\n");
             }
+            Directory.CreateDirectory(Path.GetDirectoryName(Chemin));
             File.WriteAllText(Chemin, texte.ToString(), Encoding.UTF8);
         }
     }
