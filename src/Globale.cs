@@ -1265,11 +1265,8 @@ namespace SETLINE
             // Empties the receive side first so that the reader thread sees only bytes that arrive
             // after this request.
             SP_Port[index_periph].DiscardInBuffer();
-            do
-            {
+            if (SP_Port[index_periph].BytesToRead > 0)
                 SP_Port[index_periph].ReadExisting();
-            }
-            while (!(SP_Port[index_periph].ReceivedBytesThreshold <= 1));
             if (trame_emiss[1] < 15)
             {
                 // bufTimeout estimates in ms how long the frame takes to leave the port. It is
@@ -1429,7 +1426,8 @@ namespace SETLINE
                 try
                 {
 
-                    l += SP_Port[index_periph].Read(trame_recept, l, SP_Port[index_periph].BytesToRead);
+                    if (SP_Port[index_periph].BytesToRead > 0)
+                        l += SP_Port[index_periph].Read(trame_recept, l, SP_Port[index_periph].BytesToRead);
 
                 }
                 catch

@@ -781,7 +781,7 @@ namespace SETLINE
 			Lbl_start_infos.Visible = true;
 
 	// ouvre le fichier de configuration
-			Ouvrir_configuration();
+			Ouvrir_configuration_2();
 			
 			
 			Page_mesure = 12;

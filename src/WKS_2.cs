@@ -229,6 +229,152 @@ namespace SETLINE
     }
 
     /// <summary>
+    /// Converts between a link label's text and the device bytes of its register, the label's
+    /// Tag giving the register (MAP_modbus_type, MAP_modbus_detail). With lecture true the bytes
+    /// valeur1 to valeur4 are turned into the label text; with lecture false the text valeur1 is
+    /// turned into the bytes to write. Any failure (a Tag that is not a register, a value out of
+    /// range) returns null.
+    /// </summary>
+    private byte[] Mise_a_jour_comm(bool lecture, LinkLabel obj, string valeur1, string valeur2, string valeur3, string valeur4)
+    {
+      byte[] comm = null;
+      byte Virg = 0, virg2 = 0;
+      try
+      {
+        int ind = System.Convert.ToInt16(obj.Tag);
+        if (MAP_modbus_detail[ind] == null)
+        {
+          // Type 1: one byte. The SA filter and the relay delays are kept in tenths: "5.5" is
+          // sent as 55.
+          if (MAP_modbus_type[ind] == 1)
+          {
+            comm = new byte[1];
+            switch (ind)
+            {
+              case 436:   // filtre des SA
+              case 449:   // tempo 1 RL1
+              case 450:   // tempo 2 RL1
+              case 469:   // tempo 1 RL2
+              case 470:   // tempo 2 RL2
+                if (lecture) obj.Text = Fcts.Replace_valeur_num(System.Convert.ToString(System.Convert.ToInt16(valeur1)), 1, 0);
+                else comm[0] = System.Convert.ToByte(Fcts.Decompose_en_float(valeur1) * 10);
+                break;
+              default:
+                if (lecture) obj.Text = System.Convert.ToString(valeur1);
+                else comm[0] = System.Convert.ToByte(Fcts.Decompose_en_float(valeur1));
+                break;
+            }
+          }
+          // Type 2: a signed 16-bit raw value whose decimal position is the matching "virgule"
+          // choice: with 2 decimals "1.5" is sent as 150.
+          if (MAP_modbus_type[ind] == 2)
+          {
+            if (ind == 454) Virg = (byte)Fcts.Recup_index(Chx_virgule_seuil1_RL1.Text, Virgule);
+            if (ind == 458) Virg = (byte)Fcts.Recup_index(Chx_virgule_seuil2_RL1.Text, Virgule);
+            if (ind == 462) Virg = (byte)Fcts.Recup_index(Chx_virgule_hyst_RL1.Text, Virgule);
+            if (ind == 474) Virg = (byte)Fcts.Recup_index(Chx_virgule_seuil1_RL2.Text, Virgule);
+            if (ind == 478) Virg = (byte)Fcts.Recup_index(Chx_virgule_seuil2_RL2.Text, Virgule);
+            if (ind == 482) Virg = (byte)Fcts.Recup_index(Chx_virgule_hyst_RL2.Text, Virgule);
+            if (ind == 508) Virg = (byte)Fcts.Recup_index(Chx_virgule_deb_SA1.Text, Virgule);
+            if (ind == 512) Virg = (byte)Fcts.Recup_index(Chx_virgule_fin_SA1.Text, Virgule);
+            if (ind == 518) Virg = (byte)Fcts.Recup_index(Chx_virgule_deb_SA2.Text, Virgule);
+            if (ind == 522) Virg = (byte)Fcts.Recup_index(Chx_virgule_fin_SA2.Text, Virgule);
+            if (ind == 528) Virg = (byte)Fcts.Recup_index(Chx_virgule_deb_SA3.Text, Virgule);
+            if (ind == 532) Virg = (byte)Fcts.Recup_index(Chx_virgule_fin_SA3.Text, Virgule);
+            if (ind == 538) Virg = (byte)Fcts.Recup_index(Chx_virgule_SI1.Text, Virgule);
+            if (ind == 544) Virg = (byte)Fcts.Recup_index(Chx_virgule_SI2.Text, Virgule);
+            if (lecture) obj.Text = Fcts.Replace_valeur_num(Fcts.Recompose_le_c2(valeur1, valeur2, true), Virg, 0);
+            else comm = Fcts.Decompose_le_c2((float)(Fcts.Decompose_en_float(valeur1) * System.Math.Pow(10, Virg)), true);
+          }
+          // Type 4: a float, most significant byte first. The SA output break points (16, 24,
+          // 32) have one decimal and the current cutoff (4) two.
+          if (MAP_modbus_type[ind] == 4)
+          {
+            switch (ind)
+            {
+              case 16:
+              case 24:
+              case 32:
+                Virg = 1;
+                virg2 = 0;
+                break;
+            }
+            if (lecture)
+            {
+              if (ind == 4) { Virg = 2; virg2 = 0; }
+              comm = new byte[4];
+              comm[3] = System.Convert.ToByte(valeur1);
+              comm[2] = System.Convert.ToByte(valeur2);
+              comm[1] = System.Convert.ToByte(valeur3);
+              comm[0] = System.Convert.ToByte(valeur4);
+              float val = (float)System.Math.Round((double)System.BitConverter.ToSingle(comm, 0), 3);
+              obj.Text = Fcts.Replace_valeur_num(System.Convert.ToString(System.Math.Round(val * System.Math.Pow(10, Virg), 0)), Virg, virg2);
+            }
+            else
+            {
+              if (ind == 4) { Virg = 2; virg2 = 2; }
+              comm = System.BitConverter.GetBytes((float)System.Math.Round((double)Fcts.Decompose_en_float(Fcts.Replace_valeur_num(valeur1, Virg, virg2)), 4));
+              byte by = comm[3];
+              comm[3] = comm[0];
+              comm[0] = by;
+              by = comm[2];
+              comm[2] = comm[1];
+              comm[1] = by;
+            }
+          }
+        }
+        else
+        {
+          // Registers with a label list hold the index of the text in that list.
+          switch (ind)
+          {
+            case 452:   // exposants des seuils et de l'hystérésis RL1
+            case 456:
+            case 460:
+            case 472:   // exposants des seuils et de l'hystérésis RL2
+            case 476:
+            case 480:
+            case 506:   // exposants début/fin d'échelle SA1
+            case 510:
+            case 516:   // SA2
+            case 520:
+            case 526:   // SA3
+            case 530:
+            case 536:   // exposant SI1
+            case 542:   // exposant SI2
+              // An exponent text is the prefix followed by the unit: only the prefix is the
+              // list entry, the unit text is kept.
+              if (lecture) obj.Text = MAP_modbus_detail[ind][System.Convert.ToInt16(valeur1)].ToString() + obj.Text.Substring(1, 1);
+              else
+              {
+                comm = new byte[1];
+                comm[0] = System.Convert.ToByte(Fcts.Recup_index(valeur1.Substring(0, 1), MAP_modbus_detail[ind]));
+              }
+              break;
+            case 442:   // état des LED en alarme, dans le quartet haut
+              if (lecture) obj.Text = MAP_modbus_detail[ind][System.Convert.ToInt16(valeur1) >> 4].ToString();
+              else
+              {
+                comm = new byte[1];
+                comm[0] = System.Convert.ToByte(Fcts.Recup_index(valeur1, MAP_modbus_detail[ind]) << 4);
+              }
+              break;
+            default:
+              if (lecture) obj.Text = MAP_modbus_detail[ind][System.Convert.ToInt16(valeur1)].ToString();
+              else
+              {
+                comm = new byte[1];
+                comm[0] = System.Convert.ToByte(Fcts.Recup_index(valeur1, MAP_modbus_detail[ind]));
+              }
+              break;
+          }
+        }
+      }
+      catch { return null; }
+      return comm;
+    }
+
+    /// <summary>
     /// Sets the link type and device choice to match the wiring mode. The read and write buttons
     /// are enabled only when a usable device exists.
     /// </summary>

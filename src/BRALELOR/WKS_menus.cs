@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.IO.Ports;
 
-namespace BRALELOR
+namespace SETLINE
 {
 	/// <summary>
 	/// Description résumée de WKS.
@@ -333,7 +333,7 @@ namespace BRALELOR
 				}
 			}while(trouve == true); 
 
-			SaveFileDialog.Filter = "(*.zenretix)|*.zenretix";
+			SaveFileDialog.Filter = "(*.jmc)|*.jmc";
 			if(SaveFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				Fichier_en_cours = SaveFileDialog.FileName;
@@ -393,8 +393,8 @@ namespace BRALELOR
 					fichier_config.Close();
 					fichier_config.Dispose();
 					
-					// Keeps only the part after the last backslash, for example "C:\\a\\b.zenretix"
-					// gives "b.zenretix".
+					// Keeps only the part after the last backslash, for example "C:\\a\\b.jmc"
+					// gives "b.jmc".
 					Lbl_nom_fichier_clair.Text = Fichier_en_cours.Substring(Fichier_en_cours.LastIndexOf("\\")+1, Fichier_en_cours.Length-Fichier_en_cours.LastIndexOf("\\")-1);
 				}
 				catch
@@ -440,7 +440,7 @@ namespace BRALELOR
 			}while(trouve == true); 
 			
 			SaveFileDialog.FileName = Lbl_nom_fichier_clair.Text;
-			SaveFileDialog.Filter = "(*.zenretix)|*.zenretix";
+			SaveFileDialog.Filter = "(*.jmc)|*.jmc";
 			if(SaveFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				Fichier_en_cours = SaveFileDialog.FileName;
@@ -985,6 +985,572 @@ namespace BRALELOR
 				Chx_peripherique.Enabled = true;
 			}
 			Cursor = System.Windows.Forms.Cursors.Default;
+		}
+
+		/// <summary>
+		/// Checks that the device answering is a WK6000S (code 65 at register 5000) and shows its
+		/// serial number, model and firmware, read from the identification block at 303 (tags
+		/// 408 to 419). Returns false when the device does not answer, is another model, is too
+		/// old, or the user declines the change of product. With lecture true it also reads back
+		/// the Modbus speed and address (register 309).
+		/// </summary>
+		private bool Validation_produit(bool lecture)
+		{
+			bool ret = false;
+			System.Text.ASCIIEncoding Ascii = new System.Text.ASCIIEncoding();
+			byte[] reponse = new byte[12];
+
+			Bar_update.Maximum = 2;
+			Bar_update.Value = 0;
+
+			//détecter la vitesse
+			if ((Position_Bus == "") || (Position_Bus == "false"))
+			{
+				Vitesse_modbus_valide = Comm.Detection_vitesse(this.Tag.ToString(), Chx_peripherique.Text).ToString();
+			}
+
+			if (Adresse_modbus_valide != "255")
+			{
+				Adresse_modbus_valide = Chx_adresse_modbus.Text;
+				Vitesse_modbus_valide = Chx_vitesse_modbus.Text;
+
+				//convertisseur de vitesse
+				if ((Chx_peripherique.Text.Length > 6)
+					&& (Chx_peripherique.Text.Substring(3, 4) == "LINE") && (Chx_peripherique.Text.Substring(0, 7) != "USBLINE"))
+				{
+					Vitesse_modbus_valide = "38400";
+				}
+			}
+
+			//comm manuelle
+			if (Vitesse_modbus_valide == "0")
+			{
+				Vitesse_modbus_valide = Chx_vitesse_modbus.Text;
+			}
+
+			// First contact: the form's address, else address 255.
+			if (Position_Bus == "")
+			{
+				Position_Bus = "true";
+				Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", 5000, 1, reponse, 2, true);
+				if (!Attente_reponse(Cle_comm_lecture))
+				{
+					Position_Bus = "false";
+					Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, "true", "255", "lecture mot", 5000, 1, reponse, 2, true);
+					if (!Attente_reponse(Cle_comm_lecture)) return false;
+				}
+			}
+
+			Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", 5000, 1, reponse, 2, true);
+			if (Attente_reponse(Cle_comm_lecture))
+			{
+				reponse[0] = Convert.ToByte(Globale.CommView.Items[Cle_comm_lecture].SubItems[11].Text);
+				//références différentes
+				if (reponse[0] != 65)
+				{
+					MessageBox.Show("La réference du produit est incompatible avec cette page\nIl est impossible de mettre à jour", "Mise à jour", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					return false;
+				}
+				else
+				{
+					Globale.CommView.Items[Cle_comm_lecture].SubItems[2].Text = "S";
+				}
+				ret = true;
+				Bar_update.Value += 1;
+
+				// Identification block: byte 0 firmware, bytes 4-7 serial number, byte 8 the
+				// SA/SI split (tag 416), byte 9 the relay count, byte 11 the variant (tag 419).
+				Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture", 4848, 12, reponse, 2, true);
+				if (Attente_reponse(Cle_comm_lecture))
+				{
+					for (int i = 0; i < 12; i++)
+					{
+						reponse[i] = Convert.ToByte(Globale.CommView.Items[Cle_comm_lecture].SubItems[11 + i].Text);
+					}
+					if (reponse[0] < 100)
+					{
+						MessageBox.Show("Impossible de traiter ce WK6000S, la version est trop ancienne.\r\nMerci d'utiliser CKJM pour configurer ce produit", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						ret = false;
+						return ret;
+					}
+					// n° de série
+					string txt = Ascii.GetString(reponse, 4, 1) + Ascii.GetString(reponse, 5, 1) + Convert.ToString(reponse[6] * 256 + reponse[7]);
+					//désignation : variant 4 is the P model, variant 5 the -MO model, the others
+					// the TU model, whose SA/SI split comes from byte 8.
+					string dsg = "WK6000TU";
+					if (reponse[11] == 4)
+					{
+						if (reponse[8] > 0) { dsg = "WK6000P3"; Chx_nbre_SA_SI.Text = Nbre_SA_SI[reponse[8]]; Nbre_SA = reponse[8]; }
+						else { dsg = "WK6000P0"; Nbre_SI = 0; Nbre_SA = 0; }
+						Nbre_REL = 0;
+					}
+					else if (reponse[11] == 5) { Nbre_REL = reponse[9]; Chx_nbre_SA_SI.Text = Nbre_SA_SI[reponse[8]]; Nbre_SA = reponse[8]; Nbre_SI = 0; dsg = "WK6" + Nbre_REL + "00S" + Nbre_SA + "-MO"; }
+					else { Chx_nbre_SA_SI.Text = Nbre_SA_SI[reponse[8]]; Nbre_SA = reponse[8]; }
+					//firmware : 123 gives "1.23"
+					double k = (int)(reponse[0] / 100.0f);
+					double l = (int)(reponse[0] / 10.0f - k * 10);
+					double m = reponse[0] - k * 100 - l * 10;
+					string lbl_firmware_traite = k.ToString() + "." + l.ToString() + m.ToString();
+
+					//affichage des n° de série, désignation et version firmware
+					if ((txt != Chx_num_serie.Text) || (dsg != Chx_designation.Text) || (lbl_firmware_traite != Chx_firmware.Text))
+					{
+						DialogResult dr;
+						if (premiere_comm) dr = DialogResult.Yes;
+						else
+						{
+							dr = MessageBox.Show("La réference du produit est différente depuis la dernière mise à jour...\nForcer la mise à jour?", "Mise à jour", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+						}
+						if (dr == DialogResult.No) { Globale.CommView.Items[Cle_comm_lecture].SubItems[2].Text = "S"; return false; }
+
+						Chx_num_serie.Text = txt;
+						Chx_designation.Text = dsg;
+						Chx_firmware.Text = lbl_firmware_traite;
+						premiere_comm = false;
+					}
+					if (lecture)
+					{
+						// Register 309: speed index (tag 420) then slave address (tag 421).
+						Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", 309, 1, reponse, 2, true);
+						if (Attente_reponse(Cle_comm_lecture))
+						{
+							Chx_adresse_modbus.Text = Globale.CommView.Items[Cle_comm_lecture].SubItems[12].Text;
+							Chx_vitesse_modbus.Text = Vitesse_modbus[Convert.ToByte(Globale.CommView.Items[Cle_comm_lecture].SubItems[11].Text)];
+						}
+					}
+					Globale.CommView.Items[Cle_comm_lecture].SubItems[2].Text = "S";
+					ret = true;
+				}
+			}
+			return ret;
+		}
+
+		/// <summary>
+		/// Finds the link label whose numeric Tag is Tag, in the form's panels whose Tag lists it
+		/// (the lists WKS_Load builds). Returns null when there is none.
+		/// </summary>
+		private LinkLabel Recherche_control(string Tag)
+		{
+			char[] separator = { Convert.ToChar(";") };
+			foreach (Control ctrl in this.Controls)
+			{
+				if ((ctrl.ToString().Substring(0, 26) == "System.Windows.Forms.Panel") && (ctrl.Tag != null))
+				{
+					string[] tags = ctrl.Tag.ToString().Split(separator);
+					for (int i = 0; i < tags.Length; i++)
+					{
+						if (Tag == tags[i])
+						{
+							foreach (Control ctrl2 in ctrl.Controls)
+							{
+								if (ctrl2.ToString().Substring(0, 30) == "System.Windows.Forms.LinkLabel")
+								{
+									Application.DoEvents();
+									if (ctrl2.Tag != null)
+									{
+										try
+										{
+											if (Convert.ToInt16(ctrl2.Tag.ToString()) == Convert.ToInt16(Tag))
+											{
+												return (LinkLabel)ctrl2;
+											}
+										}
+										catch { }
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// Builds the bytes of longueur registers from adresse_debut. Register r is byte (r - 99)
+		/// * 2 of the tag space: below 546 the parameters (from their labels), from 2002 the name
+		/// (20 bytes) and the comment (80 bytes), from 2202 the mapping table, one word per entry.
+		/// </summary>
+		private byte[] Regroupement_data(int adresse_debut, int longueur)
+		{
+			byte[] buffer = new byte[4];
+			byte[] regroupement_data = new byte[longueur * 2];
+			int debut = (adresse_debut - 99) * 2;
+			int position = 0;
+			for (int i = debut; i < debut + (longueur * 2); i++)
+			{
+				if (i < 546)
+				{
+					LinkLabel ctrl = Recherche_control(i.ToString());
+					if (ctrl != null)
+					{
+						buffer = Mise_a_jour_comm(false, ctrl, ctrl.Text, "", "", "");
+						for (int j = 0; j < MAP_modbus_type[Convert.ToInt16(ctrl.Tag.ToString())]; j++)
+						{
+							regroupement_data[position + j] = buffer[j];
+						}
+						position += MAP_modbus_type[Convert.ToInt16(ctrl.Tag.ToString())];
+						i += MAP_modbus_type[Convert.ToInt16(ctrl.Tag.ToString())] - 1;
+					}
+					else position++;
+				}
+				else if (i < 2102)
+				{
+					System.Text.Encoding ascii = System.Text.Encoding.ASCII;
+					byte[] byteArray = new byte[20];
+					// nom du produit, 20 octets
+					for (int k = 0; k < Chx_nom.Text.Length; k++)
+					{
+						ascii.GetBytes(Chx_nom.Text, k, 1, byteArray, k);
+					}
+					for (int k = 0; k < 20; k++)
+					{
+						regroupement_data[k] = byteArray[k];
+					}
+					//commentaire, 80 octets
+					byteArray = new byte[80];
+					for (int k = 0; k < Chx_commentaire.Text.Length; k++)
+					{
+						ascii.GetBytes(Chx_commentaire.Text, k, 1, byteArray, k);
+					}
+					for (int k = 0; k < 80; k++)
+					{
+						regroupement_data[k + 20] = byteArray[k];
+					}
+				}
+				else
+				{
+					// mapping : entry i / 2 - 1101 is register i / 2 + 99, from 1200 on
+					try
+					{
+						byte[] buff = Fcts.Decompose_le_c2((float)Fcts.Decompose_en_float(Mapping[i / 2 - 1101]), true);
+						regroupement_data[i - debut] = buff[0];
+						regroupement_data[i - debut + 1] = buff[1];
+					}
+					catch { }
+					i++;
+				}
+			}
+			return regroupement_data;
+		}
+
+		/// <summary>
+		/// Writes every block of Constantes.Map_WK from row 2 on, then offers to force the address
+		/// and speed when the device answered only on address 255. The first failing block stops
+		/// the write and sets the status offline.
+		/// </summary>
+		private void Ecriture_Totale(bool visible)
+		{
+			byte e = 2;
+			try
+			{
+				Bar_update.Maximum = 511;
+			}
+			catch { }
+
+			while (e < Constantes.Map_WK.Length / 3)
+			{
+				if (!Synchronisation_donnees(visible, false, Constantes.Map_WK[e, 0], (byte)Constantes.Map_WK[e, 1]))
+				{
+					MessageBox.Show(Constantes.Erreur_synchro, "SET LINE", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					Lbl_status.Text = "O f f l i n e";
+					try
+					{
+						Lbl_status.Image = imageList3.Images[1];
+					}
+					catch { }
+					return;
+				}
+				// After the first block the SA/SI split (tag 416, in the identification block that
+				// Map_WK does not write) is sent again.
+				if (e == 2)
+				{
+					Chx_nbre_SA_SI.Text = "";
+					Mise_a_jour_Online(Chx_nbre_SA_SI, Save_Nbre_SA_SI);
+				}
+				e++;
+			}
+
+			//redécouvrir le produit si le produit n'a pas les bons paramètres de communication
+			if (Adresse_modbus_valide == "255")
+			{
+				DialogResult re = MessageBox.Show("Voulez vous forcer cet appareil en adresse " +
+					Chx_adresse_modbus.Text + " et vitesse " +
+					Chx_vitesse_modbus.Text + " ?", "Setline", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+				if (re == DialogResult.Yes)
+				{
+					System.Text.Encoding ascii = System.Text.Encoding.ASCII;
+					byte[] buffer = ascii.GetBytes(Chx_num_serie.Text);
+					byte[] reponse = new byte[4 + 2];
+					//numéro de série, vitesse, adresse esclave
+					reponse[0] = buffer[0];
+					reponse[1] = buffer[1];
+					reponse[2] = (byte)(Convert.ToInt16(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) / 256);
+					reponse[3] = (byte)(Convert.ToInt16(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) - reponse[4] * 256);
+					reponse[4] = (byte)Fcts.Recup_index(Chx_vitesse_modbus.Text, Vitesse_modbus);
+					reponse[5] = Convert.ToByte(Fcts.Decompose_en_float(Chx_adresse_modbus.Text));
+
+					Cle_comm_ecriture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_ecriture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "ecriture adresse vitesse", 0, 0, reponse, 2, true);
+					if (!Attente_reponse(Cle_comm_ecriture))
+					{
+						Globale.CommView.Items[Cle_comm_ecriture].SubItems[2].Text = "S";
+						Vitesse_modbus_valide = Chx_vitesse_modbus.Text;
+						Cle_comm_ecriture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_ecriture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Chx_adresse_modbus.Text, "lecture mot", 5000, 1, reponse, 3, true);
+						if (Attente_reponse(Cle_comm_ecriture))
+						{
+							Globale.CommView.Items[Cle_comm_ecriture].SubItems[2].Text = "S";
+						}
+						else
+						{
+							Lbl_status.Text = "O f f l i n e";
+							try
+							{
+								Lbl_status.Image = imageList3.Images[1];
+							}
+							catch { }
+							return;
+						}
+					}
+				}
+				if (Chx_online.Checked)
+				{
+					Synchronisation_donnees(visible, true, 309, 1);
+				}
+			}
+
+			//rafraichissement graphique
+			Mise_a_jour_affichage();
+		}
+
+		/// <summary>
+		/// Reads (lecture true) or writes one block of registers. Below 372 the bytes go to or
+		/// come from the labels tagged (register - 99) * 2 + i, from 1100 the name and comment,
+		/// from 1200 the mapping table (mapping requests). Nothing is exchanged, and true is
+		/// returned, while the configure panel is shown or the status is offline.
+		/// </summary>
+		private bool Synchronisation_donnees(bool visible, bool lecture, int adresse, byte longueur)
+		{
+			byte[] reponse = new byte[1];
+			if ((Pnl_configure.Visible == false) && (Lbl_status.Text != "O f f l i n e"))
+			{
+				if (lecture)
+				{
+					if (adresse > 1199)
+					{
+						Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mapping", adresse, longueur, reponse, 3, true);
+					}
+					else
+					{
+						Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", adresse, longueur, reponse, 3, true);
+					}
+
+					if (Attente_reponse(Cle_comm_lecture))
+					{
+						// The reply row holds the start register in sub-item 7, the byte count in
+						// 10 and the data from 11.
+						int debut = (Convert.ToInt16(Globale.CommView.Items[Cle_comm_lecture].SubItems[7].Text) - 99) * 2;
+						if (adresse < 372)
+						{
+							for (int i = 0; i < Convert.ToInt16(Globale.CommView.Items[Cle_comm_lecture].SubItems[10].Text); i++)
+							{
+								if (MAP_modbus_type[i + debut] != 0)
+								{
+									Mise_a_jour_comm(true, Recherche_control((i + debut).ToString()), Globale.CommView.Items[Cle_comm_lecture].SubItems[11 + i].Text, Globale.CommView.Items[Cle_comm_lecture].SubItems[12 + i].Text, Globale.CommView.Items[Cle_comm_lecture].SubItems[13 + i].Text, Globale.CommView.Items[Cle_comm_lecture].SubItems[14 + i].Text);
+									if (visible) Bar_update.Value += MAP_modbus_type[i + debut];
+									i += MAP_modbus_type[i + debut] - 1;
+								}
+								else if (visible) Bar_update.Value += 1;
+							}
+						}
+						else if (adresse < 1200)
+						{
+							System.Text.ASCIIEncoding Ascii = new System.Text.ASCIIEncoding();
+							Chx_nom.Text = "";
+							Chx_commentaire.Text = "";
+							// nom sur 20 octets, les octets nuls ne sont pas repris
+							for (int i = 0; i < 20; i++)
+							{
+								reponse[0] = Convert.ToByte(Globale.CommView.Items[Cle_comm_lecture].SubItems[11 + i].Text);
+								if (reponse[0] > 0)
+								{
+									Chx_nom.Text += Ascii.GetString(reponse, 0, 1);
+								}
+							}
+							for (int i = 0; i < 80; i++)
+							{
+								reponse[0] = Convert.ToByte(Globale.CommView.Items[Cle_comm_lecture].SubItems[11 + i + 20].Text);
+								Chx_commentaire.Text += Ascii.GetString(reponse, 0, 1);
+							}
+							Chx_commentaires.Text = Chx_commentaire.Text.ToString();
+							// A comment just read counts as not edited.
+							Nombre_Mise_a_jour_commentaire = 0;
+						}
+						else
+						{
+							for (int i = 0; i < Convert.ToInt16(Globale.CommView.Items[Cle_comm_lecture].SubItems[10].Text); i++)
+							{
+								// Each pair of bytes is one entry, high * 256 + low.
+								Mapping[i / 2 + (adresse - 1200)] = Convert.ToString(Fcts.Decompose_en_float(Globale.CommView.Items[Cle_comm_lecture].SubItems[11 + i].Text) * 256f + Fcts.Decompose_en_float(Globale.CommView.Items[Cle_comm_lecture].SubItems[12 + i].Text));
+								i++;
+								if (visible) Bar_update.Value += 2;
+							}
+						}
+						Globale.CommView.Items[Cle_comm_lecture].SubItems[2].Text = "S";
+						return true;
+					}
+					else
+					{
+						Globale.CommView.Items[Cle_comm_lecture].SubItems[2].Text = "S";
+						return false;
+					}
+				}
+				else
+				{
+					if (adresse > 1199)
+					{
+						Cle_comm_ecriture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_ecriture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "ecriture mapping", adresse, longueur, Regroupement_data(adresse, longueur), 3, true);
+					}
+					else
+					{
+						Cle_comm_ecriture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_ecriture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "ecriture mot", adresse, longueur, Regroupement_data(adresse, longueur), 3, true);
+					}
+					if (Attente_reponse(Cle_comm_ecriture))
+					{
+						Globale.CommView.Items[Cle_comm_ecriture].SubItems[2].Text = "S";
+						if (visible) Bar_update.Value += longueur;
+						// A write succeeds only when the reply echoes function 16 or 56.
+						if ((Globale.CommView.Items[Cle_comm_ecriture].SubItems[9].Text == "16") || (Globale.CommView.Items[Cle_comm_ecriture].SubItems[9].Text == "56"))
+						{
+							return true;
+						}
+						else
+							return false;
+					}
+					else
+						return false;
+				}
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Reads every block of Constantes.Map_WK from row 2 on. The first failure stops the read
+		/// and sets the status offline.
+		/// </summary>
+		private void Lecture_Totale(bool visible)
+		{
+			byte e = 2;
+			try
+			{
+				Bar_update.Maximum = 680;
+			}
+			catch { }
+
+			while (e < Constantes.Map_WK.Length / 3)
+			{
+				if (!Synchronisation_donnees(visible, true, Constantes.Map_WK[e, 0], (byte)Constantes.Map_WK[e, 1]))
+				{
+					MessageBox.Show(Constantes.Erreur_synchro, "SET LINE", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					Lbl_status.Text = "O f f l i n e";
+					try
+					{
+						Lbl_status.Image = imageList3.Images[1];
+					}
+					catch { }
+					return;
+				}
+				e++;
+			}
+
+			//rafraichissement graphique
+			Mise_a_jour_affichage();
+		}
+
+		/// <summary>
+		/// Reads the whole device, then either goes online with the periodic refresh or goes back
+		/// to the offline controls.
+		/// </summary>
+		private void Btn_lecture_Click(object sender, System.EventArgs e)
+		{
+			this.Cursor = Cursors.WaitCursor;
+			Bar_update.Value = 0;
+			Bar_update.Maximum = 2;
+			Bar_update.Visible = true;
+			Lbl_status.Text = "U p d a t i n g";
+
+			//fermer le panel de changement d'adresse
+			Btn_retour_Click(this, null);
+
+			if (Validation_produit(true))
+			{
+				Lecture_Mesure();
+				Lecture_Totale(true);
+				foreach (Control ctrl in this.Controls)
+				{
+					ctrl.Enabled = true;
+				}
+				Bar_update.Visible = false;
+				if ((Chx_online.Checked) && (Lbl_status.Text != "O f f l i n e"))
+				{
+					Lbl_status.Text = "O n l i n e";
+					try
+					{
+						Lbl_status.Image = imageList3.Images[0];
+					}
+					catch { }
+					Btn_ecriture.Visible = false;
+					Btn_lecture.Visible = false;
+					Chx_online.Visible = false;
+					Btn_offline.Visible = true;
+					Mise_a_jour_mesures = true;
+					Mise_a_jour_continue = true;
+					Chx_branchement.Enabled = false;
+					Chx_connexion.Enabled = false;
+					Chx_peripherique.Enabled = false;
+					Tmr_Online.Enabled = true;
+					Rangement_pages_mesures();
+					Page_mesure = 12;
+					if (!Lbl_start_infos.Visible)
+					{
+						Btn_page_mesure_suiv_Click(this, null);
+						Mise_a_jour_Pages_mesures();
+					}
+				}
+				else
+				{
+					Lbl_status.Text = "O f f l i n e";
+					try
+					{
+						Lbl_status.Image = imageList3.Images[1];
+					}
+					catch { }
+					Btn_ecriture.Visible = true;
+					Btn_lecture.Visible = true;
+					Chx_online.Visible = true;
+					Btn_offline.Visible = false;
+					Chx_branchement.Enabled = true;
+					Chx_connexion.Enabled = true;
+					Chx_peripherique.Enabled = true;
+				}
+			}
+			else
+			{
+				Lbl_status.Text = "O f f l i n e";
+				try
+				{
+					Lbl_status.Image = imageList3.Images[1];
+				}
+				catch { }
+				Btn_ecriture.Visible = true;
+				Btn_lecture.Visible = true;
+				Chx_online.Visible = true;
+				Btn_offline.Visible = false;
+				Bar_update.Visible = false;
+				Chx_branchement.Enabled = true;
+				Chx_connexion.Enabled = true;
+				Chx_peripherique.Enabled = true;
+			}
+			this.Cursor = Cursors.Default;
 		}
 
 		private void WKS_Closing(object sender, System.EventArgs e)

@@ -1,0 +1,56 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+
+namespace SETLINE.Tests
+{
+    /// <summary>
+    /// The controller stand-in of stubs/ (controleur.py), started on its own loopback address
+    /// with a memory file of the test data, and stopped at the end.
+    /// </summary>
+    sealed class Controleur : IDisposable
+    {
+        public readonly string Hote;
+        readonly Process Processus;
+
+        public Controleur(string hote, string memoire, int adresse = 1, int port_rtu = 0)
+        {
+            Hote = hote;
+            ProcessStartInfo depart = new ProcessStartInfo("python3",
+                "-u \"" + Path.Combine(Racine, "stubs", "controleur.py") + "\" --memoire \"" + Donnees(memoire) + "\" --adresse " + adresse +
+                " --hote " + hote + " --port-tcp 502" + (port_rtu > 0 ? " --port-rtu " + port_rtu : ""));
+            depart.UseShellExecute = false;
+            depart.RedirectStandardOutput = true;
+            depart.RedirectStandardError = true;
+            Processus = Process.Start(depart);
+            string ligne;
+            while ((ligne = Processus.StandardOutput.ReadLine()) != null && !ligne.StartsWith("controleur:")) { }
+            if (ligne == null)
+                throw new InvalidOperationException("controleur.py: " + Processus.StandardError.ReadToEnd());
+            Processus.OutputDataReceived += delegate { };
+            Processus.BeginOutputReadLine();
+        }
+
+        /// <summary>The checkout's root: the folder that holds stubs/controleur.py.</summary>
+        public static string Racine
+        {
+            get
+            {
+                string dossier = AppDomain.CurrentDomain.BaseDirectory;
+                while (!File.Exists(Path.Combine(dossier, "stubs", "controleur.py")))
+                    dossier = Path.GetDirectoryName(dossier.TrimEnd('/'));
+                return dossier;
+            }
+        }
+
+        public static string Donnees(string nom)
+        {
+            return Path.Combine(Racine, "tests", "SETLINE.Tests", "data", nom);
+        }
+
+        public void Dispose()
+        {
+            try { Processus.Kill(); Processus.WaitForExit(2000); } catch { }
+        }
+    }
+}

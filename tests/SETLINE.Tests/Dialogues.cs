@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace SETLINE.Tests
+{
+    /// <summary>
+    /// Answers the modal dialogs a user would answer: a file dialog gets the given file name and
+    /// its Open/Save button, a message box is read and its first button pressed.
+    /// </summary>
+    sealed class Dialogues : IDisposable
+    {
+        const BindingFlags Prive = BindingFlags.NonPublic | BindingFlags.Instance;
+        readonly Timer Minuterie = new Timer();
+        readonly Queue<string> Fichiers = new Queue<string>();
+        public readonly List<string> Messages = new List<string>();
+
+        public Dialogues(params string[] fichiers)
+        {
+            foreach (string f in fichiers) Fichiers.Enqueue(f);
+            Minuterie.Interval = 100;
+            Minuterie.Tick += Repondre;
+            Minuterie.Start();
+        }
+
+        void Repondre(object sender, EventArgs e)
+        {
+            foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+            {
+                if (!f.Visible) continue;
+                Type t = f.GetType();
+                if (t.Name == "MessageBoxForm")
+                {
+                    Messages.Add((string)t.GetField("msgbox_text", Prive).GetValue(f));
+                    ((Button[])t.GetField("buttons", Prive).GetValue(f))[0].PerformClick();
+                }
+                else if (t.Name == "DialogForm")
+                {
+                    object dialogue = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic).GetField("owner", Prive).GetValue(f);
+                    if (!(dialogue is FileDialog)) continue;
+                    if (Fichiers.Count == 0) { ((Button)typeof(FileDialog).GetField("cancelButton", Prive).GetValue(dialogue)).PerformClick(); continue; }
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Prive).GetValue(dialogue)).Text = Fichiers.Dequeue();
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", Prive).GetValue(dialogue)).PerformClick();
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            Minuterie.Stop();
+            Minuterie.Dispose();
+        }
+    }
+
+    static class Formulaires
+    {
+        public static IEnumerable<Form> Cast(this FormCollection formulaires)
+        {
+            foreach (Form f in formulaires) yield return f;
+        }
+    }
+}
