@@ -1018,5 +1018,1095 @@ namespace SETLINE
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
         }
+
+        /// <summary>
+        /// Second part of the form set-up: the controls InitializeComponent creates that the
+        /// other parts leave unset (alarm and measure rows of Pnl_mesures, the tool strip, the
+        /// information, relay 1, mapping and communication panels, the scroll bar and the resize
+        /// strip), in their plainest working form. Relay 1 takes the layout of relay 2
+        /// (InitializeComponentPart4) with addresses 20 lower.
+        /// </summary>
+        private void InitializeComponentPart2()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WKT));
+            // 
+            // Chx_AL2
+            // 
+            this.Chx_AL2.BackColor = System.Drawing.Color.RoyalBlue;
+            this.Chx_AL2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Chx_AL2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Chx_AL2.ForeColor = System.Drawing.Color.White;
+            this.Chx_AL2.Location = new System.Drawing.Point(105, 136);
+            this.Chx_AL2.Name = "Chx_AL2";
+            this.Chx_AL2.Size = new System.Drawing.Size(18, 18);
+            this.Chx_AL2.TabIndex = 129;
+            this.Chx_AL2.Text = "2";
+            this.Chx_AL2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Chx_AL2.Visible = false;
+            // 
+            // Lbl_alarmes
+            // 
+            this.Lbl_alarmes.AutoSize = true;
+            this.Lbl_alarmes.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_alarmes.ForeColor = System.Drawing.Color.White;
+            this.Lbl_alarmes.Location = new System.Drawing.Point(24, 140);
+            this.Lbl_alarmes.Name = "Lbl_alarmes";
+            this.Lbl_alarmes.Size = new System.Drawing.Size(52, 12);
+            this.Lbl_alarmes.TabIndex = 128;
+            this.Lbl_alarmes.Text = "A l a r m e s";
+            this.Lbl_alarmes.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.Lbl_alarmes.Visible = false;
+            // 
+            // Chx_AL1
+            // 
+            this.Chx_AL1.BackColor = System.Drawing.Color.RoyalBlue;
+            this.Chx_AL1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Chx_AL1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Chx_AL1.ForeColor = System.Drawing.Color.White;
+            this.Chx_AL1.Location = new System.Drawing.Point(80, 136);
+            this.Chx_AL1.Name = "Chx_AL1";
+            this.Chx_AL1.Size = new System.Drawing.Size(18, 18);
+            this.Chx_AL1.TabIndex = 127;
+            this.Chx_AL1.Text = "1";
+            this.Chx_AL1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Chx_AL1.Visible = false;
+            // 
+            // Btn_page_mesure_suiv
+            // 
+            this.Btn_page_mesure_suiv.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("Btn_page_mesure_suiv.BackgroundImage")));
+            this.Btn_page_mesure_suiv.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.Btn_page_mesure_suiv.FlatAppearance.BorderSize = 0;
+            this.Btn_page_mesure_suiv.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Btn_page_mesure_suiv.Location = new System.Drawing.Point(218, 1);
+            this.Btn_page_mesure_suiv.Name = "Btn_page_mesure_suiv";
+            this.Btn_page_mesure_suiv.Size = new System.Drawing.Size(25, 25);
+            this.Btn_page_mesure_suiv.TabIndex = 2;
+            this.Btn_page_mesure_suiv.UseVisualStyleBackColor = true;
+            this.Btn_page_mesure_suiv.Click += new System.EventHandler(this.Btn_page_mesure_suiv_Click);
+            // 
+            // Pnl_mes
+            // 
+            this.Pnl_mes.BackColor = System.Drawing.Color.RoyalBlue;
+            this.Pnl_mes.Controls.Add(this.Chx_famille_affectation_mes);
+            this.Pnl_mes.Controls.Add(this.Chx_mes_5);
+            this.Pnl_mes.Controls.Add(this.Chx_mes_4);
+            this.Pnl_mes.Controls.Add(this.Chx_mes_3);
+            this.Pnl_mes.Controls.Add(this.Chx_mes_2);
+            this.Pnl_mes.Controls.Add(this.Chx_mes_1);
+            this.Pnl_mes.Controls.Add(this.Lbl_mes_5);
+            this.Pnl_mes.Controls.Add(this.Lbl_mes_4);
+            this.Pnl_mes.Controls.Add(this.Lbl_mes_1);
+            this.Pnl_mes.Controls.Add(this.Lbl_mes_2);
+            this.Pnl_mes.Controls.Add(this.Lbl_mes_3);
+            this.Pnl_mes.Controls.Add(this.Lbl_unit_5);
+            this.Pnl_mes.Controls.Add(this.Lbl_unit_4);
+            this.Pnl_mes.Controls.Add(this.Lbl_unit_3);
+            this.Pnl_mes.Controls.Add(this.Lbl_unit_2);
+            this.Pnl_mes.Controls.Add(this.Lbl_unit_1);
+            this.Pnl_mes.Location = new System.Drawing.Point(0, 0);
+            this.Pnl_mes.Name = "Pnl_mes";
+            this.Pnl_mes.Size = new System.Drawing.Size(188, 135);
+            this.Pnl_mes.TabIndex = 164;
+            // 
+            // Chx_famille_affectation_mes
+            // 
+            this.Chx_famille_affectation_mes.Location = new System.Drawing.Point(3, 5);
+            this.Chx_famille_affectation_mes.Name = "Chx_famille_affectation_mes";
+            this.Chx_famille_affectation_mes.Size = new System.Drawing.Size(111, 18);
+            this.Chx_famille_affectation_mes.TabIndex = 170;
+            this.Chx_famille_affectation_mes.Visible = false;
+            // 
+            // Chx_mes_5
+            // 
+            this.Chx_mes_5.LinkColor = System.Drawing.Color.White;
+            this.Chx_mes_5.Location = new System.Drawing.Point(3, 109);
+            this.Chx_mes_5.Name = "Chx_mes_5";
+            this.Chx_mes_5.Size = new System.Drawing.Size(42, 18);
+            this.Chx_mes_5.TabIndex = 165;
+            this.Chx_mes_5.TabStop = true;
+            this.Chx_mes_5.Tag = "mes perso 5";
+            this.Chx_mes_5.Text = "----";
+            this.Chx_mes_5.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_mes_5_LinkClicked);
+            // 
+            // Chx_mes_4
+            // 
+            this.Chx_mes_4.LinkColor = System.Drawing.Color.White;
+            this.Chx_mes_4.Location = new System.Drawing.Point(3, 83);
+            this.Chx_mes_4.Name = "Chx_mes_4";
+            this.Chx_mes_4.Size = new System.Drawing.Size(42, 18);
+            this.Chx_mes_4.TabIndex = 166;
+            this.Chx_mes_4.TabStop = true;
+            this.Chx_mes_4.Tag = "mes perso 4";
+            this.Chx_mes_4.Text = "----";
+            this.Chx_mes_4.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_mes_4_LinkClicked);
+            // 
+            // Chx_mes_3
+            // 
+            this.Chx_mes_3.LinkColor = System.Drawing.Color.White;
+            this.Chx_mes_3.Location = new System.Drawing.Point(3, 57);
+            this.Chx_mes_3.Name = "Chx_mes_3";
+            this.Chx_mes_3.Size = new System.Drawing.Size(42, 18);
+            this.Chx_mes_3.TabIndex = 167;
+            this.Chx_mes_3.TabStop = true;
+            this.Chx_mes_3.Tag = "mes perso 3";
+            this.Chx_mes_3.Text = "----";
+            this.Chx_mes_3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_mes_3_LinkClicked);
+            // 
+            // Chx_mes_2
+            // 
+            this.Chx_mes_2.LinkColor = System.Drawing.Color.White;
+            this.Chx_mes_2.Location = new System.Drawing.Point(3, 31);
+            this.Chx_mes_2.Name = "Chx_mes_2";
+            this.Chx_mes_2.Size = new System.Drawing.Size(42, 18);
+            this.Chx_mes_2.TabIndex = 168;
+            this.Chx_mes_2.TabStop = true;
+            this.Chx_mes_2.Tag = "mes perso 2";
+            this.Chx_mes_2.Text = "----";
+            this.Chx_mes_2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_mes_2_LinkClicked);
+            // 
+            // Chx_mes_1
+            // 
+            this.Chx_mes_1.LinkColor = System.Drawing.Color.White;
+            this.Chx_mes_1.Location = new System.Drawing.Point(3, 5);
+            this.Chx_mes_1.Name = "Chx_mes_1";
+            this.Chx_mes_1.Size = new System.Drawing.Size(42, 18);
+            this.Chx_mes_1.TabIndex = 169;
+            this.Chx_mes_1.TabStop = true;
+            this.Chx_mes_1.Tag = "mes perso 1";
+            this.Chx_mes_1.Text = "----";
+            this.Chx_mes_1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_mes_1_LinkClicked);
+            // 
+            // Lbl_mes_5
+            // 
+            this.Lbl_mes_5.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_mes_5.ForeColor = System.Drawing.Color.White;
+            this.Lbl_mes_5.Location = new System.Drawing.Point(45, 105);
+            this.Lbl_mes_5.Name = "Lbl_mes_5";
+            this.Lbl_mes_5.Size = new System.Drawing.Size(100, 24);
+            this.Lbl_mes_5.TabIndex = 170;
+            this.Lbl_mes_5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // Lbl_mes_4
+            // 
+            this.Lbl_mes_4.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_mes_4.ForeColor = System.Drawing.Color.White;
+            this.Lbl_mes_4.Location = new System.Drawing.Point(45, 79);
+            this.Lbl_mes_4.Name = "Lbl_mes_4";
+            this.Lbl_mes_4.Size = new System.Drawing.Size(100, 24);
+            this.Lbl_mes_4.TabIndex = 171;
+            this.Lbl_mes_4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // Lbl_mes_1
+            // 
+            this.Lbl_mes_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_mes_1.ForeColor = System.Drawing.Color.White;
+            this.Lbl_mes_1.Location = new System.Drawing.Point(45, 1);
+            this.Lbl_mes_1.Name = "Lbl_mes_1";
+            this.Lbl_mes_1.Size = new System.Drawing.Size(100, 24);
+            this.Lbl_mes_1.TabIndex = 174;
+            this.Lbl_mes_1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // Lbl_mes_2
+            // 
+            this.Lbl_mes_2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_mes_2.ForeColor = System.Drawing.Color.White;
+            this.Lbl_mes_2.Location = new System.Drawing.Point(45, 27);
+            this.Lbl_mes_2.Name = "Lbl_mes_2";
+            this.Lbl_mes_2.Size = new System.Drawing.Size(100, 24);
+            this.Lbl_mes_2.TabIndex = 173;
+            this.Lbl_mes_2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // Lbl_mes_3
+            // 
+            this.Lbl_mes_3.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_mes_3.ForeColor = System.Drawing.Color.White;
+            this.Lbl_mes_3.Location = new System.Drawing.Point(45, 53);
+            this.Lbl_mes_3.Name = "Lbl_mes_3";
+            this.Lbl_mes_3.Size = new System.Drawing.Size(100, 24);
+            this.Lbl_mes_3.TabIndex = 172;
+            this.Lbl_mes_3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // Lbl_unit_5
+            // 
+            this.Lbl_unit_5.ForeColor = System.Drawing.Color.White;
+            this.Lbl_unit_5.Location = new System.Drawing.Point(147, 109);
+            this.Lbl_unit_5.Name = "Lbl_unit_5";
+            this.Lbl_unit_5.Size = new System.Drawing.Size(40, 18);
+            this.Lbl_unit_5.TabIndex = 175;
+            // 
+            // Lbl_unit_4
+            // 
+            this.Lbl_unit_4.ForeColor = System.Drawing.Color.White;
+            this.Lbl_unit_4.Location = new System.Drawing.Point(147, 83);
+            this.Lbl_unit_4.Name = "Lbl_unit_4";
+            this.Lbl_unit_4.Size = new System.Drawing.Size(40, 18);
+            this.Lbl_unit_4.TabIndex = 176;
+            // 
+            // Lbl_unit_3
+            // 
+            this.Lbl_unit_3.ForeColor = System.Drawing.Color.White;
+            this.Lbl_unit_3.Location = new System.Drawing.Point(147, 57);
+            this.Lbl_unit_3.Name = "Lbl_unit_3";
+            this.Lbl_unit_3.Size = new System.Drawing.Size(40, 18);
+            this.Lbl_unit_3.TabIndex = 177;
+            // 
+            // Lbl_unit_2
+            // 
+            this.Lbl_unit_2.ForeColor = System.Drawing.Color.White;
+            this.Lbl_unit_2.Location = new System.Drawing.Point(147, 31);
+            this.Lbl_unit_2.Name = "Lbl_unit_2";
+            this.Lbl_unit_2.Size = new System.Drawing.Size(40, 18);
+            this.Lbl_unit_2.TabIndex = 178;
+            // 
+            // Lbl_unit_1
+            // 
+            this.Lbl_unit_1.ForeColor = System.Drawing.Color.White;
+            this.Lbl_unit_1.Location = new System.Drawing.Point(147, 5);
+            this.Lbl_unit_1.Name = "Lbl_unit_1";
+            this.Lbl_unit_1.Size = new System.Drawing.Size(40, 18);
+            this.Lbl_unit_1.TabIndex = 179;
+            // 
+            // Pnl_retour
+            // 
+            this.Pnl_retour.BackColor = System.Drawing.SystemColors.Control;
+            this.Pnl_retour.Controls.Add(this.Tool_retour);
+            this.Pnl_retour.Location = new System.Drawing.Point(0, 0);
+            this.Pnl_retour.Name = "Pnl_retour";
+            this.Pnl_retour.Size = new System.Drawing.Size(250, 27);
+            this.Pnl_retour.TabIndex = 10;
+            // 
+            // Tool_retour
+            // 
+            this.Tool_retour.AutoSize = false;
+            this.Tool_retour.Dock = System.Windows.Forms.DockStyle.None;
+            this.Tool_retour.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.Tool_retour.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+                        this.Btn_retour,
+                        this.Btn_save,
+                        this.imprimerToolStripButton,
+                        this.toolStripSeparator1,
+                        this.Lbl_status,
+                        this.Bar_update});
+            this.Tool_retour.Location = new System.Drawing.Point(0, 0);
+            this.Tool_retour.Name = "Tool_retour";
+            this.Tool_retour.Size = new System.Drawing.Size(243, 25);
+            this.Tool_retour.TabIndex = 19;
+            this.Tool_retour.Text = "toolStrip1";
+            // 
+            // Btn_retour
+            // 
+            this.Btn_retour.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_retour.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.Btn_retour.Name = "Btn_retour";
+            this.Btn_retour.Size = new System.Drawing.Size(23, 22);
+            this.Btn_retour.ToolTipText = "Retour";
+            this.Btn_retour.Visible = false;
+            this.Btn_retour.Click += new System.EventHandler(this.Btn_retour_Click);
+            // 
+            // Btn_save
+            // 
+            this.Btn_save.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.Btn_save.Image = ((System.Drawing.Image)(resources.GetObject("Btn_save.Image")));
+            this.Btn_save.Name = "Btn_save";
+            this.Btn_save.Size = new System.Drawing.Size(23, 22);
+            this.Btn_save.Text = "&Enregistrer";
+            this.Btn_save.Click += new System.EventHandler(this.Btn_save_Click);
+            // 
+            // imprimerToolStripButton
+            // 
+            this.imprimerToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.imprimerToolStripButton.Image = ((System.Drawing.Image)(resources.GetObject("imprimerToolStripButton.Image")));
+            this.imprimerToolStripButton.Name = "imprimerToolStripButton";
+            this.imprimerToolStripButton.Size = new System.Drawing.Size(23, 22);
+            this.imprimerToolStripButton.Text = "&Imprimer";
+            this.imprimerToolStripButton.Click += new System.EventHandler(this.imprimerToolStripButton_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 25);
+            // 
+            // Lbl_status
+            // 
+            this.Lbl_status.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.Lbl_status.Name = "Lbl_status";
+            this.Lbl_status.Text = "O f f l i n e";
+            this.Lbl_status.Click += new System.EventHandler(this.Lbl_status_Click);
+            // 
+            // Bar_update
+            // 
+            this.Bar_update.Maximum = 1000;
+            this.Bar_update.Name = "Bar_update";
+            this.Bar_update.Size = new System.Drawing.Size(75, 22);
+            this.Bar_update.Style = System.Windows.Forms.ProgressBarStyle.Continuous;
+            this.Bar_update.Visible = false;
+            // 
+            // Pnl_infos
+            // 
+            this.Pnl_infos.BackColor = System.Drawing.Color.Cornsilk;
+            this.Pnl_infos.Controls.Add(this.Chx_tag_4);
+            this.Pnl_infos.Controls.Add(this.Chx_tag_3);
+            this.Pnl_infos.Controls.Add(this.Chx_tag_2);
+            this.Pnl_infos.Controls.Add(this.Chx_tag_1);
+            this.Pnl_infos.Controls.Add(this.Lbl_nom);
+            this.Pnl_infos.Controls.Add(this.Lbl_nom_fichier_clair);
+            this.Pnl_infos.Controls.Add(this.Lbl_nom_fichier);
+            this.Pnl_infos.Controls.Add(this.Chx_firmware);
+            this.Pnl_infos.Controls.Add(this.Lbl_firmware);
+            this.Pnl_infos.Controls.Add(this.Lbl_commentaire);
+            this.Pnl_infos.Controls.Add(this.Chx_num_serie);
+            this.Pnl_infos.Controls.Add(this.Chx_designation);
+            this.Pnl_infos.Controls.Add(this.Lbl_num_serie);
+            this.Pnl_infos.Controls.Add(this.Pic_infos);
+            this.Pnl_infos.Controls.Add(this.Lbl_designation);
+            this.Pnl_infos.Controls.Add(this.Lbl_infos);
+            this.Pnl_infos.Controls.Add(this.Chx_commentaires);
+            this.Pnl_infos.Controls.Add(this.Chx_commentaire);
+            this.Pnl_infos.Location = new System.Drawing.Point(830, 12);
+            this.Pnl_infos.Name = "Pnl_infos";
+            this.Pnl_infos.Size = new System.Drawing.Size(227, 284);
+            this.Pnl_infos.TabIndex = 18;
+            this.Pnl_infos.Visible = false;
+            // 
+            // Chx_tag_4
+            // 
+            this.Chx_tag_4.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Chx_tag_4.Location = new System.Drawing.Point(93, 144);
+            this.Chx_tag_4.Name = "Chx_tag_4";
+            this.Chx_tag_4.Size = new System.Drawing.Size(97, 18);
+            this.Chx_tag_4.TabIndex = 126;
+            this.Chx_tag_4.TabStop = true;
+            this.Chx_tag_4.Tag = "2017";
+            this.Chx_tag_4.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_tag_4_LinkClicked);
+            // 
+            // Chx_tag_3
+            // 
+            this.Chx_tag_3.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Chx_tag_3.Location = new System.Drawing.Point(93, 126);
+            this.Chx_tag_3.Name = "Chx_tag_3";
+            this.Chx_tag_3.Size = new System.Drawing.Size(97, 18);
+            this.Chx_tag_3.TabIndex = 125;
+            this.Chx_tag_3.TabStop = true;
+            this.Chx_tag_3.Tag = "2012";
+            this.Chx_tag_3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_tag_3_LinkClicked);
+            // 
+            // Chx_tag_2
+            // 
+            this.Chx_tag_2.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Chx_tag_2.Location = new System.Drawing.Point(93, 108);
+            this.Chx_tag_2.Name = "Chx_tag_2";
+            this.Chx_tag_2.Size = new System.Drawing.Size(97, 18);
+            this.Chx_tag_2.TabIndex = 124;
+            this.Chx_tag_2.TabStop = true;
+            this.Chx_tag_2.Tag = "2007";
+            this.Chx_tag_2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_tag_2_LinkClicked);
+            // 
+            // Chx_tag_1
+            // 
+            this.Chx_tag_1.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Chx_tag_1.Location = new System.Drawing.Point(93, 90);
+            this.Chx_tag_1.Name = "Chx_tag_1";
+            this.Chx_tag_1.Size = new System.Drawing.Size(97, 18);
+            this.Chx_tag_1.TabIndex = 86;
+            this.Chx_tag_1.TabStop = true;
+            this.Chx_tag_1.Tag = "2002";
+            this.Chx_tag_1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_tag_1_LinkClicked);
+            // 
+            // Lbl_nom
+            // 
+            this.Lbl_nom.Location = new System.Drawing.Point(3, 90);
+            this.Lbl_nom.Name = "Lbl_nom";
+            this.Lbl_nom.Size = new System.Drawing.Size(85, 18);
+            this.Lbl_nom.TabIndex = 119;
+            this.Lbl_nom.Text = "Tag produit";
+            // 
+            // Lbl_nom_fichier_clair
+            // 
+            this.Lbl_nom_fichier_clair.Location = new System.Drawing.Point(93, 72);
+            this.Lbl_nom_fichier_clair.Name = "Lbl_nom_fichier_clair";
+            this.Lbl_nom_fichier_clair.Size = new System.Drawing.Size(134, 18);
+            this.Lbl_nom_fichier_clair.TabIndex = 122;
+            // 
+            // Lbl_nom_fichier
+            // 
+            this.Lbl_nom_fichier.Location = new System.Drawing.Point(3, 72);
+            this.Lbl_nom_fichier.Name = "Lbl_nom_fichier";
+            this.Lbl_nom_fichier.Size = new System.Drawing.Size(85, 18);
+            this.Lbl_nom_fichier.TabIndex = 121;
+            this.Lbl_nom_fichier.Text = "Nom du fichier";
+            // 
+            // Chx_firmware
+            // 
+            this.Chx_firmware.Location = new System.Drawing.Point(93, 54);
+            this.Chx_firmware.Name = "Chx_firmware";
+            this.Chx_firmware.Size = new System.Drawing.Size(125, 18);
+            this.Chx_firmware.TabIndex = 0;
+            this.Chx_firmware.Tag = "408";
+            // 
+            // Lbl_firmware
+            // 
+            this.Lbl_firmware.Location = new System.Drawing.Point(3, 54);
+            this.Lbl_firmware.Name = "Lbl_firmware";
+            this.Lbl_firmware.Size = new System.Drawing.Size(85, 18);
+            this.Lbl_firmware.TabIndex = 1;
+            this.Lbl_firmware.Text = "Version firmware";
+            // 
+            // Lbl_commentaire
+            // 
+            this.Lbl_commentaire.Location = new System.Drawing.Point(3, 162);
+            this.Lbl_commentaire.Name = "Lbl_commentaire";
+            this.Lbl_commentaire.Size = new System.Drawing.Size(85, 18);
+            this.Lbl_commentaire.TabIndex = 113;
+            this.Lbl_commentaire.Text = "Commentaire";
+            // 
+            // Chx_num_serie
+            // 
+            this.Chx_num_serie.Location = new System.Drawing.Point(93, 36);
+            this.Chx_num_serie.Name = "Chx_num_serie";
+            this.Chx_num_serie.Size = new System.Drawing.Size(125, 18);
+            this.Chx_num_serie.TabIndex = 114;
+            this.Chx_num_serie.Tag = "412";
+            // 
+            // Chx_designation
+            // 
+            this.Chx_designation.Location = new System.Drawing.Point(93, 18);
+            this.Chx_designation.Name = "Chx_designation";
+            this.Chx_designation.Size = new System.Drawing.Size(125, 18);
+            this.Chx_designation.TabIndex = 115;
+            this.Chx_designation.Tag = "419";
+            // 
+            // Lbl_num_serie
+            // 
+            this.Lbl_num_serie.Location = new System.Drawing.Point(3, 36);
+            this.Lbl_num_serie.Name = "Lbl_num_serie";
+            this.Lbl_num_serie.Size = new System.Drawing.Size(85, 18);
+            this.Lbl_num_serie.TabIndex = 116;
+            this.Lbl_num_serie.Text = "Numéro de série";
+            // 
+            // Pic_infos
+            // 
+            this.Pic_infos.Location = new System.Drawing.Point(0, 0);
+            this.Pic_infos.Name = "Pic_infos";
+            this.Pic_infos.Size = new System.Drawing.Size(15, 15);
+            this.Pic_infos.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.Pic_infos.TabIndex = 117;
+            this.Pic_infos.TabStop = false;
+            this.Pic_infos.Click += new System.EventHandler(this.Pic_infos_Click);
+            // 
+            // Lbl_designation
+            // 
+            this.Lbl_designation.Location = new System.Drawing.Point(3, 18);
+            this.Lbl_designation.Name = "Lbl_designation";
+            this.Lbl_designation.Size = new System.Drawing.Size(85, 18);
+            this.Lbl_designation.TabIndex = 118;
+            this.Lbl_designation.Text = "Désignation";
+            // 
+            // Lbl_infos
+            // 
+            this.Lbl_infos.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.Lbl_infos.Location = new System.Drawing.Point(0, 0);
+            this.Lbl_infos.Name = "Lbl_infos";
+            this.Lbl_infos.Size = new System.Drawing.Size(227, 15);
+            this.Lbl_infos.TabIndex = 120;
+            this.Lbl_infos.Text = "Informations produit";
+            this.Lbl_infos.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 
+            // Chx_commentaires
+            // 
+            this.Chx_commentaires.AutoSize = true;
+            this.Chx_commentaires.Location = new System.Drawing.Point(7, 183);
+            this.Chx_commentaires.Name = "Chx_commentaires";
+            this.Chx_commentaires.Size = new System.Drawing.Size(55, 13);
+            this.Chx_commentaires.TabIndex = 123;
+            this.Chx_commentaires.TabStop = true;
+            this.Chx_commentaires.Tag = "2022";
+            this.Chx_commentaires.Visible = false;
+            // 
+            // Chx_commentaire
+            // 
+            this.Chx_commentaire.Location = new System.Drawing.Point(4, 180);
+            this.Chx_commentaire.MaxLength = 80;
+            this.Chx_commentaire.Multiline = true;
+            this.Chx_commentaire.Name = "Chx_commentaire";
+            this.Chx_commentaire.Size = new System.Drawing.Size(220, 98);
+            this.Chx_commentaire.TabIndex = 112;
+            this.Chx_commentaire.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Chx_commentaire_KeyUp);
+            // 
+            // Pnl_RL1
+            // 
+            this.Pnl_RL1.BackColor = System.Drawing.Color.Cornsilk;
+            this.Pnl_RL1.Controls.Add(this.Lbl_unit_hyst_RL1_pct);
+            this.Pnl_RL1.Controls.Add(this.Lbl_unit_seuil2_RL1_pct);
+            this.Pnl_RL1.Controls.Add(this.Lbl_unit_seuil1_RL1_pct);
+            this.Pnl_RL1.Controls.Add(this.Lbl_unite_tempos_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_expo_hyst_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_valeur_hyst_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_expo_seuil2_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_valeur_seuil2_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_LC_seuil2_RL1);
+            this.Pnl_RL1.Controls.Add(this.Lbl_utilisation_RL1);
+            this.Pnl_RL1.Controls.Add(this.Slash_tempos_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_tempo2_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_tempo1_RL1);
+            this.Pnl_RL1.Controls.Add(this.Lbl_tempos_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_hysteresis_RL1);
+            this.Pnl_RL1.Controls.Add(this.Lbl_hysteresis_RL1);
+            this.Pnl_RL1.Controls.Add(this.Pic_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_mode_RL1);
+            this.Pnl_RL1.Controls.Add(this.Lbl_mode_RL1);
+            this.Pnl_RL1.Controls.Add(this.Lbl_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_affectation_RL1);
+            this.Pnl_RL1.Controls.Add(this.Lbl_affectation_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_etat_manuel_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_utilisation_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_famille_affectations_RL1);
+            this.Pnl_RL1.Controls.Add(this.Lbl_etat_manuel_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_utilisation_tt_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_valeur_seuil2_RL1_pct);
+            this.Pnl_RL1.Controls.Add(this.Lbl_seuil2_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_expo_seuil1_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_valeur_seuil1_RL1);
+            this.Pnl_RL1.Controls.Add(this.Lbl_seuil1_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_LC_seuil1_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_virgule_seuil1_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_virgule_seuil2_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_virgule_hyst_RL1);
+            this.Pnl_RL1.Controls.Add(this.Chx_valeur_hyst_RL1_pct);
+            this.Pnl_RL1.Controls.Add(this.Chx_valeur_seuil1_RL1_pct);
+            this.Pnl_RL1.Location = new System.Drawing.Point(363, 160);
+            this.Pnl_RL1.Name = "Pnl_RL1";
+            this.Pnl_RL1.Size = new System.Drawing.Size(227, 220);
+            this.Pnl_RL1.TabIndex = 27;
+            this.Pnl_RL1.Visible = false;
+            // 
+            // Lbl_unit_hyst_RL1_pct
+            // 
+            this.Lbl_unit_hyst_RL1_pct.AutoSize = true;
+            this.Lbl_unit_hyst_RL1_pct.Enabled = false;
+            this.Lbl_unit_hyst_RL1_pct.Location = new System.Drawing.Point(167, 162);
+            this.Lbl_unit_hyst_RL1_pct.Name = "Lbl_unit_hyst_RL1_pct";
+            this.Lbl_unit_hyst_RL1_pct.Size = new System.Drawing.Size(15, 13);
+            this.Lbl_unit_hyst_RL1_pct.TabIndex = 239;
+            this.Lbl_unit_hyst_RL1_pct.Text = "%";
+            this.Lbl_unit_hyst_RL1_pct.Visible = false;
+            // 
+            // Lbl_unit_seuil2_RL1_pct
+            // 
+            this.Lbl_unit_seuil2_RL1_pct.AutoSize = true;
+            this.Lbl_unit_seuil2_RL1_pct.Enabled = false;
+            this.Lbl_unit_seuil2_RL1_pct.Location = new System.Drawing.Point(168, 113);
+            this.Lbl_unit_seuil2_RL1_pct.Name = "Lbl_unit_seuil2_RL1_pct";
+            this.Lbl_unit_seuil2_RL1_pct.Size = new System.Drawing.Size(15, 13);
+            this.Lbl_unit_seuil2_RL1_pct.TabIndex = 238;
+            this.Lbl_unit_seuil2_RL1_pct.Text = "%";
+            this.Lbl_unit_seuil2_RL1_pct.Visible = false;
+            // 
+            // Lbl_unit_seuil1_RL1_pct
+            // 
+            this.Lbl_unit_seuil1_RL1_pct.AutoSize = true;
+            this.Lbl_unit_seuil1_RL1_pct.Enabled = false;
+            this.Lbl_unit_seuil1_RL1_pct.Location = new System.Drawing.Point(168, 72);
+            this.Lbl_unit_seuil1_RL1_pct.Name = "Lbl_unit_seuil1_RL1_pct";
+            this.Lbl_unit_seuil1_RL1_pct.Size = new System.Drawing.Size(15, 13);
+            this.Lbl_unit_seuil1_RL1_pct.TabIndex = 237;
+            this.Lbl_unit_seuil1_RL1_pct.Text = "%";
+            this.Lbl_unit_seuil1_RL1_pct.Visible = false;
+            // 
+            // Lbl_unite_tempos_RL1
+            // 
+            this.Lbl_unite_tempos_RL1.AutoSize = true;
+            this.Lbl_unite_tempos_RL1.Location = new System.Drawing.Point(207, 198);
+            this.Lbl_unite_tempos_RL1.Name = "Lbl_unite_tempos_RL1";
+            this.Lbl_unite_tempos_RL1.Size = new System.Drawing.Size(12, 13);
+            this.Lbl_unite_tempos_RL1.TabIndex = 230;
+            this.Lbl_unite_tempos_RL1.Text = "s";
+            // 
+            // Chx_expo_hyst_RL1
+            // 
+            this.Chx_expo_hyst_RL1.Location = new System.Drawing.Point(154, 180);
+            this.Chx_expo_hyst_RL1.Name = "Chx_expo_hyst_RL1";
+            this.Chx_expo_hyst_RL1.Size = new System.Drawing.Size(39, 18);
+            this.Chx_expo_hyst_RL1.TabIndex = 181;
+            this.Chx_expo_hyst_RL1.TabStop = true;
+            this.Chx_expo_hyst_RL1.Tag = "460";
+            this.Chx_expo_hyst_RL1.Text = "  ";
+            this.Chx_expo_hyst_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_expo_hyst_RL1_LinkClicked);
+            // 
+            // Chx_valeur_hyst_RL1
+            // 
+            this.Chx_valeur_hyst_RL1.Location = new System.Drawing.Point(108, 180);
+            this.Chx_valeur_hyst_RL1.Name = "Chx_valeur_hyst_RL1";
+            this.Chx_valeur_hyst_RL1.Size = new System.Drawing.Size(46, 18);
+            this.Chx_valeur_hyst_RL1.TabIndex = 180;
+            this.Chx_valeur_hyst_RL1.TabStop = true;
+            this.Chx_valeur_hyst_RL1.Tag = "462";
+            this.Chx_valeur_hyst_RL1.Text = "-19999. ";
+            this.Chx_valeur_hyst_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_valeur_hyst_RL1_LinkClicked);
+            // 
+            // Chx_expo_seuil2_RL1
+            // 
+            this.Chx_expo_seuil2_RL1.Location = new System.Drawing.Point(154, 126);
+            this.Chx_expo_seuil2_RL1.Name = "Chx_expo_seuil2_RL1";
+            this.Chx_expo_seuil2_RL1.Size = new System.Drawing.Size(39, 18);
+            this.Chx_expo_seuil2_RL1.TabIndex = 177;
+            this.Chx_expo_seuil2_RL1.TabStop = true;
+            this.Chx_expo_seuil2_RL1.Tag = "456";
+            this.Chx_expo_seuil2_RL1.Text = "  ";
+            this.Chx_expo_seuil2_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_expo_seuil2_RL1_LinkClicked);
+            // 
+            // Chx_valeur_seuil2_RL1
+            // 
+            this.Chx_valeur_seuil2_RL1.Location = new System.Drawing.Point(108, 126);
+            this.Chx_valeur_seuil2_RL1.Name = "Chx_valeur_seuil2_RL1";
+            this.Chx_valeur_seuil2_RL1.Size = new System.Drawing.Size(46, 18);
+            this.Chx_valeur_seuil2_RL1.TabIndex = 175;
+            this.Chx_valeur_seuil2_RL1.TabStop = true;
+            this.Chx_valeur_seuil2_RL1.Tag = "458";
+            this.Chx_valeur_seuil2_RL1.Text = "-19999. ";
+            this.Chx_valeur_seuil2_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_valeur_seuil2_RL1_LinkClicked);
+            // 
+            // Chx_LC_seuil2_RL1
+            // 
+            this.Chx_LC_seuil2_RL1.Location = new System.Drawing.Point(154, 126);
+            this.Chx_LC_seuil2_RL1.Name = "Chx_LC_seuil2_RL1";
+            this.Chx_LC_seuil2_RL1.Size = new System.Drawing.Size(65, 18);
+            this.Chx_LC_seuil2_RL1.TabIndex = 179;
+            this.Chx_LC_seuil2_RL1.TabStop = true;
+            this.Chx_LC_seuil2_RL1.Tag = "444-3";
+            this.Chx_LC_seuil2_RL1.Text = "xxx";
+            this.Chx_LC_seuil2_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_LC_seuil2_RL1_LinkClicked);
+            // 
+            // Lbl_utilisation_RL1
+            // 
+            this.Lbl_utilisation_RL1.Location = new System.Drawing.Point(3, 18);
+            this.Lbl_utilisation_RL1.Name = "Lbl_utilisation_RL1";
+            this.Lbl_utilisation_RL1.Size = new System.Drawing.Size(100, 18);
+            this.Lbl_utilisation_RL1.TabIndex = 164;
+            this.Lbl_utilisation_RL1.Text = "Utilisation";
+            // 
+            // Slash_tempos_RL1
+            // 
+            this.Slash_tempos_RL1.Location = new System.Drawing.Point(158, 198);
+            this.Slash_tempos_RL1.Name = "Slash_tempos_RL1";
+            this.Slash_tempos_RL1.Size = new System.Drawing.Size(8, 18);
+            this.Slash_tempos_RL1.TabIndex = 165;
+            this.Slash_tempos_RL1.Text = "/";
+            // 
+            // Chx_tempo2_RL1
+            // 
+            this.Chx_tempo2_RL1.Location = new System.Drawing.Point(167, 198);
+            this.Chx_tempo2_RL1.Name = "Chx_tempo2_RL1";
+            this.Chx_tempo2_RL1.Size = new System.Drawing.Size(59, 18);
+            this.Chx_tempo2_RL1.TabIndex = 162;
+            this.Chx_tempo2_RL1.Tag = "450";
+            this.Chx_tempo2_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_tempo2_RL1_LinkClicked);
+            // 
+            // Chx_tempo1_RL1
+            // 
+            this.Chx_tempo1_RL1.Location = new System.Drawing.Point(108, 198);
+            this.Chx_tempo1_RL1.Name = "Chx_tempo1_RL1";
+            this.Chx_tempo1_RL1.Size = new System.Drawing.Size(59, 18);
+            this.Chx_tempo1_RL1.TabIndex = 161;
+            this.Chx_tempo1_RL1.Tag = "449";
+            this.Chx_tempo1_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_tempo1_RL1_LinkClicked);
+            // 
+            // Lbl_tempos_RL1
+            // 
+            this.Lbl_tempos_RL1.Location = new System.Drawing.Point(3, 198);
+            this.Lbl_tempos_RL1.Name = "Lbl_tempos_RL1";
+            this.Lbl_tempos_RL1.Size = new System.Drawing.Size(100, 18);
+            this.Lbl_tempos_RL1.TabIndex = 166;
+            this.Lbl_tempos_RL1.Text = "Tempo on/off";
+            // 
+            // Chx_hysteresis_RL1
+            // 
+            this.Chx_hysteresis_RL1.Location = new System.Drawing.Point(108, 144);
+            this.Chx_hysteresis_RL1.Name = "Chx_hysteresis_RL1";
+            this.Chx_hysteresis_RL1.Size = new System.Drawing.Size(55, 18);
+            this.Chx_hysteresis_RL1.TabIndex = 160;
+            this.Chx_hysteresis_RL1.TabStop = true;
+            this.Chx_hysteresis_RL1.Tag = "448";
+            this.Chx_hysteresis_RL1.Text = "Bas";
+            this.Chx_hysteresis_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_hysteresis_RL1_LinkClicked);
+            // 
+            // Lbl_hysteresis_RL1
+            // 
+            this.Lbl_hysteresis_RL1.Location = new System.Drawing.Point(2, 144);
+            this.Lbl_hysteresis_RL1.Name = "Lbl_hysteresis_RL1";
+            this.Lbl_hysteresis_RL1.Size = new System.Drawing.Size(100, 18);
+            this.Lbl_hysteresis_RL1.TabIndex = 167;
+            this.Lbl_hysteresis_RL1.Text = "Hystérésis";
+            // 
+            // Pic_RL1
+            // 
+            this.Pic_RL1.Location = new System.Drawing.Point(0, 0);
+            this.Pic_RL1.Name = "Pic_RL1";
+            this.Pic_RL1.Size = new System.Drawing.Size(15, 15);
+            this.Pic_RL1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.Pic_RL1.TabIndex = 137;
+            this.Pic_RL1.TabStop = false;
+            this.Pic_RL1.Click += new System.EventHandler(this.Pic_RL1_Click);
+            // 
+            // Chx_mode_RL1
+            // 
+            this.Chx_mode_RL1.Location = new System.Drawing.Point(108, 54);
+            this.Chx_mode_RL1.Name = "Chx_mode_RL1";
+            this.Chx_mode_RL1.Size = new System.Drawing.Size(111, 18);
+            this.Chx_mode_RL1.TabIndex = 158;
+            this.Chx_mode_RL1.Tag = "447";
+            this.Chx_mode_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_mode_RL1_LinkClicked);
+            // 
+            // Lbl_mode_RL1
+            // 
+            this.Lbl_mode_RL1.Location = new System.Drawing.Point(3, 54);
+            this.Lbl_mode_RL1.Name = "Lbl_mode_RL1";
+            this.Lbl_mode_RL1.Size = new System.Drawing.Size(100, 18);
+            this.Lbl_mode_RL1.TabIndex = 169;
+            this.Lbl_mode_RL1.Text = "Mode";
+            // 
+            // Lbl_RL1
+            // 
+            this.Lbl_RL1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.Lbl_RL1.Location = new System.Drawing.Point(0, 0);
+            this.Lbl_RL1.Name = "Lbl_RL1";
+            this.Lbl_RL1.Size = new System.Drawing.Size(227, 18);
+            this.Lbl_RL1.TabIndex = 142;
+            this.Lbl_RL1.Text = "Relais 1";
+            this.Lbl_RL1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 
+            // Chx_affectation_RL1
+            // 
+            this.Chx_affectation_RL1.Location = new System.Drawing.Point(108, 36);
+            this.Chx_affectation_RL1.Name = "Chx_affectation_RL1";
+            this.Chx_affectation_RL1.Size = new System.Drawing.Size(111, 18);
+            this.Chx_affectation_RL1.TabIndex = 159;
+            this.Chx_affectation_RL1.Tag = "446";
+            this.Chx_affectation_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_affectation_RL1_LinkClicked);
+            // 
+            // Lbl_affectation_RL1
+            // 
+            this.Lbl_affectation_RL1.Location = new System.Drawing.Point(3, 36);
+            this.Lbl_affectation_RL1.Name = "Lbl_affectation_RL1";
+            this.Lbl_affectation_RL1.Size = new System.Drawing.Size(100, 18);
+            this.Lbl_affectation_RL1.TabIndex = 168;
+            this.Lbl_affectation_RL1.Text = "Affectation";
+            // 
+            // Chx_etat_manuel_RL1
+            // 
+            this.Chx_etat_manuel_RL1.Location = new System.Drawing.Point(108, 36);
+            this.Chx_etat_manuel_RL1.Name = "Chx_etat_manuel_RL1";
+            this.Chx_etat_manuel_RL1.Size = new System.Drawing.Size(111, 18);
+            this.Chx_etat_manuel_RL1.TabIndex = 185;
+            this.Chx_etat_manuel_RL1.Tag = "445";
+            this.Chx_etat_manuel_RL1.Visible = false;
+            this.Chx_etat_manuel_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_etat_manuel_RL1_LinkClicked);
+            // 
+            // Chx_utilisation_RL1
+            // 
+            this.Chx_utilisation_RL1.Location = new System.Drawing.Point(108, 18);
+            this.Chx_utilisation_RL1.Name = "Chx_utilisation_RL1";
+            this.Chx_utilisation_RL1.Size = new System.Drawing.Size(111, 18);
+            this.Chx_utilisation_RL1.TabIndex = 163;
+            this.Chx_utilisation_RL1.Tag = "444-1";
+            this.Chx_utilisation_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_utilisation_RL1_LinkClicked);
+            // 
+            // Chx_famille_affectations_RL1
+            // 
+            this.Chx_famille_affectations_RL1.Location = new System.Drawing.Point(108, 18);
+            this.Chx_famille_affectations_RL1.Name = "Chx_famille_affectations_RL1";
+            this.Chx_famille_affectations_RL1.Size = new System.Drawing.Size(111, 18);
+            this.Chx_famille_affectations_RL1.TabIndex = 184;
+            this.Chx_famille_affectations_RL1.Tag = "446-1";
+            this.Chx_famille_affectations_RL1.Visible = false;
+            // 
+            // Lbl_etat_manuel_RL1
+            // 
+            this.Lbl_etat_manuel_RL1.Location = new System.Drawing.Point(3, 36);
+            this.Lbl_etat_manuel_RL1.Name = "Lbl_etat_manuel_RL1";
+            this.Lbl_etat_manuel_RL1.Size = new System.Drawing.Size(100, 18);
+            this.Lbl_etat_manuel_RL1.TabIndex = 186;
+            this.Lbl_etat_manuel_RL1.Text = "Etat";
+            this.Lbl_etat_manuel_RL1.Visible = false;
+            // 
+            // Chx_utilisation_tt_RL1
+            // 
+            this.Chx_utilisation_tt_RL1.Location = new System.Drawing.Point(108, 18);
+            this.Chx_utilisation_tt_RL1.Name = "Chx_utilisation_tt_RL1";
+            this.Chx_utilisation_tt_RL1.Size = new System.Drawing.Size(111, 18);
+            this.Chx_utilisation_tt_RL1.TabIndex = 231;
+            this.Chx_utilisation_tt_RL1.Tag = "444";
+            this.Chx_utilisation_tt_RL1.Visible = false;
+            // 
+            // Chx_valeur_seuil2_RL1_pct
+            // 
+            this.Chx_valeur_seuil2_RL1_pct.Enabled = false;
+            this.Chx_valeur_seuil2_RL1_pct.Location = new System.Drawing.Point(108, 108);
+            this.Chx_valeur_seuil2_RL1_pct.Name = "Chx_valeur_seuil2_RL1_pct";
+            this.Chx_valeur_seuil2_RL1_pct.Size = new System.Drawing.Size(46, 18);
+            this.Chx_valeur_seuil2_RL1_pct.TabIndex = 233;
+            this.Chx_valeur_seuil2_RL1_pct.TabStop = true;
+            this.Chx_valeur_seuil2_RL1_pct.Tag = "";
+            this.Chx_valeur_seuil2_RL1_pct.Text = "-19999. ";
+            this.Chx_valeur_seuil2_RL1_pct.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_valeur_seuil2_RL1_pct_LinkClicked);
+            // 
+            // Lbl_seuil2_RL1
+            // 
+            this.Lbl_seuil2_RL1.Location = new System.Drawing.Point(3, 108);
+            this.Lbl_seuil2_RL1.Name = "Lbl_seuil2_RL1";
+            this.Lbl_seuil2_RL1.Size = new System.Drawing.Size(82, 18);
+            this.Lbl_seuil2_RL1.TabIndex = 176;
+            this.Lbl_seuil2_RL1.Text = "Seuil 2";
+            // 
+            // Chx_expo_seuil1_RL1
+            // 
+            this.Chx_expo_seuil1_RL1.Location = new System.Drawing.Point(154, 90);
+            this.Chx_expo_seuil1_RL1.Name = "Chx_expo_seuil1_RL1";
+            this.Chx_expo_seuil1_RL1.Size = new System.Drawing.Size(39, 18);
+            this.Chx_expo_seuil1_RL1.TabIndex = 172;
+            this.Chx_expo_seuil1_RL1.TabStop = true;
+            this.Chx_expo_seuil1_RL1.Tag = "452";
+            this.Chx_expo_seuil1_RL1.Text = "  ";
+            this.Chx_expo_seuil1_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_expo_seuil1_RL1_LinkClicked);
+            // 
+            // Chx_valeur_seuil1_RL1
+            // 
+            this.Chx_valeur_seuil1_RL1.Location = new System.Drawing.Point(108, 90);
+            this.Chx_valeur_seuil1_RL1.Name = "Chx_valeur_seuil1_RL1";
+            this.Chx_valeur_seuil1_RL1.Size = new System.Drawing.Size(46, 18);
+            this.Chx_valeur_seuil1_RL1.TabIndex = 170;
+            this.Chx_valeur_seuil1_RL1.TabStop = true;
+            this.Chx_valeur_seuil1_RL1.Tag = "454";
+            this.Chx_valeur_seuil1_RL1.Text = "-19999. ";
+            this.Chx_valeur_seuil1_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_valeur_seuil1_RL1_LinkClicked);
+            // 
+            // Lbl_seuil1_RL1
+            // 
+            this.Lbl_seuil1_RL1.Location = new System.Drawing.Point(3, 72);
+            this.Lbl_seuil1_RL1.Name = "Lbl_seuil1_RL1";
+            this.Lbl_seuil1_RL1.Size = new System.Drawing.Size(82, 18);
+            this.Lbl_seuil1_RL1.TabIndex = 171;
+            this.Lbl_seuil1_RL1.Text = "Seuil 1";
+            // 
+            // Chx_LC_seuil1_RL1
+            // 
+            this.Chx_LC_seuil1_RL1.Location = new System.Drawing.Point(154, 90);
+            this.Chx_LC_seuil1_RL1.Name = "Chx_LC_seuil1_RL1";
+            this.Chx_LC_seuil1_RL1.Size = new System.Drawing.Size(65, 18);
+            this.Chx_LC_seuil1_RL1.TabIndex = 174;
+            this.Chx_LC_seuil1_RL1.TabStop = true;
+            this.Chx_LC_seuil1_RL1.Tag = "444-2";
+            this.Chx_LC_seuil1_RL1.Text = "xxx";
+            this.Chx_LC_seuil1_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_LC_seuil1_RL1_LinkClicked);
+            // 
+            // Chx_virgule_seuil1_RL1
+            // 
+            this.Chx_virgule_seuil1_RL1.Location = new System.Drawing.Point(108, 72);
+            this.Chx_virgule_seuil1_RL1.Name = "Chx_virgule_seuil1_RL1";
+            this.Chx_virgule_seuil1_RL1.Size = new System.Drawing.Size(46, 18);
+            this.Chx_virgule_seuil1_RL1.TabIndex = 173;
+            this.Chx_virgule_seuil1_RL1.TabStop = true;
+            this.Chx_virgule_seuil1_RL1.Tag = "453";
+            this.Chx_virgule_seuil1_RL1.Text = "X . XXX";
+            this.Chx_virgule_seuil1_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_virgule_seuil1_RL1_LinkClicked);
+            // 
+            // Chx_virgule_seuil2_RL1
+            // 
+            this.Chx_virgule_seuil2_RL1.Location = new System.Drawing.Point(108, 108);
+            this.Chx_virgule_seuil2_RL1.Name = "Chx_virgule_seuil2_RL1";
+            this.Chx_virgule_seuil2_RL1.Size = new System.Drawing.Size(46, 18);
+            this.Chx_virgule_seuil2_RL1.TabIndex = 178;
+            this.Chx_virgule_seuil2_RL1.TabStop = true;
+            this.Chx_virgule_seuil2_RL1.Tag = "457";
+            this.Chx_virgule_seuil2_RL1.Text = "X . XXX";
+            this.Chx_virgule_seuil2_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_virgule_seuil2_RL1_LinkClicked);
+            // 
+            // Chx_virgule_hyst_RL1
+            // 
+            this.Chx_virgule_hyst_RL1.Location = new System.Drawing.Point(108, 162);
+            this.Chx_virgule_hyst_RL1.Name = "Chx_virgule_hyst_RL1";
+            this.Chx_virgule_hyst_RL1.Size = new System.Drawing.Size(46, 18);
+            this.Chx_virgule_hyst_RL1.TabIndex = 182;
+            this.Chx_virgule_hyst_RL1.TabStop = true;
+            this.Chx_virgule_hyst_RL1.Tag = "461";
+            this.Chx_virgule_hyst_RL1.Text = "X . XXX";
+            this.Chx_virgule_hyst_RL1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_virgule_hyst_RL1_LinkClicked);
+            // 
+            // Chx_valeur_hyst_RL1_pct
+            // 
+            this.Chx_valeur_hyst_RL1_pct.Enabled = false;
+            this.Chx_valeur_hyst_RL1_pct.Location = new System.Drawing.Point(108, 162);
+            this.Chx_valeur_hyst_RL1_pct.Name = "Chx_valeur_hyst_RL1_pct";
+            this.Chx_valeur_hyst_RL1_pct.Size = new System.Drawing.Size(46, 18);
+            this.Chx_valeur_hyst_RL1_pct.TabIndex = 234;
+            this.Chx_valeur_hyst_RL1_pct.TabStop = true;
+            this.Chx_valeur_hyst_RL1_pct.Tag = "";
+            this.Chx_valeur_hyst_RL1_pct.Text = "-19999. ";
+            this.Chx_valeur_hyst_RL1_pct.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_valeur_hyst_RL1_pct_LinkClicked);
+            // 
+            // Chx_valeur_seuil1_RL1_pct
+            // 
+            this.Chx_valeur_seuil1_RL1_pct.Enabled = false;
+            this.Chx_valeur_seuil1_RL1_pct.Location = new System.Drawing.Point(108, 72);
+            this.Chx_valeur_seuil1_RL1_pct.Name = "Chx_valeur_seuil1_RL1_pct";
+            this.Chx_valeur_seuil1_RL1_pct.Size = new System.Drawing.Size(46, 18);
+            this.Chx_valeur_seuil1_RL1_pct.TabIndex = 232;
+            this.Chx_valeur_seuil1_RL1_pct.TabStop = true;
+            this.Chx_valeur_seuil1_RL1_pct.Tag = "";
+            this.Chx_valeur_seuil1_RL1_pct.Text = "-19999. ";
+            this.Chx_valeur_seuil1_RL1_pct.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_valeur_seuil1_RL1_pct_LinkClicked);
+            // 
+            // Pnl_mapping
+            // 
+            this.Pnl_mapping.BackColor = System.Drawing.Color.Cornsilk;
+            this.Pnl_mapping.Controls.Add(this.Lbl_adr_mapping_2);
+            this.Pnl_mapping.Controls.Add(this.Lbl_adr_mapping_1);
+            this.Pnl_mapping.Controls.Add(this.Pic_mapping);
+            this.Pnl_mapping.Controls.Add(this.Pic_prec_page_mapp);
+            this.Pnl_mapping.Controls.Add(this.Pic_suiv_page_mapp);
+            this.Pnl_mapping.Controls.Add(this.Lbl_mapping);
+            this.Pnl_mapping.Location = new System.Drawing.Point(830, 300);
+            this.Pnl_mapping.Name = "Pnl_mapping";
+            this.Pnl_mapping.Size = new System.Drawing.Size(227, 255);
+            this.Pnl_mapping.TabIndex = 29;
+            this.Pnl_mapping.Visible = false;
+            // 
+            // Lbl_adr_mapping_2
+            // 
+            this.Lbl_adr_mapping_2.Location = new System.Drawing.Point(120, 41);
+            this.Lbl_adr_mapping_2.Name = "Lbl_adr_mapping_2";
+            this.Lbl_adr_mapping_2.Size = new System.Drawing.Size(106, 18);
+            this.Lbl_adr_mapping_2.TabIndex = 9;
+            this.Lbl_adr_mapping_2.Text = " @ map > @ donnée";
+            // 
+            // Lbl_adr_mapping_1
+            // 
+            this.Lbl_adr_mapping_1.Location = new System.Drawing.Point(2, 41);
+            this.Lbl_adr_mapping_1.Name = "Lbl_adr_mapping_1";
+            this.Lbl_adr_mapping_1.Size = new System.Drawing.Size(106, 18);
+            this.Lbl_adr_mapping_1.TabIndex = 7;
+            this.Lbl_adr_mapping_1.Text = " @ map > @ donnée";
+            // 
+            // Pic_mapping
+            // 
+            this.Pic_mapping.Location = new System.Drawing.Point(0, 0);
+            this.Pic_mapping.Name = "Pic_mapping";
+            this.Pic_mapping.Size = new System.Drawing.Size(15, 15);
+            this.Pic_mapping.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.Pic_mapping.TabIndex = 0;
+            this.Pic_mapping.TabStop = false;
+            this.Pic_mapping.Click += new System.EventHandler(this.Pic_mapping_Click);
+            // 
+            // Pic_prec_page_mapp
+            // 
+            this.Pic_prec_page_mapp.Location = new System.Drawing.Point(3, 18);
+            this.Pic_prec_page_mapp.Name = "Pic_prec_page_mapp";
+            this.Pic_prec_page_mapp.Size = new System.Drawing.Size(20, 20);
+            this.Pic_prec_page_mapp.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.Pic_prec_page_mapp.TabIndex = 3;
+            this.Pic_prec_page_mapp.TabStop = false;
+            this.Pic_prec_page_mapp.Click += new System.EventHandler(this.Pic_prec_page_mapp_Click);
+            // 
+            // Pic_suiv_page_mapp
+            // 
+            this.Pic_suiv_page_mapp.Location = new System.Drawing.Point(204, 18);
+            this.Pic_suiv_page_mapp.Name = "Pic_suiv_page_mapp";
+            this.Pic_suiv_page_mapp.Size = new System.Drawing.Size(20, 20);
+            this.Pic_suiv_page_mapp.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.Pic_suiv_page_mapp.TabIndex = 4;
+            this.Pic_suiv_page_mapp.TabStop = false;
+            this.Pic_suiv_page_mapp.Click += new System.EventHandler(this.Pic_suiv_page_mapp_Click);
+            // 
+            // Lbl_mapping
+            // 
+            this.Lbl_mapping.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.Lbl_mapping.Location = new System.Drawing.Point(3, 0);
+            this.Lbl_mapping.Name = "Lbl_mapping";
+            this.Lbl_mapping.Size = new System.Drawing.Size(224, 18);
+            this.Lbl_mapping.TabIndex = 5;
+            this.Lbl_mapping.Text = "Mapping des adresses Modbus";
+            this.Lbl_mapping.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 
+            // imageList2
+            // 
+            this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList2.ImageStream")));
+            this.imageList2.TransparentColor = System.Drawing.Color.Fuchsia;
+            this.imageList2.Images.SetKeyName(0, "prec.jpg");
+            this.imageList2.Images.SetKeyName(1, "prec2.jpg");
+            this.imageList2.Images.SetKeyName(2, "ret3.jpg");
+            // 
+            // ScrollBar
+            // 
+            this.ScrollBar.Enabled = false;
+            this.ScrollBar.Location = new System.Drawing.Point(223, 26);
+            this.ScrollBar.Name = "ScrollBar";
+            this.ScrollBar.Size = new System.Drawing.Size(17, 250);
+            this.ScrollBar.SmallChange = 2;
+            this.ScrollBar.TabIndex = 7;
+            this.ScrollBar.Visible = false;
+            this.ScrollBar.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ScrollBar_MouseWheel);
+            this.ScrollBar.Scroll += new System.Windows.Forms.ScrollEventHandler(this.ScrollBar_Scroll);
+            // 
+            // Pnl_taille
+            // 
+            this.Pnl_taille.BackColor = System.Drawing.Color.Cornsilk;
+            this.Pnl_taille.Location = new System.Drawing.Point(253, 291);
+            this.Pnl_taille.Name = "Pnl_taille";
+            this.Pnl_taille.Size = new System.Drawing.Size(148, 18);
+            this.Pnl_taille.TabIndex = 19;
+            this.Pnl_taille.MouseLeave += new System.EventHandler(this.Pnl_taille_MouseLeave);
+            this.Pnl_taille.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Pnl_taille_MouseMove);
+            this.Pnl_taille.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Pnl_taille_MouseDown);
+            this.Pnl_taille.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Pnl_taille_MouseUp);
+            // 
+            // Pnl_communication
+            // 
+            this.Pnl_communication.BackColor = System.Drawing.Color.Gainsboro;
+            this.Pnl_communication.Controls.Add(this.Chx_branchement);
+            this.Pnl_communication.Controls.Add(this.Lbl_branchement);
+            this.Pnl_communication.Controls.Add(this.Btn_offline);
+            this.Pnl_communication.Controls.Add(this.Chx_peripherique);
+            this.Pnl_communication.Controls.Add(this.Lbl_peripherique);
+            this.Pnl_communication.Controls.Add(this.Chx_connexion);
+            this.Pnl_communication.Controls.Add(this.Lbl_connexion);
+            this.Pnl_communication.Controls.Add(this.Chx_online);
+            this.Pnl_communication.Controls.Add(this.Btn_lecture);
+            this.Pnl_communication.Controls.Add(this.Btn_ecriture);
+            this.Pnl_communication.Controls.Add(this.Lbl_titre_comm);
+            this.Pnl_communication.Location = new System.Drawing.Point(830, 600);
+            this.Pnl_communication.Name = "Pnl_communication";
+            this.Pnl_communication.Size = new System.Drawing.Size(247, 205);
+            this.Pnl_communication.TabIndex = 20;
+            this.Pnl_communication.Visible = false;
+            // 
+            // Chx_branchement
+            // 
+            this.Chx_branchement.AutoSize = true;
+            this.Chx_branchement.Location = new System.Drawing.Point(87, 33);
+            this.Chx_branchement.Name = "Chx_branchement";
+            this.Chx_branchement.Size = new System.Drawing.Size(13, 13);
+            this.Chx_branchement.TabIndex = 14;
+            this.Chx_branchement.TabStop = true;
+            this.Chx_branchement.Tag = "branchement";
+            this.Chx_branchement.Text = "?";
+            this.Chx_branchement.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_branchement_LinkClicked);
+            // 
+            // Lbl_branchement
+            // 
+            this.Lbl_branchement.AutoSize = true;
+            this.Lbl_branchement.Location = new System.Drawing.Point(15, 33);
+            this.Lbl_branchement.Name = "Lbl_branchement";
+            this.Lbl_branchement.Size = new System.Drawing.Size(37, 13);
+            this.Lbl_branchement.TabIndex = 13;
+            this.Lbl_branchement.Text = "Accès";
+            // 
+            // Btn_offline
+            // 
+            this.Btn_offline.Location = new System.Drawing.Point(54, 138);
+            this.Btn_offline.Name = "Btn_offline";
+            this.Btn_offline.Size = new System.Drawing.Size(139, 36);
+            this.Btn_offline.TabIndex = 12;
+            this.Btn_offline.Text = "Passer en mode Offline";
+            this.Btn_offline.UseVisualStyleBackColor = true;
+        }
         }
 }

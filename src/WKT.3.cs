@@ -25,9 +25,9 @@ namespace SETLINE
                 Lbl_start_infos.Visible = false;
                 Btn_AL_acquit.Visible = true;
                 // The rotation warning is shown only when Mesures[54] is "2" and the firmware is
-                // above 1.02. In every other case the warning's timer is also stopped, so it
-                // cannot bring the label back.
-                if (Mesures[54] == "2" && Fcts.Decompose_en_float(Chx_firmware.Text) > 1.02F) Lbl_detect_rotation.Visible = true;   //Affiche l'avertissement "Sens de raccordement incorrect" ssi la mesure du sens est possible
+                // above 1.02, blinking through Tmr_detect_rotation. In every other case the
+                // timer is stopped, so it cannot bring the label back.
+                if (Mesures[54] == "2" && Fcts.Decompose_en_float(Chx_firmware.Text) > 1.02F) { Lbl_detect_rotation.Visible = true; Tmr_detect_rotation.Enabled = true; }  //Affiche l'avertissement "Sens de raccordement incorrect" ssi la mesure du sens est possible
                 else
                 {
                     Tmr_detect_rotation.Enabled = false;

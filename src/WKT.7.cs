@@ -315,11 +315,12 @@ namespace SETLINE
                     {
                         Byte[] buff = new Byte[2];
                         // Mapping entries are converted to a two-byte value by
-                        // Fcts.Decompose_le_c2. A conversion failure leaves those two bytes at
-                        // zero.
-                        buff = Fcts.Decompose_le_c2((float)Fcts.Decompose_en_float(Mapping[i - 2202]), true);
-                        regroupement_data[(i - 2202) *2] = buff[0];
-                        regroupement_data[(i - 2202) * 2 + 1] = buff[1];
+                        // Fcts.Decompose_le_c2, one entry per two bytes (index i, entry (i -
+                        // 2202) / 2). A conversion failure leaves those two bytes at zero.
+                        buff = Fcts.Decompose_le_c2((float)Fcts.Decompose_en_float(Mapping[(i - 2202) / 2]), true);
+                        regroupement_data[i - (adresse_debut - 99) * 2] = buff[0];
+                        regroupement_data[i - (adresse_debut - 99) * 2 + 1] = buff[1];
+                        i++;
                     }
                     catch { }
                 }

@@ -3,11 +3,8 @@ using System.Drawing;
 
 using System.ComponentModel;
 using System.Windows.Forms;
-using TDialog;
 using Microsoft.Win32;
-using ChargeWKT;
-using Outils;
-namespace BRALELOR{
+namespace SETLINE{
 	#region GWK (Genie WKT)
 	public partial class WKT : System.Windows.Forms.Form {
 		/// <summary>

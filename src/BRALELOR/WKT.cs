@@ -1,5 +1,5 @@
 using System;
-namespace BRALELOR {
+namespace SETLINE {
     using System.Runtime.InteropServices;
     using System.Drawing;
     public partial class WKT : System.Windows.Forms.Form {
@@ -292,7 +292,7 @@ namespace BRALELOR {
             //'-¼ Displays the starting page
             Lbl_start_infos.BringToFront();
             Lbl_start_infos.Visible = true;
-            Ouvrir_configuration();
+            Ouvrir_configuration_2();
             //"Page mesure number 12
             Page_mesure = 12;
             //"Displays the other measurement page if starting page launched after use
