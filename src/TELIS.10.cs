@@ -195,15 +195,15 @@ namespace SETLINE
                 // 11+4i through 14+4i; for example, i = 8 uses sub-items 43 to 46.
                 for (int i = 0; i < 9; i++)
                 {
-                    this.Mesures[i, 0] = Fcts.Recompose_le_float(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[11 + i * 4].Text),
-                                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[12 + i * 4].Text),
-                                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[13 + i * 4].Text),
-                                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[14 + i * 4].Text));
+                    this.Mesures[i, 0] = Fcts.Recompose_le_float(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[11 + i * 4].Text),
+                                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[12 + i * 4].Text),
+                                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[13 + i * 4].Text),
+                                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[14 + i * 4].Text));
                 }
 
                 // Marks the exchange with "S" after its bytes have been copied out. This must
                 // happen after the loop, because the reads above still need the item.
-                this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[2].Text = "S";
+                Globale.CommView.Items[this.Cle_comm_mesure].SubItems[2].Text = "S";
 
                 // Reads 26 words from register 73, which is 52 bytes in sub-items 11 to 62. That
                 // covers the update-request flag, two floats, two status bytes and six more
@@ -217,61 +217,61 @@ namespace SETLINE
                     // Byte 10 of the response, in sub-item 20, is the device's full-update
                     // request. Any value other than zero becomes true, and the tick uses it for
                     // the models it handles.
-                    this.Demande_mise_a_jour = Convert.ToBoolean(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[20].Text));
+                    this.Demande_mise_a_jour = Convert.ToBoolean(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[20].Text));
 
-                    this.Mesures[9, 0] = Fcts.Recompose_le_float(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[11].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[12].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[13].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[14].Text));
+                    this.Mesures[9, 0] = Fcts.Recompose_le_float(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[11].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[12].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[13].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[14].Text));
 
-                    this.Mesures[10, 0] = Fcts.Recompose_le_float(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[15].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[16].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[17].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[18].Text));
+                    this.Mesures[10, 0] = Fcts.Recompose_le_float(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[15].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[16].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[17].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[18].Text));
 
                     // Each masked bit is stored as its weight in text, not as 0 or 1. A status
                     // byte of 0xC0 gives "128" in row 11, "64" in row 12, and "0" in rows 13 and
                     // 14.
-                    this.Mesures[11, 0] = System.Convert.ToString(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[30].Text) & 0x80);
-                    this.Mesures[12, 0] = System.Convert.ToString(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[30].Text) & 0x40);
-                    this.Mesures[13, 0] = System.Convert.ToString(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[30].Text) & 0x20);
-                    this.Mesures[14, 0] = System.Convert.ToString(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[30].Text) & 0x10);
+                    this.Mesures[11, 0] = System.Convert.ToString(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[30].Text) & 0x80);
+                    this.Mesures[12, 0] = System.Convert.ToString(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[30].Text) & 0x40);
+                    this.Mesures[13, 0] = System.Convert.ToString(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[30].Text) & 0x20);
+                    this.Mesures[14, 0] = System.Convert.ToString(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[30].Text) & 0x10);
 
                     // This second status byte is read from its low bits, 0x01 to 0x08, into column
                     // 1 of rows 11 to 14. A value of 0x05 gives "1", "0", "4" and "0".
-                    this.Mesures[11, 1] = System.Convert.ToString(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[36].Text) & 0x01);
-                    this.Mesures[12, 1] = System.Convert.ToString(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[36].Text) & 0x02);
-                    this.Mesures[13, 1] = System.Convert.ToString(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[36].Text) & 0x04);
-                    this.Mesures[14, 1] = System.Convert.ToString(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[36].Text) & 0x08);
+                    this.Mesures[11, 1] = System.Convert.ToString(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[36].Text) & 0x01);
+                    this.Mesures[12, 1] = System.Convert.ToString(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[36].Text) & 0x02);
+                    this.Mesures[13, 1] = System.Convert.ToString(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[36].Text) & 0x04);
+                    this.Mesures[14, 1] = System.Convert.ToString(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[36].Text) & 0x08);
 
                     // Rows 15 to 20 do not follow the byte order: they take the floats at
                     // sub-items 55, 47, 39, 59, 51 and 43, in that order.
-                    this.Mesures[15, 0] = Fcts.Recompose_le_float(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[55].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[56].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[57].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[58].Text));
-                    this.Mesures[16, 0] = Fcts.Recompose_le_float(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[47].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[48].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[49].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[50].Text));
+                    this.Mesures[15, 0] = Fcts.Recompose_le_float(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[55].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[56].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[57].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[58].Text));
+                    this.Mesures[16, 0] = Fcts.Recompose_le_float(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[47].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[48].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[49].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[50].Text));
 
-                    this.Mesures[17, 0] = Fcts.Recompose_le_float(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[39].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[40].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[41].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[42].Text));
-                    this.Mesures[18, 0] = Fcts.Recompose_le_float(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[59].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[60].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[61].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[62].Text));
+                    this.Mesures[17, 0] = Fcts.Recompose_le_float(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[39].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[40].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[41].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[42].Text));
+                    this.Mesures[18, 0] = Fcts.Recompose_le_float(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[59].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[60].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[61].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[62].Text));
 
-                    this.Mesures[19, 0] = Fcts.Recompose_le_float(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[51].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[52].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[53].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[54].Text));
-                    this.Mesures[20, 0] = Fcts.Recompose_le_float(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[43].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[44].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[45].Text),
-                                                Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_mesure].SubItems[46].Text));
+                    this.Mesures[19, 0] = Fcts.Recompose_le_float(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[51].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[52].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[53].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[54].Text));
+                    this.Mesures[20, 0] = Fcts.Recompose_le_float(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[43].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[44].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[45].Text),
+                                                Convert.ToByte(Globale.CommView.Items[this.Cle_comm_mesure].SubItems[46].Text));
                 }
             }
             else
@@ -973,12 +973,12 @@ namespace SETLINE
 
             if (Attente_reponse(this.Cle_comm_tarage))
             {
-                valeur = Fcts.Recompose_le_float(Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_tarage].SubItems[11].Text),
-                                            Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_tarage].SubItems[12].Text),
-                                            Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_tarage].SubItems[13].Text),
-                                            Convert.ToByte(this.Globale.CommView.Items[this.Cle_comm_tarage].SubItems[14].Text));
+                valeur = Fcts.Recompose_le_float(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_tarage].SubItems[11].Text),
+                                            Convert.ToByte(Globale.CommView.Items[this.Cle_comm_tarage].SubItems[12].Text),
+                                            Convert.ToByte(Globale.CommView.Items[this.Cle_comm_tarage].SubItems[13].Text),
+                                            Convert.ToByte(Globale.CommView.Items[this.Cle_comm_tarage].SubItems[14].Text));
 
-                this.Globale.CommView.Items[this.Cle_comm_tarage].SubItems[2].Text = "S";
+                Globale.CommView.Items[this.Cle_comm_tarage].SubItems[2].Text = "S";
 
                 actif = true;
             }
@@ -1118,7 +1118,7 @@ namespace SETLINE
             {
                 // A reply is marked "S" once it has been handled. With no reply, the status
                 // switches to offline.
-                this.Globale.CommView.Items[this.Cle_comm_acquit].SubItems[2].Text = "S";
+                Globale.CommView.Items[this.Cle_comm_acquit].SubItems[2].Text = "S";
                 actif = true;
             }
 

@@ -21,21 +21,21 @@ namespace SETLINE
             {
                 // The blank line and the "ligne" call must come before reading Ligne_print[0]. The
                 // saved value is the line where output 2's block is later anchored.
-                Compil_print("", false, "false");
-                Compil_print("", false, "ligne");
+                Compil_print("", false, "false", 0, 0);
+                Compil_print("", false, "ligne", 0, 0);
                 // Keep this capture before output 1's lines are added. Output 2's header passes it
                 // back so both blocks start from the same printout line.
                 Ligne_a_garder = Ligne_print[0];
 
 
-                Compil_print(Lbl_SA1.Text, false, "true");
-                Compil_print("", false, "false");
+                Compil_print(Lbl_SA1.Text, false, "true", 0, 0);
+                Compil_print("", false, "false", 0, 0);
 
                 // The assignment line is printed only when the input mode is not the first entry
                 // of Mode_entree.
-                if (Fcts.Recup_index(Chx_mode_entree.Text, Mode_entree) > 0) { Compil_print(Lbl_affectation_SA1.Text + " : " + Chx_affectation_SA1.Text, false, "false"); }
+                if (Fcts.Recup_index(Chx_mode_entree.Text, Mode_entree) > 0) { Compil_print(Lbl_affectation_SA1.Text + " : " + Chx_affectation_SA1.Text, false, "false", 0, 0); }
 
-                Compil_print(Lbl_calibre_SA1.Text + " : " + Chx_calibre_SA1.Text, false, "false");
+                Compil_print(Lbl_calibre_SA1.Text + " : " + Chx_calibre_SA1.Text, false, "false", 0, 0);
 
                 // Only the calibres at indexes 7 and 8 of Calibre_SA use a start/end output range.
                 // For every other calibre those fields are hidden and left out of the printout.
@@ -46,7 +46,7 @@ namespace SETLINE
                         Chx_arrivee_SA1.Visible =
                         Slash_sortie_SA1.Visible = true;
 
-                    Compil_print(Lbl_sortie_SA1.Text + " : " + Chx_depart_SA1.Text + " / " + Chx_arrivee_SA1.Text, false, "false");
+                    Compil_print(Lbl_sortie_SA1.Text + " : " + Chx_depart_SA1.Text + " / " + Chx_arrivee_SA1.Text, false, "false", 0, 0);
                 }
                 else
                 {
@@ -98,8 +98,8 @@ namespace SETLINE
                     Chx_fin_echelle_SA1.Text = Fcts.Replace_valeur_num(Chx_fin_echelle_SA1.Text, 4 - Fcts.Recup_index(Chx_point_v2.Text, Point), 0);
                 }
 
-                Compil_print(Lbl_echelle_SA1.Text + " : " + Chx_debut_echelle_SA1.Text + " / " + Chx_fin_echelle_SA1.Text, false, "false");
-                Compil_print(Lbl_memo_SA1.Text + " : " + Chx_memo_SA1.Text, false, "false");
+                Compil_print(Lbl_echelle_SA1.Text + " : " + Chx_debut_echelle_SA1.Text + " / " + Chx_fin_echelle_SA1.Text, false, "false", 0, 0);
+                Compil_print(Lbl_memo_SA1.Text + " : " + Chx_memo_SA1.Text, false, "false", 0, 0);
 
                 // The safety field exists only when memory equals Flag_OffOn[0]. Otherwise it is
                 // hidden and not printed.
@@ -107,7 +107,7 @@ namespace SETLINE
                 {
                     Lbl_securite_SA1.Visible = Chx_securite_SA1.Visible = true;
 
-                    Compil_print(Lbl_securite_SA1.Text + " : " + Chx_securite_SA1.Text, false, "false");
+                    Compil_print(Lbl_securite_SA1.Text + " : " + Chx_securite_SA1.Text, false, "false", 0, 0);
                 }
                 else
                 {
@@ -115,7 +115,7 @@ namespace SETLINE
                 }
                 //-----LIMITE-----
 
-                Compil_print(Lbl_limite_SA1.Text + " : " + Chx_limite_SA1.Text, false, "false");
+                Compil_print(Lbl_limite_SA1.Text + " : " + Chx_limite_SA1.Text, false, "false", 0, 0);
 
                 // The limit values are hidden and not printed when the limit choice equals
                 // Flag_OffOn[0]. They are shown and printed for any other choice.
@@ -133,7 +133,7 @@ namespace SETLINE
                         Chx_limite_haute_SA1.Visible =
                         Slash_limite_SA1.Visible = true;
 
-                    Compil_print(Lbl_valeur_limite_SA1.Text + " : " + Chx_limite_basse_SA1.Text + " / " + Chx_limite_haute_SA1.Text, false, "false");
+                    Compil_print(Lbl_valeur_limite_SA1.Text + " : " + Chx_limite_basse_SA1.Text + " / " + Chx_limite_haute_SA1.Text, false, "false", 0, 0);
                 }
 
                 //-------------SA2-----------------
@@ -144,11 +144,11 @@ namespace SETLINE
                     // position recorded before output 1's block. Every later output 2 line passes
                     // 1 as well.
                     Compil_print(Lbl_SA2.Text, false, "true", 1, Ligne_a_garder);
-                    Compil_print("", false, "false", 1);
+                    Compil_print("", false, "false", 1, 0);
 
-                    if (Fcts.Recup_index(Chx_mode_entree.Text, Mode_entree) > 0) { Compil_print(Lbl_affectation_SA2.Text + " : " + Chx_affectation_SA2.Text, false, "false", 1); }
+                    if (Fcts.Recup_index(Chx_mode_entree.Text, Mode_entree) > 0) { Compil_print(Lbl_affectation_SA2.Text + " : " + Chx_affectation_SA2.Text, false, "false", 1, 0); }
 
-                    Compil_print(Lbl_calibre_SA2.Text + " : " + Chx_calibre_SA2.Text, false, "false", 1);
+                    Compil_print(Lbl_calibre_SA2.Text + " : " + Chx_calibre_SA2.Text, false, "false", 1, 0);
 
                     if (Chx_calibre_SA2.Text == Calibre_SA[7] || Chx_calibre_SA2.Text == Calibre_SA[8])
                     {
@@ -157,7 +157,7 @@ namespace SETLINE
                             Chx_arrivee_SA2.Visible =
                             Slash_sortie_SA2.Visible = true;
 
-                        Compil_print(Lbl_sortie_SA2.Text + " : " + Chx_depart_SA2.Text + " / " + Chx_arrivee_SA2.Text, false, "false", 1);
+                        Compil_print(Lbl_sortie_SA2.Text + " : " + Chx_depart_SA2.Text + " / " + Chx_arrivee_SA2.Text, false, "false", 1, 0);
                     }
                     else
                     {
@@ -201,14 +201,14 @@ namespace SETLINE
                         Chx_fin_echelle_SA2.Text = Fcts.Replace_valeur_num(Chx_fin_echelle_SA2.Text, 4 - Fcts.Recup_index(Chx_point_v2.Text, Point), 0);
                     }
 
-                    Compil_print(Lbl_echelle_SA2.Text + " : " + Chx_debut_echelle_SA2.Text + " / " + Chx_fin_echelle_SA2.Text, false, "false", 1);
-                    Compil_print(Lbl_memo_SA2.Text + " : " + Chx_memo_SA2.Text, false, "false", 1);
+                    Compil_print(Lbl_echelle_SA2.Text + " : " + Chx_debut_echelle_SA2.Text + " / " + Chx_fin_echelle_SA2.Text, false, "false", 1, 0);
+                    Compil_print(Lbl_memo_SA2.Text + " : " + Chx_memo_SA2.Text, false, "false", 1, 0);
 
                     if (Chx_memo_SA2.Text == Flag_OffOn[0])
                     {
                         Lbl_securite_SA2.Visible = Chx_securite_SA2.Visible = true;
 
-                        Compil_print(Lbl_securite_SA2.Text + " : " + Chx_securite_SA2.Text, false, "false", 1);
+                        Compil_print(Lbl_securite_SA2.Text + " : " + Chx_securite_SA2.Text, false, "false", 1, 0);
                     }
                     else
                     {
@@ -216,7 +216,7 @@ namespace SETLINE
                     }
                     //-----LIMITE-----
 
-                    Compil_print(Lbl_limite_SA2.Text + " : " + Chx_limite_SA2.Text, false, "false", 1);
+                    Compil_print(Lbl_limite_SA2.Text + " : " + Chx_limite_SA2.Text, false, "false", 1, 0);
 
                     // Same inverted rule as output 1: Flag_OffOn[0] hides the limit values.
                     if (Chx_limite_SA2.Text == Flag_OffOn[0])
@@ -233,7 +233,7 @@ namespace SETLINE
                             Chx_limite_haute_SA2.Visible =
                             Slash_limite_SA2.Visible = true;
 
-                        Compil_print(Lbl_valeur_limite_SA2.Text + " : " + Chx_limite_basse_SA2.Text + " / " + Chx_limite_haute_SA2.Text, false, "false", 1);
+                        Compil_print(Lbl_valeur_limite_SA2.Text + " : " + Chx_limite_basse_SA2.Text + " / " + Chx_limite_haute_SA2.Text, false, "false", 1, 0);
                     }
 
                     // Panels are stacked top to bottom with a 5-pixel gap. Pnl_SA2 must be placed

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using Telis_Base;
+// using Telis_Base; -- namespace declared nowhere in the program
 using System.Drawing;
 
 namespace SETLINE
@@ -969,9 +969,10 @@ namespace SETLINE
                 {
                     try
                     {
-                        // Mapping values are stored one byte each at i - 11964. Values that cannot
-                        // be converted are left at 0.
-                        donnees[i - 11964] = (byte)Fcts.Decompose_en_float(Mapping[i - 11964]);
+                        // Mapping values are taken one byte each from Mapping[i - 11964] and placed
+                        // at the byte's position in this request. Values that cannot be converted
+                        // are left at 0.
+                        donnees[i - (adresse_debut - 18) * 2] = (byte)Fcts.Decompose_en_float(Mapping[i - 11964]);
                     }
                     catch
                     {

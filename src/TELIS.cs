@@ -7,6 +7,609 @@ namespace SETLINE
 {
     public partial class TELIS : Form
     {
+
+        // Liens Fichiers
+        #region
+        private Fonctions_generales Fcts;
+        private Communications Comm;
+        #endregion
+
+        // Définitions des Labels dynamiques des segments 
+        #region
+
+        private Label[] Lbl_pt_segment;
+        private LinkLabel[] Chx_pt_segment_entree;
+        private LinkLabel[] Chx_pt_segment_affich;
+
+        // Définitions des Labels dynamiques des détails du mapping Modbus
+        private Label[] Lbl_adresse_modbus;
+        private LinkLabel[] Chx_adresse_modbus_mapping;
+
+        private float Valeur_mini;
+        private float Valeur_maxi;
+
+        private int Position_virgule;//position de la virgule
+
+        private int Page_segment;
+        private string[,] Segments;//tableau global de configuration des segments
+        private int Page_mapping;//Index de la sélection des premières lignes du mapping
+        private string[] Mapping;
+        private bool First_open;
+        private string Fichier_en_cours;
+        private int Taille_config;
+        private int Taille_param;
+        private byte Nbre_SA;
+        private byte Nbre_REL;
+        private bool premiere_comm;
+
+        private string[,] Bornes_Capteur_TC;//Tableau des bornes des capteurs thermocouple
+        private string[,] Bornes_Capteur_RTD;//Tableau des bornes des capteurs RTD
+        private string[,] Bornes_Capteur_Resistance;//Tableau des bornes des capteurs de resistance
+        private string[] Vitesse_modbus;
+        private string[] Retour_mesure;
+        private string[] Affichage;
+        private string[] Acces_prog;
+        private string[] Type_prog;
+        private string[] Calibre_freq;
+        private string[] Mode_entree;
+        private string[] Type_entree;
+        private string[] Calibre_courant;
+        private string[] Calibre_tension;
+        private string[] Capteur_resistance;
+        private string[] Capteur_RTD;
+        private string[] Capteur_thermocouple;
+        private string[] Point;
+        private string[] Flag_OffOn;
+        private string[] Resolution_pp;
+        private string[] Fonction;
+        private string[] Resolution_r;
+        private string[] Resolution_pt_tc;
+        private string[] Unite;
+        private string[] Type_CSF;
+        private string[] Calibre_courant_v2;
+        private string[] Operation_calcul;
+        private string[] Designation_calcul;
+        private string[] Affectation;
+        private string[] Calibre_SA;
+        private string[] Calibre_SA_courant;
+        private string[] Mode_RL;
+        private string[] Visu_alarme;
+        private string[] Relais_alarme;
+        private string[] Hysteresis;
+        private string[] connexion;
+        private string[] Branchement;
+
+        // Liens Mapping Modbus
+        private string[][] MAP_modbus_detail;
+
+        // Tableaux de correspondance entre eux
+        private byte[] MAP_modbus_type;
+        private string[][] MAP_config_suppl;
+        #endregion
+
+        // Initialisations dynamiques
+        #region
+
+        // Variables MAJ comm
+        private bool Mise_a_jour_continue;
+        private byte Compteur_Online;//compteur pour la comm online
+
+        // Variables MAJ des mesures
+        private bool Mise_a_jour_mesures;
+        private int Nombre_Mise_a_jour_commentaire;
+        private bool Mise_a_jour_commentaire;
+        private string[,] Mesures;
+        private byte Page_mesure;
+
+        private string Adresse_modbus_valide;
+        private string Vitesse_modbus_valide;
+        private string Position_Bus;
+
+        // Variable MAJ Taille
+        private bool Taille;
+        private int evolution_taille;
+        private int Cle_comm_lecture;
+        private int Cle_comm_ecriture;
+        private int Cle_comm_acquit;
+        private int Cle_comm_tarage;
+        private int Cle_comm_mesure;
+
+        private string[,,] Page_print;
+        private byte[] Ligne_print;
+        private bool Requete_print;
+        private byte Page_count;
+        private bool Demande_mise_a_jour;
+        private byte Div_tempos;
+
+        #endregion
+
+        // Déclaration de labels dynamiques
+        #region
+
+        private Panel Pnl_reference_entree;
+        #endregion
+
+        // Composants de la fenêtre
+        #region
+        private System.Windows.Forms.LinkLabel Retour_chx;
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.Label Lbl_entree;
+        private System.Windows.Forms.Label Lbl_SA1;
+        private System.Windows.Forms.Label Lbl_SN;
+        private System.Windows.Forms.Panel Pnl_configure;
+        private System.Windows.Forms.PictureBox Pic_indicateur;
+        private System.Windows.Forms.PictureBox Pic_retour_config;
+        private System.Windows.Forms.Label Lbl_info_configure;
+        private System.Windows.Forms.TextBox Valeur_num;
+        private System.Windows.Forms.Button Btn_ok;
+        private System.Windows.Forms.Label Titre;
+        private System.Windows.Forms.Panel Pnl_entree;
+        private System.Windows.Forms.LinkLabel Chx_mode_entree;
+        private System.Windows.Forms.Label Lbl_mode_entree;
+        private System.Windows.Forms.PictureBox Pic_entree;
+        private System.Windows.Forms.Panel Pnl_SA1;
+        private System.Windows.Forms.Label Slash_limite_SA1;
+        private System.Windows.Forms.LinkLabel Chx_limite_haute_SA1;
+        private System.Windows.Forms.LinkLabel Chx_limite_basse_SA1;
+        private System.Windows.Forms.Label Lbl_valeur_limite_SA1;
+        private System.Windows.Forms.LinkLabel Chx_limite_SA1;
+        private System.Windows.Forms.Label Lbl_limite_SA1;
+        private System.Windows.Forms.LinkLabel Chx_affectation_SA1;
+        private System.Windows.Forms.Label Lbl_affectation_SA1;
+        private System.Windows.Forms.PictureBox Pic_SA1;
+        private System.Windows.Forms.Label Slash_echelle_SA1;
+        private System.Windows.Forms.Label Slash_sortie_SA1;
+        private System.Windows.Forms.LinkLabel Chx_securite_SA1;
+        private System.Windows.Forms.Label Lbl_securite_SA1;
+        private System.Windows.Forms.LinkLabel Chx_fin_echelle_SA1;
+        private System.Windows.Forms.LinkLabel Chx_debut_echelle_SA1;
+        private System.Windows.Forms.Label Lbl_echelle_SA1;
+        private System.Windows.Forms.Label Lbl_sortie_SA1;
+        private System.Windows.Forms.LinkLabel Chx_calibre_SA1;
+        private System.Windows.Forms.Label Lbl_calibre_SA1;
+        private System.Windows.Forms.LinkLabel Chx_arrivee_SA1;
+        private System.Windows.Forms.LinkLabel Chx_depart_SA1;
+        private System.Windows.Forms.Label Lbl_memo_SA1;
+        private System.Windows.Forms.LinkLabel Chx_memo_SA1;
+        private System.Windows.Forms.Panel Pnl_parametres;
+        private System.Windows.Forms.PictureBox Pic_params_appareil;
+        private System.Windows.Forms.Label Slash_acces;
+        private System.Windows.Forms.LinkLabel Chx_type_prog;
+        private System.Windows.Forms.LinkLabel Chx_acces_prog;
+        private System.Windows.Forms.Label Lbl_acces;
+        private System.Windows.Forms.Label Lbl_parametres0;
+        private System.Windows.Forms.Label Lbl_affichage;
+        private System.Windows.Forms.LinkLabel Chx_affichage;
+        private System.Windows.Forms.Label Lbl_contraste;
+        private System.Windows.Forms.LinkLabel Chx_contraste;
+        private System.Windows.Forms.Panel Pnl_SN;
+        private System.Windows.Forms.PictureBox Pic_SN;
+        private System.Windows.Forms.LinkLabel Chx_vitesse_modbus;
+        private System.Windows.Forms.LinkLabel Chx_esc_modbus;
+        private System.Windows.Forms.Label Lbl_esc_modbus;
+        private System.Windows.Forms.Label Lbl_vitesse_modbus;
+        private System.Windows.Forms.SaveFileDialog SaveFileDialog;
+        private System.Windows.Forms.ImageList imageList1;
+        private System.Windows.Forms.Label Lbl_simulation;
+        private System.Windows.Forms.Label Lbl_parametres;
+        private System.Windows.Forms.Label Lbl_configuration;
+        private System.Windows.Forms.Label Lbl_start_infos;
+        private System.Windows.Forms.Panel Pnl_start;
+        private System.Windows.Forms.Button Btn_configuration;
+        private System.Windows.Forms.Button Btn_parametres;
+        private System.Windows.Forms.Button Btn_simulation;
+        private System.Windows.Forms.Panel Pnl_mesures;
+        private System.Windows.Forms.Label Bar_mes_up2;
+        private System.Windows.Forms.Label Bar_mes_up1;
+        private System.Windows.Forms.Label Bar_mes_down2;
+        private System.Windows.Forms.Label Bar_mes_down1;
+        private System.Windows.Forms.Label Lbl_mes_mini_1;
+        private System.Windows.Forms.Button Btn_AL_acquit;
+        private System.Windows.Forms.Label Chx_mes_mini_1;
+        private System.Windows.Forms.Label Lbl_mes_mini_2;
+        private System.Windows.Forms.Label Chx_mes_mini_2;
+        private System.Windows.Forms.Label Lbl_mes_mini_4;
+        private System.Windows.Forms.Label Lbl_mes_mini_3;
+        private System.Windows.Forms.Button Btn_page_mesure_prec;
+        private System.Windows.Forms.Label Chx_AL4;
+        private System.Windows.Forms.Label Chx_AL3;
+        private System.Windows.Forms.Label Chx_AL2;
+        private System.Windows.Forms.Label Lbl_alarmes;
+        private System.Windows.Forms.Label Chx_AL1;
+        private System.Windows.Forms.Button Btn_page_mesure_suiv;
+        private System.Windows.Forms.Panel Pnl_mes_voie2;
+        private System.Windows.Forms.Label Chx_mes_v2_unite;
+        private System.Windows.Forms.Label Chx_mes_v2_phy;
+        private System.Windows.Forms.Label Lbl_mes_v2_phy;
+        private System.Windows.Forms.Label Lbl_mes_v2_format;
+        private System.Windows.Forms.Button Btn_v2_acquit;
+        private System.Windows.Forms.Label Chx_mes_v2_format;
+        private System.Windows.Forms.Label Chx_mes_v2_min;
+        private System.Windows.Forms.Label Chx_mes_v2_max;
+        private System.Windows.Forms.Label Lbl_mes_v2_min;
+        private System.Windows.Forms.Label Lbl_mes_v2_max;
+        private System.Windows.Forms.Panel Pnl_mes_alarm;
+        private System.Windows.Forms.Panel Pnl_mes_AL4;
+        private System.Windows.Forms.Label Lbl_affect_AL4;
+        private System.Windows.Forms.Label Bar_under_AL4;
+        private System.Windows.Forms.Label Lbl_mes_seuil1_AL4;
+        private System.Windows.Forms.Label Lbl_mes_seuil2_AL4;
+        private System.Windows.Forms.Label Bar_upper_AL4;
+        private System.Windows.Forms.Label Bar_AL4;
+        private System.Windows.Forms.Panel Pnl_mes_AL3;
+        private System.Windows.Forms.Label Lbl_affect_AL3;
+        private System.Windows.Forms.Label Bar_under_AL3;
+        private System.Windows.Forms.Label Lbl_mes_seuil1_AL3;
+        private System.Windows.Forms.Label Lbl_mes_seuil2_AL3;
+        private System.Windows.Forms.Label Bar_upper_AL3;
+        private System.Windows.Forms.Label Bar_AL3;
+        private System.Windows.Forms.Panel Pnl_mes_AL2;
+        private System.Windows.Forms.Label Lbl_affect_AL2;
+        private System.Windows.Forms.Label Bar_under_AL2;
+        private System.Windows.Forms.Label Lbl_mes_seuil1_AL2;
+        private System.Windows.Forms.Label Lbl_mes_seuil2_AL2;
+        private System.Windows.Forms.Label Bar_upper_AL2;
+        private System.Windows.Forms.Label Bar_AL2;
+        private System.Windows.Forms.Panel Pnl_mes_AL1;
+        private System.Windows.Forms.Label Lbl_affect_AL1;
+        private System.Windows.Forms.Label Lbl_mes_seuil1_AL1;
+        private System.Windows.Forms.Label Lbl_mes_seuil2_AL1;
+        private System.Windows.Forms.Label Bar_under_AL1;
+        private System.Windows.Forms.Label Bar_upper_AL1;
+        private System.Windows.Forms.Label Bar_AL1;
+        private System.Windows.Forms.Button Btn_AL4_acquit;
+        private System.Windows.Forms.Button Btn_AL3_acquit;
+        private System.Windows.Forms.Button Btn_AL2_acquit;
+        private System.Windows.Forms.Button Btn_AL1_acquit;
+        private System.Windows.Forms.Label Lbl_mes_alarmes;
+        private System.Windows.Forms.Label Lbl_etat_AL4;
+        private System.Windows.Forms.Label Lbl_etat_AL3;
+        private System.Windows.Forms.Label Lbl_etat_AL2;
+        private System.Windows.Forms.Label Lbl_etat_AL1;
+        private System.Windows.Forms.Panel Pnl_mes_SA;
+        private System.Windows.Forms.Label Lbl_mes_SA1;
+        private System.Windows.Forms.Label Lbl_mes_SA2;
+        private System.Windows.Forms.Label Lbl_etat_SA1;
+        private System.Windows.Forms.Label Lbl_etat_SA2;
+        private System.Windows.Forms.Label Chx_etat_SA1;
+        private System.Windows.Forms.Label Chx_etat_SA2;
+        private System.Windows.Forms.Label Chx_etat_SA2_unite;
+        private System.Windows.Forms.Label Chx_etat_SA1_unite;
+        private System.Windows.Forms.Label Chx_mes_SA1;
+        private System.Windows.Forms.Label Chx_mes_SA2;
+        private System.Windows.Forms.Panel Pnl_simul_v;
+        private System.Windows.Forms.Button Btn_val_simul_v2;
+        private System.Windows.Forms.Button Btn_val_simul_v1;
+        private System.Windows.Forms.LinkLabel Chx_simul_v2;
+        private System.Windows.Forms.LinkLabel Chx_simul_v1;
+        private System.Windows.Forms.Label Lbl_simul_v2;
+        private System.Windows.Forms.Label Lbl_simul_v1;
+        private System.Windows.Forms.Panel Pnl_mes_voie1;
+        private System.Windows.Forms.Label Chx_mes_v1_unite;
+        private System.Windows.Forms.Label Chx_mes_v1_phy;
+        private System.Windows.Forms.Label Lbl_mes_v1_phy;
+        private System.Windows.Forms.Label Lbl_mes_v1_format;
+        private System.Windows.Forms.Button Btn_v1_acquit;
+        private System.Windows.Forms.Label Chx_mes_v1_format;
+        private System.Windows.Forms.Label Chx_mes_v1_min;
+        private System.Windows.Forms.Label Chx_mes_v1_max;
+        private System.Windows.Forms.Label Lbl_mes_v1_min;
+        private System.Windows.Forms.Label Lbl_mes_v1_max;
+        private System.Windows.Forms.Panel Pnl_mes_voie3;
+        private System.Windows.Forms.Label Chx_mes_v3_unite;
+        private System.Windows.Forms.Label Chx_mes_v3_phy;
+        private System.Windows.Forms.Label Lbl_mes_v3_phy;
+        private System.Windows.Forms.Label Lbl_mes_v3_format;
+        private System.Windows.Forms.Button Btn_v3_acquit;
+        private System.Windows.Forms.Label Chx_mes_v3_format;
+        private System.Windows.Forms.Label Chx_mes_v3_min;
+        private System.Windows.Forms.Label Chx_mes_v3_max;
+        private System.Windows.Forms.Label Lbl_mes_v3_min;
+        private System.Windows.Forms.Label Lbl_mes_v3_max;
+        private System.Windows.Forms.Panel Pnl_retour;
+        private System.Windows.Forms.ToolStrip Tool_retour;
+        private System.Windows.Forms.ToolStripButton Btn_total_mini;
+        private System.Windows.Forms.ToolStripButton Btn_retour;
+        private System.Windows.Forms.ToolStripButton Btn_save;
+        private System.Windows.Forms.ToolStripButton imprimerToolStripButton;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripLabel Lbl_status;
+        private System.Windows.Forms.ToolStripProgressBar Bar_update;
+        private System.Windows.Forms.Panel Pnl_voie1;
+        private System.Windows.Forms.LinkLabel Chx_capteur_TC_tt;
+        private System.Windows.Forms.Label Slash_entree_v1;
+        private System.Windows.Forms.Button Btn_offsetauto_v1;
+        private System.Windows.Forms.LinkLabel Chx_offset_v1;
+        private System.Windows.Forms.Label Lbl_offset_v1;
+        private System.Windows.Forms.LinkLabel Chx_filtre_v1;
+        private System.Windows.Forms.Label Lbl_filtre_v1;
+        private System.Windows.Forms.Label Slash_cutoff_v1;
+        private System.Windows.Forms.Label Slash_affichage_v1;
+        private System.Windows.Forms.LinkLabel Chx_valeur_cutoff_v1;
+        private System.Windows.Forms.LinkLabel Chx_fin_affichage_v1;
+        private System.Windows.Forms.LinkLabel Chx_fin_entree_v1;
+        private System.Windows.Forms.Label Lbl_cutoff_v1;
+        private System.Windows.Forms.Label Lbl_resolution_v1;
+        private System.Windows.Forms.PictureBox Pic_voie1;
+        private System.Windows.Forms.Label Lbl_voie1;
+        private System.Windows.Forms.Label Lbl_type_entree;
+        private System.Windows.Forms.Label Lbl_capteur_RTD_v1;
+        private System.Windows.Forms.Label Lbl_capteur_TC_v1;
+        private System.Windows.Forms.Label Lbl_calibre_tension_v1;
+        private System.Windows.Forms.LinkLabel Chx_segment;
+        private System.Windows.Forms.Label Lbl_affichage_v1;
+        private System.Windows.Forms.LinkLabel Chx_debut_affichage_v1;
+        private System.Windows.Forms.Label Lbl_point_v1;
+        private System.Windows.Forms.Label Lbl_fonction;
+        private System.Windows.Forms.Label Lbl_unite;
+        private System.Windows.Forms.Label Lbl_csf;
+        private System.Windows.Forms.LinkLabel Chx_fonction;
+        private System.Windows.Forms.LinkLabel Chx_cutoff_v1;
+        private System.Windows.Forms.LinkLabel Chx_TC_SPEC_v1;
+        private System.Windows.Forms.LinkLabel Chx_debut_entree_v1;
+        private System.Windows.Forms.LinkLabel Chx_point_v1;
+        private System.Windows.Forms.LinkLabel Chx_unite;
+        private System.Windows.Forms.LinkLabel Chx_csf;
+        private System.Windows.Forms.LinkLabel Chx_resolution_v1;
+        private System.Windows.Forms.Label Lbl_calibre_freq;
+        private System.Windows.Forms.Label Lbl_calibre_courant_v1;
+        private System.Windows.Forms.Label Lbl_capteur_resistance_v1;
+        private System.Windows.Forms.Label Lbl_entree_v1;
+        private System.Windows.Forms.LinkLabel Chx_type_entree;
+        private System.Windows.Forms.LinkLabel Chx_calibre_courant_v1;
+        private System.Windows.Forms.LinkLabel Chx_capteur_resistance_v1;
+        private System.Windows.Forms.LinkLabel Chx_capteur_RTD_v1;
+        private System.Windows.Forms.LinkLabel Chx_capteur_TC_v1;
+        private System.Windows.Forms.LinkLabel Chx_calibre_tension_v1;
+        private System.Windows.Forms.LinkLabel Chx_calibre_freq;
+        private System.Windows.Forms.Panel Pnl_voie2;
+        private System.Windows.Forms.Label Slash_entree_v2;
+        private System.Windows.Forms.LinkLabel Chx_fin_entree_v2;
+        private System.Windows.Forms.LinkLabel Chx_debut_entree_v2;
+        private System.Windows.Forms.Label Lbl_entree_v2;
+        private System.Windows.Forms.Label Lbl_capteur_RTD_v2;
+        private System.Windows.Forms.Button Btn_offsetauto_v2;
+        private System.Windows.Forms.LinkLabel Chx_offset_v2;
+        private System.Windows.Forms.Label Lbl_offset_v2;
+        private System.Windows.Forms.LinkLabel Chx_filtre_v2;
+        private System.Windows.Forms.Label Lbl_filtre_v2;
+        private System.Windows.Forms.Label Slash_cutoff_v2;
+        private System.Windows.Forms.Label Slash_affichage_v2;
+        private System.Windows.Forms.LinkLabel Chx_valeur_cutoff_v2;
+        private System.Windows.Forms.LinkLabel Chx_cutoff_v2;
+        private System.Windows.Forms.LinkLabel Chx_resolution_v2;
+        private System.Windows.Forms.LinkLabel Chx_fin_affichage_v2;
+        private System.Windows.Forms.LinkLabel Chx_debut_affichage_v2;
+        private System.Windows.Forms.LinkLabel Chx_point_v2;
+        private System.Windows.Forms.Label Lbl_cutoff_v2;
+        private System.Windows.Forms.PictureBox Pic_voie2;
+        private System.Windows.Forms.Label Lbl_voie2;
+        private System.Windows.Forms.Label Lbl_point_v2;
+        private System.Windows.Forms.Label Lbl_affichage_v2;
+        private System.Windows.Forms.Label Lbl_resolution_v2;
+        private System.Windows.Forms.Label Lbl_calibre_v2;
+        private System.Windows.Forms.Label Lbl_info_v2;
+        private System.Windows.Forms.LinkLabel Chx_capteur_RTD_v2;
+        private System.Windows.Forms.LinkLabel Chx_calibre_v2;
+        private System.Windows.Forms.Panel Pnl_infos;
+        private System.Windows.Forms.LinkLabel Chx_tag_4;
+        private System.Windows.Forms.LinkLabel Chx_tag_3;
+        private System.Windows.Forms.LinkLabel Chx_tag_2;
+        private System.Windows.Forms.Label Lbl_nom_fichier_clair;
+        private System.Windows.Forms.Label Lbl_nom_fichier;
+        private System.Windows.Forms.Label Chx_firmware;
+        private System.Windows.Forms.Label Lbl_firmware;
+        private System.Windows.Forms.Label Lbl_commentaire;
+        private System.Windows.Forms.Label Chx_num_serie;
+        private System.Windows.Forms.Label Chx_designation;
+        private System.Windows.Forms.Label Lbl_num_serie;
+        private System.Windows.Forms.PictureBox Pic_infos;
+        private System.Windows.Forms.LinkLabel Chx_tag_1;
+        private System.Windows.Forms.Label Lbl_designation;
+        private System.Windows.Forms.Label Lbl_nom;
+        private System.Windows.Forms.Label Lbl_infos;
+        private System.Windows.Forms.LinkLabel Chx_commentaires;
+        private System.Windows.Forms.TextBox Chx_commentaire;
+        private System.Windows.Forms.Panel Pnl_voie3;
+        private System.Windows.Forms.LinkLabel Chx_designation_calcul;
+        private System.Windows.Forms.LinkLabel Chx_operation_calcul;
+        private System.Windows.Forms.Label Lbl_formule2;
+        private System.Windows.Forms.Label Lbl_formule4;
+        private System.Windows.Forms.LinkLabel Chx_coef_v2;
+        private System.Windows.Forms.LinkLabel Chx_coef_v1;
+        private System.Windows.Forms.PictureBox Pic_voie3;
+        private System.Windows.Forms.Label Lbl_voie3;
+        private System.Windows.Forms.Label Lbl_formule3;
+        private System.Windows.Forms.Label Lbl_formule1;
+        private System.Windows.Forms.Panel Pnl_SA2;
+        private System.Windows.Forms.Label Slash_limite_SA2;
+        private System.Windows.Forms.LinkLabel Chx_limite_haute_SA2;
+        private System.Windows.Forms.LinkLabel Chx_limite_basse_SA2;
+        private System.Windows.Forms.Label Lbl_valeur_limite_SA2;
+        private System.Windows.Forms.LinkLabel Chx_limite_SA2;
+        private System.Windows.Forms.Label Lbl_limite_SA2;
+        private System.Windows.Forms.LinkLabel Chx_affectation_SA2;
+        private System.Windows.Forms.Label Lbl_affectation_SA2;
+        private System.Windows.Forms.PictureBox Pic_SA2;
+        private System.Windows.Forms.Label Slash_echelle_SA2;
+        private System.Windows.Forms.Label Slash_sortie_SA2;
+        private System.Windows.Forms.LinkLabel Chx_securite_SA2;
+        private System.Windows.Forms.Label Lbl_securite_SA2;
+        private System.Windows.Forms.LinkLabel Chx_fin_echelle_SA2;
+        private System.Windows.Forms.LinkLabel Chx_debut_echelle_SA2;
+        private System.Windows.Forms.Label Lbl_echelle_SA2;
+        private System.Windows.Forms.Label Lbl_sortie_SA2;
+        private System.Windows.Forms.LinkLabel Chx_calibre_SA2;
+        private System.Windows.Forms.Label Lbl_calibre_SA2;
+        private System.Windows.Forms.Label Lbl_SA2;
+        private System.Windows.Forms.LinkLabel Chx_arrivee_SA2;
+        private System.Windows.Forms.LinkLabel Chx_depart_SA2;
+        private System.Windows.Forms.Label Lbl_memo_SA2;
+        private System.Windows.Forms.LinkLabel Chx_memo_SA2;
+        private System.Windows.Forms.Panel Pnl_RL1;
+        private System.Windows.Forms.Label Slash_hysteresis_RL1;
+        private System.Windows.Forms.LinkLabel Chx_relais_RL1;
+        private System.Windows.Forms.Label Lbl_relais_RL1;
+        private System.Windows.Forms.LinkLabel Chx_indication_RL1;
+        private System.Windows.Forms.Label Lbl_indication_RL1;
+        private System.Windows.Forms.LinkLabel Chx_memo_relais_RL1;
+        private System.Windows.Forms.Label Lbl_memo_relais_RL1;
+        private System.Windows.Forms.LinkLabel Chx_memo_alarme_RL1;
+        private System.Windows.Forms.Label Lbl_memo_alarme_RL1;
+        private System.Windows.Forms.Label Slash_tempos_RL1;
+        private System.Windows.Forms.LinkLabel Chx_tempo2_RL1;
+        private System.Windows.Forms.LinkLabel Chx_tempo1_RL1;
+        private System.Windows.Forms.Label Lbl_tempos_RL1;
+        private System.Windows.Forms.LinkLabel Chx_securite_RL1;
+        private System.Windows.Forms.LinkLabel Chx_hysteresis_RL1;
+        private System.Windows.Forms.Label Lbl_hysteresis_RL1;
+        private System.Windows.Forms.LinkLabel Chx_affectation_RL1;
+        private System.Windows.Forms.Label Lbl_affectation_RL1;
+        private System.Windows.Forms.PictureBox Pic_RL1;
+        private System.Windows.Forms.Label Slash_seuils_RL1;
+        private System.Windows.Forms.LinkLabel Chx_valeur_hyst_RL1;
+        private System.Windows.Forms.Label Lbl_securite_RL1;
+        private System.Windows.Forms.Label Lbl_seuils_RL1;
+        private System.Windows.Forms.LinkLabel Chx_mode_RL1;
+        private System.Windows.Forms.Label Lbl_mode_RL1;
+        private System.Windows.Forms.Label Lbl_RL1;
+        private System.Windows.Forms.LinkLabel Chx_seuil2_RL1;
+        private System.Windows.Forms.LinkLabel Chx_seuil1_RL1;
+        private System.Windows.Forms.Panel Pnl_RL2;
+        private System.Windows.Forms.Label Slash_hysteresis_RL2;
+        private System.Windows.Forms.LinkLabel Chx_relais_RL2;
+        private System.Windows.Forms.Label Lbl_relais_RL2;
+        private System.Windows.Forms.LinkLabel Chx_indication_RL2;
+        private System.Windows.Forms.Label Lbl_indication_RL2;
+        private System.Windows.Forms.LinkLabel Chx_memo_relais_RL2;
+        private System.Windows.Forms.Label Lbl_memo_relais_RL2;
+        private System.Windows.Forms.LinkLabel Chx_memo_alarme_RL2;
+        private System.Windows.Forms.Label Lbl_memo_alarme_RL2;
+        private System.Windows.Forms.Label Slash_tempos_RL2;
+        private System.Windows.Forms.LinkLabel Chx_tempo2_RL2;
+        private System.Windows.Forms.LinkLabel Chx_tempo1_RL2;
+        private System.Windows.Forms.Label Lbl_tempos_RL2;
+        private System.Windows.Forms.LinkLabel Chx_securite_RL2;
+        private System.Windows.Forms.Label Lbl_hysteresis_RL2;
+        private System.Windows.Forms.LinkLabel Chx_affectation_RL2;
+        private System.Windows.Forms.Label Lbl_affectation_RL2;
+        private System.Windows.Forms.PictureBox Pic_RL2;
+        private System.Windows.Forms.Label Slash_seuils_RL2;
+        private System.Windows.Forms.Label Lbl_securite_RL2;
+        private System.Windows.Forms.Label Lbl_seuils_RL2;
+        private System.Windows.Forms.LinkLabel Chx_mode_RL2;
+        private System.Windows.Forms.Label Lbl_mode_RL2;
+        private System.Windows.Forms.Label Lbl_RL2;
+        private System.Windows.Forms.LinkLabel Chx_seuil2_RL2;
+        private System.Windows.Forms.LinkLabel Chx_seuil1_RL2;
+        private System.Windows.Forms.LinkLabel Chx_hysteresis_RL2;
+        private System.Windows.Forms.LinkLabel Chx_valeur_hyst_RL2;
+        private System.Windows.Forms.Panel Pnl_RL3;
+        private System.Windows.Forms.Label Slash_hysteresis_RL3;
+        private System.Windows.Forms.LinkLabel Chx_relais_RL3;
+        private System.Windows.Forms.Label Lbl_relais_RL3;
+        private System.Windows.Forms.LinkLabel Chx_indication_RL3;
+        private System.Windows.Forms.Label Lbl_indication_RL3;
+        private System.Windows.Forms.LinkLabel Chx_memo_relais_RL3;
+        private System.Windows.Forms.Label Lbl_memo_relais_RL3;
+        private System.Windows.Forms.LinkLabel Chx_memo_alarme_RL3;
+        private System.Windows.Forms.Label Lbl_memo_alarme_RL3;
+        private System.Windows.Forms.Label Slash_tempos_RL3;
+        private System.Windows.Forms.LinkLabel Chx_tempo2_RL3;
+        private System.Windows.Forms.LinkLabel Chx_tempo1_RL3;
+        private System.Windows.Forms.Label Lbl_tempos_RL3;
+        private System.Windows.Forms.LinkLabel Chx_securite_RL3;
+        private System.Windows.Forms.LinkLabel Chx_hysteresis_RL3;
+        private System.Windows.Forms.Label Lbl_hysteresis_RL3;
+        private System.Windows.Forms.LinkLabel Chx_affectation_RL3;
+        private System.Windows.Forms.Label Lbl_affectation_RL3;
+        private System.Windows.Forms.PictureBox Pic_RL3;
+        private System.Windows.Forms.Label Slash_seuils_RL3;
+        private System.Windows.Forms.LinkLabel Chx_valeur_hyst_RL3;
+        private System.Windows.Forms.Label Lbl_securite_RL3;
+        private System.Windows.Forms.Label Lbl_seuils_RL3;
+        private System.Windows.Forms.LinkLabel Chx_mode_RL3;
+        private System.Windows.Forms.Label Lbl_mode_RL3;
+        private System.Windows.Forms.Label Lbl_RL3;
+        private System.Windows.Forms.LinkLabel Chx_seuil2_RL3;
+        private System.Windows.Forms.LinkLabel Chx_seuil1_RL3;
+        private System.Windows.Forms.Panel Pnl_RL4;
+        private System.Windows.Forms.Label Slash_hysteresis_RL4;
+        private System.Windows.Forms.LinkLabel Chx_relais_RL4;
+        private System.Windows.Forms.Label Lbl_relais_RL4;
+        private System.Windows.Forms.LinkLabel Chx_indication_RL4;
+        private System.Windows.Forms.Label Lbl_indication_RL4;
+        private System.Windows.Forms.LinkLabel Chx_memo_relais_RL4;
+        private System.Windows.Forms.Label Lbl_memo_relais_RL4;
+        private System.Windows.Forms.LinkLabel Chx_memo_alarme_RL4;
+        private System.Windows.Forms.Label Lbl_memo_alarme_RL4;
+        private System.Windows.Forms.Label Slash_tempos_RL4;
+        private System.Windows.Forms.LinkLabel Chx_tempo2_RL4;
+        private System.Windows.Forms.LinkLabel Chx_tempo1_RL4;
+        private System.Windows.Forms.Label Lbl_tempos_RL4;
+        private System.Windows.Forms.LinkLabel Chx_securite_RL4;
+        private System.Windows.Forms.LinkLabel Chx_hysteresis_RL4;
+        private System.Windows.Forms.Label Lbl_hysteresis_RL4;
+        private System.Windows.Forms.LinkLabel Chx_affectation_RL4;
+        private System.Windows.Forms.Label Lbl_affectation_RL4;
+        private System.Windows.Forms.PictureBox Pic_RL4;
+        private System.Windows.Forms.Label Slash_seuils_RL4;
+        private System.Windows.Forms.LinkLabel Chx_valeur_hyst_RL4;
+        private System.Windows.Forms.Label Lbl_securite_RL4;
+        private System.Windows.Forms.Label Lbl_seuils_RL4;
+        private System.Windows.Forms.LinkLabel Chx_mode_RL4;
+        private System.Windows.Forms.Label Lbl_mode_RL4;
+        private System.Windows.Forms.Label Lbl_RL4;
+        private System.Windows.Forms.LinkLabel Chx_seuil2_RL4;
+        private System.Windows.Forms.LinkLabel Chx_seuil1_RL4;
+        private System.Windows.Forms.Panel Pnl_segment;
+        private System.Windows.Forms.Label Lbl_pt_sortie_segment;
+        private System.Windows.Forms.Label Lbl_pt_entree_segment;
+        private System.Windows.Forms.PictureBox Pic_prec_page_segment;
+        private System.Windows.Forms.PictureBox Pic_suiv_page_segment;
+        private System.Windows.Forms.LinkLabel Chx_nbre_pts_segment;
+        private System.Windows.Forms.Label Lbl_nbre_pts_segment;
+        private System.Windows.Forms.Label Lbl_segment;
+        private System.Windows.Forms.Panel Pnl_mapping;
+        private System.Windows.Forms.Label Lbl_adr_mapping_2;
+        private System.Windows.Forms.Label Lbl_adr_mapping_1;
+        private System.Windows.Forms.PictureBox Pic_mapping;
+        private System.Windows.Forms.PictureBox Pic_prec_page_mapp;
+        private System.Windows.Forms.PictureBox Pic_suiv_page_mapp;
+        private System.Windows.Forms.Label Lbl_mapping;
+        private System.Windows.Forms.Panel Pnl_simulation;
+        private System.Windows.Forms.LinkLabel Chx_simul_ttv;
+        private System.Windows.Forms.LinkLabel Chx_valeur_simul3;
+        private System.Windows.Forms.LinkLabel Chx_valeur_simul2;
+        private System.Windows.Forms.LinkLabel Chx_valeur_simul1;
+        private System.Windows.Forms.LinkLabel Chx_retour_simul;
+        private System.Windows.Forms.Label Lbl_retour_simul;
+        private System.Windows.Forms.LinkLabel Chx_simulation_voie3;
+        private System.Windows.Forms.Label Lbl_simulation_voie3;
+        private System.Windows.Forms.LinkLabel Chx_simulation_voie2;
+        private System.Windows.Forms.Label Lbl_simulation_voie2;
+        private System.Windows.Forms.LinkLabel Chx_simulation_voie1;
+        private System.Windows.Forms.Label Lbl_simulation_voie1;
+        private System.Windows.Forms.Label Lbl_simulation0;
+        private System.Windows.Forms.ImageList imageList2;
+        private System.Windows.Forms.VScrollBar ScrollBar;
+        private System.Windows.Forms.Panel Pnl_taille;
+        private System.Windows.Forms.Panel Pnl_communication;
+        private System.Windows.Forms.LinkLabel Chx_branchement;
+        private System.Windows.Forms.Label Lbl_branchement;
+        private System.Windows.Forms.Button Btn_offline;
+        private System.Windows.Forms.LinkLabel Chx_peripherique;
+        private System.Windows.Forms.Label Lbl_peripherique;
+        private System.Windows.Forms.LinkLabel Chx_connexion;
+        private System.Windows.Forms.Label Lbl_connexion;
+        private System.Windows.Forms.CheckBox Chx_online;
+        private System.Windows.Forms.Button Btn_lecture;
+        private System.Windows.Forms.Button Btn_ecriture;
+        private System.Windows.Forms.Label Lbl_titre_comm;
+        private System.Windows.Forms.Timer Tmr_Online;
+        private System.Windows.Forms.ImageList imageList3;
+        #endregion
+
 //***********************************************************************************************************
 
 
@@ -772,7 +1375,7 @@ namespace SETLINE
                 
                 Lbl_start_infos.Visible = true;
                 //-+-+- ouvrir config
-                Ouvrir_configuration();//ouvre Configuration.txt et affiche les listes.
+                Ouvrir_configuration_2();//ouvre Configuration.txt et affiche les listes.
                 // Measurement paging starts at page 5. The following "next page" step then moves
                 // it on from there.
                 Page_mesure = 5;//initialise la premiere page de mesure ( hors 0 qui est la première ).

@@ -656,7 +656,7 @@ namespace SETLINE
             }
             while (Encore == true);
 
-            SaveFileDialog.Filter = "(*.zenretix)|*.zenretix";
+            SaveFileDialog.Filter = "(*.jmc)|*.jmc";
             if (SaveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 Fichier_en_cours = SaveFileDialog.FileName;
@@ -799,7 +799,7 @@ namespace SETLINE
 
             // The file name defaults to the last saved plain-text file.
             SaveFileDialog.FileName = Lbl_nom_fichier_clair.Text;
-            SaveFileDialog.Filter = "(*.zenretix)|*.zenretix";
+            SaveFileDialog.Filter = "(*.jmc)|*.jmc";
             if (SaveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 Fichier_en_cours = SaveFileDialog.FileName;

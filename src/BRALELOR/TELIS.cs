@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using System.IO.IsolatedStorage;
 using Microsoft.Win32 ;
 
-namespace BRALELOR
+namespace SETLINE
 {
 	public partial class TELIS : System.Windows.Forms.Form
 	{
