@@ -8,7 +8,7 @@ namespace SETLINE.Tests
     /// The controller stand-in of stubs/ (controleur.py), started on its own loopback address
     /// with a memory file of the test data, and stopped at the end.
     /// </summary>
-    sealed class Controleur : IDisposable
+    public sealed class Controleur : IDisposable
     {
         public readonly string Hote;
         readonly Process Processus;
@@ -27,8 +27,9 @@ namespace SETLINE.Tests
             while ((ligne = Processus.StandardOutput.ReadLine()) != null && !ligne.StartsWith("controleur:")) { }
             if (ligne == null)
                 throw new InvalidOperationException("controleur.py: " + Processus.StandardError.ReadToEnd());
-            Processus.OutputDataReceived += delegate { };
-            Processus.BeginOutputReadLine();
+            System.Threading.Thread vidange = new System.Threading.Thread(() => { while (Processus.StandardOutput.ReadLine() != null) { } });
+            vidange.IsBackground = true;
+            vidange.Start();
         }
 
         /// <summary>The checkout's root: the folder that holds stubs/controleur.py.</summary>

@@ -7,7 +7,8 @@ namespace SETLINE.Tests
 {
     /// <summary>
     /// Answers the modal dialogs a user would answer: a file dialog gets the given file name and
-    /// its Open/Save button, a message box is read and its first button pressed.
+    /// its Open/Save button (Cancel once the names run out), a message box is read and its first
+    /// button pressed, another common dialog (print) is cancelled.
     /// </summary>
     sealed class Dialogues : IDisposable
     {
@@ -38,7 +39,7 @@ namespace SETLINE.Tests
                 else if (t.Name == "DialogForm")
                 {
                     object dialogue = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic).GetField("owner", Prive).GetValue(f);
-                    if (!(dialogue is FileDialog)) continue;
+                    if (!(dialogue is FileDialog)) { f.DialogResult = DialogResult.Cancel; continue; }
                     if (Fichiers.Count == 0) { ((Button)typeof(FileDialog).GetField("cancelButton", Prive).GetValue(dialogue)).PerformClick(); continue; }
                     ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Prive).GetValue(dialogue)).Text = Fichiers.Dequeue();
                     ((Button)typeof(FileDialog).GetField("openSaveButton", Prive).GetValue(dialogue)).PerformClick();

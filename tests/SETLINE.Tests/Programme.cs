@@ -32,6 +32,43 @@ namespace SETLINE.Tests
             return condition();
         }
 
+        /// <summary>
+        /// Opens a product window as Start does: Globale.Fichier_configuration set to a .jmc path
+        /// (offline) or to "ONLINE;link;device;speed;bus;slave", then an MDI child of the main window.
+        /// </summary>
+        public static T Fenetre<T>(Form principale, string fichier) where T : Form, new()
+        {
+            Globale.Fichier_configuration = fichier;
+            T fenetre = new T();
+            fenetre.MdiParent = principale;
+            fenetre.Show();
+            Application.DoEvents();
+            return fenetre;
+        }
+
+        const BindingFlags Tout = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>A control, field or list of a window, as the window's own code names it.</summary>
+        public static T Champ<T>(object objet, string nom)
+        {
+            return (T)objet.GetType().GetField(nom, Tout).GetValue(objet);
+        }
+
+        /// <summary>Clicks as a user does: the control's Click (LinkClicked for a link) event.</summary>
+        public static void Cliquer(object controle)
+        {
+            if (controle is ToolStripItem)
+                ((ToolStripItem)controle).PerformClick();
+            else if (controle is LinkLabel)
+            {
+                LinkLabel lien = (LinkLabel)controle;
+                typeof(LinkLabel).GetMethod("OnLinkClicked", Tout).Invoke(lien, new object[] { new LinkLabelLinkClickedEventArgs(lien.Links.Count > 0 ? lien.Links[0] : null) });
+            }
+            else
+                typeof(Control).GetMethod("OnClick", Tout).Invoke(controle, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
         /// <summary>A test that closed the main window ended the worker: start a new one.</summary>
         public static void Relancer_communication()
         {
