@@ -11,6 +11,26 @@ namespace SETLINE.Tests
     public sealed class Controleur : IDisposable
     {
         public readonly string Hote;
+        static readonly System.Collections.Generic.Dictionary<string, Controleur> Demarres = new System.Collections.Generic.Dictionary<string, Controleur>();
+
+        /// <summary>
+        /// The controller at this address, started once for the whole run: the program keeps its
+        /// Ethernet link to a device name open, so the same name must stay the same device.
+        /// </summary>
+        public static Controleur Pour(string hote, string memoire)
+        {
+            lock (Demarres)
+            {
+                if (!Demarres.ContainsKey(hote))
+                {
+                    Controleur controleur = new Controleur(hote, memoire);
+                    Demarres[hote] = controleur;
+                    AppDomain.CurrentDomain.ProcessExit += delegate { controleur.Dispose(); };
+                    AppDomain.CurrentDomain.DomainUnload += delegate { controleur.Dispose(); };
+                }
+                return Demarres[hote];
+            }
+        }
         readonly Process Processus;
 
         public Controleur(string hote, string memoire, int adresse = 1, int port_rtu = 0)

@@ -6,15 +6,10 @@ using static SETLINE.Tests.Programme;
 
 namespace SETLINE.Tests
 {
-    /// <summary>The GKD controller stand-in, at 127.0.0.93, for the whole class.</summary>
-    public sealed class ControleurGKD : IDisposable
+    public class GKDTests
     {
-        public readonly Controleur Controleur = new Controleur("127.0.0.93", "gkd.txt");
-        public void Dispose() { Controleur.Dispose(); }
-    }
+        public GKDTests() { Controleur.Pour("127.0.0.93", "gkd.txt"); }
 
-    public class GKDTests : IClassFixture<ControleurGKD>
-    {
         const string En_ligne = "ONLINE;Ethernet TCPIP;127.0.0.93;9600;false;255";
 
         [Fact]

@@ -54,7 +54,7 @@ namespace SETLINE.Tests
             return (T)objet.GetType().GetField(nom, Tout).GetValue(objet);
         }
 
-        /// <summary>Clicks as a user does: the control's Click (LinkClicked for a link) event.</summary>
+        /// <summary>Clicks as a user does: the control's Click event (then LinkClicked for a link).</summary>
         public static void Cliquer(object controle)
         {
             if (controle is ToolStripItem)
@@ -62,7 +62,9 @@ namespace SETLINE.Tests
             else if (controle is LinkLabel)
             {
                 LinkLabel lien = (LinkLabel)controle;
-                typeof(LinkLabel).GetMethod("OnLinkClicked", Tout).Invoke(lien, new object[] { new LinkLabelLinkClickedEventArgs(lien.Links.Count > 0 ? lien.Links[0] : null) });
+                typeof(Control).GetMethod("OnClick", Tout).Invoke(lien, new object[] { EventArgs.Empty });
+                if (!lien.IsDisposed)
+                    typeof(LinkLabel).GetMethod("OnLinkClicked", Tout).Invoke(lien, new object[] { new LinkLabelLinkClickedEventArgs(lien.Links.Count > 0 ? lien.Links[0] : null) });
             }
             else
                 typeof(Control).GetMethod("OnClick", Tout).Invoke(controle, new object[] { EventArgs.Empty });
