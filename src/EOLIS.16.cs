@@ -19,7 +19,7 @@ namespace SETLINE
             this.Pnl_RL2.Controls.Add(this.Chx_seuil1_RL2);
             this.Pnl_RL2.Controls.Add(this.Chx_hysteresis_RL2);
             this.Pnl_RL2.Controls.Add(this.Chx_valeur_hyst_RL2);
-            this.Pnl_RL2.Location = new System.Drawing.Point(230, 1158);
+            this.Pnl_RL2.Location = new System.Drawing.Point(10, 1158);
             this.Pnl_RL2.Name = "Pnl_RL2";
             this.Pnl_RL2.Size = new System.Drawing.Size(227, 292);
             this.Pnl_RL2.TabIndex = 5;
@@ -411,7 +411,7 @@ namespace SETLINE
             this.Pnl_RL3.Controls.Add(this.Lbl_RL3);
             this.Pnl_RL3.Controls.Add(this.Chx_seuil2_RL3);
             this.Pnl_RL3.Controls.Add(this.Chx_seuil1_RL3);
-            this.Pnl_RL3.Location = new System.Drawing.Point(459, 1158);
+            this.Pnl_RL3.Location = new System.Drawing.Point(10, 1158);
             this.Pnl_RL3.Name = "Pnl_RL3";
             this.Pnl_RL3.Size = new System.Drawing.Size(227, 292);
             this.Pnl_RL3.TabIndex = 4;
@@ -803,7 +803,7 @@ namespace SETLINE
             this.Pnl_RL4.Controls.Add(this.Lbl_RL4);
             this.Pnl_RL4.Controls.Add(this.Chx_seuil2_RL4);
             this.Pnl_RL4.Controls.Add(this.Chx_seuil1_RL4);
-            this.Pnl_RL4.Location = new System.Drawing.Point(688, 1158);
+            this.Pnl_RL4.Location = new System.Drawing.Point(10, 1158);
             this.Pnl_RL4.Name = "Pnl_RL4";
             this.Pnl_RL4.Size = new System.Drawing.Size(227, 292);
             this.Pnl_RL4.TabIndex = 3;

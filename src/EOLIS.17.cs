@@ -24,7 +24,7 @@ namespace SETLINE
             this.Pnl_mapping.Controls.Add(this.Pic_prec_page_mapp);
             this.Pnl_mapping.Controls.Add(this.Pic_suiv_page_mapp);
             this.Pnl_mapping.Controls.Add(this.Lbl_mapping);
-            this.Pnl_mapping.Location = new System.Drawing.Point(255, 1482);
+            this.Pnl_mapping.Location = new System.Drawing.Point(10, 1482);
             this.Pnl_mapping.Name = "Pnl_mapping";
             this.Pnl_mapping.Size = new System.Drawing.Size(227, 255);
             this.Pnl_mapping.TabIndex = 170;
@@ -104,7 +104,7 @@ namespace SETLINE
             this.Pnl_simulation.Controls.Add(this.Chx_simulation_voie1);
             this.Pnl_simulation.Controls.Add(this.Lbl_simulation_voie1);
             this.Pnl_simulation.Controls.Add(this.Lbl_simulation0);
-            this.Pnl_simulation.Location = new System.Drawing.Point(488, 1481);
+            this.Pnl_simulation.Location = new System.Drawing.Point(10, 1481);
             this.Pnl_simulation.Name = "Pnl_simulation";
             this.Pnl_simulation.Size = new System.Drawing.Size(239, 160);
             this.Pnl_simulation.TabIndex = 0;

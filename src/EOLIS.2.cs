@@ -10,6 +10,24 @@ namespace SETLINE
 
     public EOLIS()
     {
+        Mapping = new string[174];
+        Affectation_settings = new string[3, 6];
+        MAP_modbus_detail = new string[1104][];
+        MAP_modbus_type = new byte[1104];
+        MAP_config_suppl = new string[3][];
+        Page_print = new string[100, 4, 2];
+        Ligne_print = new byte[4];
+        Bornes_Capteur_RTD = new string[6, 2];
+        Mesures = new string[28, 4];
+        First_open = true;
+        Fichier_en_cours = "";
+        premiere_comm = true;
+        Mise_a_jour_continue = true;
+        Mise_a_jour_mesures = true;
+        Mise_a_jour_commentaire = true;
+        Adresse_modbus_valide = "0";
+        Vitesse_modbus_valide = "0";
+        Position_Bus = "";
         InitializeComponent();
         Ajoute_aide_scrute_control(this);
     }
@@ -399,12 +417,13 @@ namespace SETLINE
     Rangement_pages_mesures();
     // The register map has to be filled before the configuration is opened, since that step
     // follows it.
+    Valeur_Defaut();
     Load_MAP();
 
     Lbl_start_infos.BringToFront();
     Lbl_start_infos.Visible = true;
 
-    Ouvrir_configuration();
+    Ouvrir_configuration_2();
 
     // The measure page starts at 5; if the start message was hidden while opening the
     // configuration, the next-page step moves on from it and refreshes the pages.

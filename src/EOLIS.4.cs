@@ -9,6 +9,7 @@ namespace SETLINE
 {
     public partial class EOLIS : Form
     {
+#if false // these fields repeat EOLIS.cs's declarations, which are the copy built instead
         private Label[] Lbl_adresse_modbus;
         private LinkLabel[] Chx_adresse_modbus_mapping;
         private int Page_mapping;
@@ -73,6 +74,7 @@ namespace SETLINE
         private LinkLabel Chx_tag_4;
         private LinkLabel Chx_mode_pilote;
         private Label Lbl_mode_pilote;
+#endif
 
         public void Mise_a_jour_Simulation()
         {

@@ -20,21 +20,21 @@ namespace SETLINE
 			// previous layout is kept.
 			if (Nbre_REL > 0)
 			{
-				Compil_print("", false, "false");
-				Compil_print("", false, "ligne");
+				Compil_print("", false, "false", 0, 0);
+				Compil_print("", false, "ligne", 0, 0);
 				// Must be read after the "ligne" entry above and before the relay 1 title, because
 				// that title and the later relay titles are all tied to this same value.
 				index_section_rl = (byte)Ligne_print[0];
-				Compil_print(Lbl_RL1.Text, false, "true");
-				Compil_print("", false, "false");
+				Compil_print(Lbl_RL1.Text, false, "true", 0, 0);
+				Compil_print("", false, "false", 0, 0);
 				// The assignment line is printed only when the input mode is not the first entry
 				// of Mode_entree; with mode index 0 the relay assignment is left out of the
 				// summary.
 				if (Fcts.Recup_index(Chx_mode_entree.Text, Mode_entree) > 0)
 				{
-					Compil_print(Lbl_affectation_RL1.Text + " : " + Chx_affectation_RL1.Text, false, "false");
+					Compil_print(Lbl_affectation_RL1.Text + " : " + Chx_affectation_RL1.Text, false, "false", 0, 0);
 				}
-				Compil_print(Lbl_mode_RL1.Text + " : " + Chx_mode_RL1.Text, false, "false");
+				Compil_print(Lbl_mode_RL1.Text + " : " + Chx_mode_RL1.Text, false, "false", 0, 0);
 				// Only the seventh character of the designation is tested, so Chx_designation must
 				// hold at least 7 characters or Substring throws. A "6" there selects the branch
 				// that works from Affectation_settings with separate decimal-point and exponent
@@ -72,8 +72,8 @@ namespace SETLINE
 					// The value is rewritten for the decimal-point index that is now in force.
 					// This must come after the point correction above, or it would be formatted
 					// for a position that has just been rejected.
-					Chx_valeur_seuil1_RL1.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil1_RL1.Text, Fcts.Recup_index(Chx_virgule_seuil1_RL1.Text, Virgule));
-					Compil_print(Lbl_seuil1_RL1.Text + " : " + Chx_valeur_seuil1_RL1.Text + " " + Chx_expo_seuil1_RL1.Text, false, "false");
+					Chx_valeur_seuil1_RL1.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil1_RL1.Text, Fcts.Recup_index(Chx_virgule_seuil1_RL1.Text, Virgule), 0);
+					Compil_print(Lbl_seuil1_RL1.Text + " : " + Chx_valeur_seuil1_RL1.Text + " " + Chx_expo_seuil1_RL1.Text, false, "false", 0, 0);
 					// Entries 2 and 3 of Mode_RL are the modes with two thresholds. Only for them
 					// is the second threshold shown, corrected and printed.
 					if (Chx_mode_RL1.Text == Mode_RL[2] || Chx_mode_RL1.Text == Mode_RL[3])
@@ -97,8 +97,8 @@ namespace SETLINE
 						{
 							Mise_a_jour_Online(Chx_expo_seuil2_RL1, Exposant[0] + Affectation_settings[Fcts.Recup_index(Chx_affectation_RL1.Text, Affectation), 5]);
 						}
-						Chx_valeur_seuil2_RL1.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil2_RL1.Text, Fcts.Recup_index(Chx_virgule_seuil2_RL1.Text, Virgule));
-						Compil_print(Lbl_seuil2_RL1.Text + " : " + Chx_valeur_seuil2_RL1.Text + " " + Chx_expo_seuil2_RL1.Text, false, "false");
+						Chx_valeur_seuil2_RL1.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil2_RL1.Text, Fcts.Recup_index(Chx_virgule_seuil2_RL1.Text, Virgule), 0);
+						Compil_print(Lbl_seuil2_RL1.Text + " : " + Chx_valeur_seuil2_RL1.Text + " " + Chx_expo_seuil2_RL1.Text, false, "false", 0, 0);
 					}
 					else
 					{
@@ -124,8 +124,8 @@ namespace SETLINE
 					{
 						Mise_a_jour_Online(Chx_expo_hyst_RL1, Exposant[0] + Affectation_settings[Fcts.Recup_index(Chx_affectation_RL1.Text, Affectation), 5]);
 					}
-					Chx_valeur_hyst_RL1.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL1.Text, Fcts.Recup_index(Chx_virgule_hyst_RL1.Text, Virgule));
-					Compil_print(Lbl_hysteresis_RL1.Text + " : " + Chx_valeur_hyst_RL1.Text + " " + Chx_expo_hyst_RL1.Text, false, "false");
+					Chx_valeur_hyst_RL1.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL1.Text, Fcts.Recup_index(Chx_virgule_hyst_RL1.Text, Virgule), 0);
+					Compil_print(Lbl_hysteresis_RL1.Text + " : " + Chx_valeur_hyst_RL1.Text + " " + Chx_expo_hyst_RL1.Text, false, "false", 0, 0);
 				}
 				else
 				{
@@ -140,11 +140,11 @@ namespace SETLINE
 						if (Chx_type_entree_v1.Text == Type_entree[0] || Chx_type_entree_v1.Text == Type_entree[1])
 						{
 							decalage = (byte)(4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
-							Chx_seuil1_RL1.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL1.Text, decalage);
+							Chx_seuil1_RL1.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL1.Text, decalage, 0);
 							// The second threshold is reformatted even when the mode hides it, so
 							// its text is already in step if the mode is later changed.
-							Chx_seuil2_RL1.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL1.Text, decalage);
-							Chx_valeur_hyst_RL1.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL1.Text, decalage);
+							Chx_seuil2_RL1.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL1.Text, decalage, 0);
+							Chx_valeur_hyst_RL1.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL1.Text, decalage, 0);
 						}
 						else
 						{
@@ -163,9 +163,9 @@ namespace SETLINE
 						if (Chx_type_entree_v2.Text == Type_entree[0] || Chx_type_entree_v2.Text == Type_entree[1])
 						{
 							decalage = (byte)(4 - Fcts.Recup_index(Chx_point_v2.Text, Point));
-							Chx_seuil1_RL1.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL1.Text, decalage);
-							Chx_seuil2_RL1.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL1.Text, decalage);
-							Chx_valeur_hyst_RL1.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL1.Text, decalage);
+							Chx_seuil1_RL1.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL1.Text, decalage, 0);
+							Chx_seuil2_RL1.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL1.Text, decalage, 0);
+							Chx_valeur_hyst_RL1.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL1.Text, decalage, 0);
 						}
 						else
 						{
@@ -180,9 +180,9 @@ namespace SETLINE
 						// The third input is always handled with the point-position rule;
 						// Chx_type_entree is not checked for it.
 						decalage = (byte)(4 - Fcts.Recup_index(Chx_point_v3.Text, Point));
-						Chx_seuil1_RL1.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL1.Text, decalage);
-						Chx_seuil2_RL1.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL1.Text, decalage);
-						Chx_valeur_hyst_RL1.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL1.Text, decalage);
+						Chx_seuil1_RL1.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL1.Text, decalage, 0);
+						Chx_seuil2_RL1.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL1.Text, decalage, 0);
+						Chx_valeur_hyst_RL1.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL1.Text, decalage, 0);
 					}
 					// Here the two thresholds share one label and one line; the label text is
 					// swapped between the singular and the plural form.
@@ -191,33 +191,33 @@ namespace SETLINE
 						Lbl_seuils_RL1.Text = "Seuils 1/2";
 						Slash_seuils_RL1.Visible = true;
 						Chx_seuil2_RL1.Visible = true;
-						Compil_print(Lbl_seuils_RL1.Text + " : " + Chx_seuil1_RL1.Text + " / " + Chx_seuil2_RL1.Text, false, "false");
+						Compil_print(Lbl_seuils_RL1.Text + " : " + Chx_seuil1_RL1.Text + " / " + Chx_seuil2_RL1.Text, false, "false", 0, 0);
 					}
 					else
 					{
 						Lbl_seuils_RL1.Text = "Seuil 1";
 						Slash_seuils_RL1.Visible = false;
 						Chx_seuil2_RL1.Visible = false;
-						Compil_print(Lbl_seuils_RL1.Text + " : " + Chx_seuil1_RL1.Text, false, "false");
+						Compil_print(Lbl_seuils_RL1.Text + " : " + Chx_seuil1_RL1.Text, false, "false", 0, 0);
 					}
 					// The hysteresis line joins the hysteresis choice and its value with a comma.
-					Compil_print(Lbl_hysteresis_RL1.Text + " : " + Chx_hysteresis_RL1.Text + ", " + Chx_valeur_hyst_RL1.Text, false, "false");
+					Compil_print(Lbl_hysteresis_RL1.Text + " : " + Chx_hysteresis_RL1.Text + ", " + Chx_valeur_hyst_RL1.Text, false, "false", 0, 0);
 				}
 				// The lines from here on are printed for every relay, whichever designation branch
 				// was taken above.
-				Compil_print(Lbl_indication_RL1.Text + " : " + Chx_indication_RL1.Text, false, "false");
-				Compil_print(Lbl_relais_RL1.Text + " : ", false, "false");
-				Compil_print("     " + Chx_relais_RL1.Text, false, "false");
-				Compil_print(Lbl_tempos_RL1.Text + " : " + Chx_tempo1_RL1.Text + " / " + Chx_tempo2_RL1.Text, false, "false");
-				Compil_print(Lbl_securite_RL1.Text + " : " + Chx_securite_RL1.Text, false, "false");
-				Compil_print(Lbl_memo_alarme_RL1.Text + " : " + Chx_memo_alarme_RL1.Text, false, "false");
+				Compil_print(Lbl_indication_RL1.Text + " : " + Chx_indication_RL1.Text, false, "false", 0, 0);
+				Compil_print(Lbl_relais_RL1.Text + " : ", false, "false", 0, 0);
+				Compil_print("     " + Chx_relais_RL1.Text, false, "false", 0, 0);
+				Compil_print(Lbl_tempos_RL1.Text + " : " + Chx_tempo1_RL1.Text + " / " + Chx_tempo2_RL1.Text, false, "false", 0, 0);
+				Compil_print(Lbl_securite_RL1.Text + " : " + Chx_securite_RL1.Text, false, "false", 0, 0);
+				Compil_print(Lbl_memo_alarme_RL1.Text + " : " + Chx_memo_alarme_RL1.Text, false, "false", 0, 0);
 				// Flag_OffOn[1] is the "on" state. The relay-memory setting is shown and printed
 				// only when alarm memory is on, and it is hidden otherwise.
 				if (Chx_memo_alarme_RL1.Text == Flag_OffOn[1])
 				{
 					Lbl_memo_relais_RL1.Visible = true;
 					Chx_memo_relais_RL1.Visible = true;
-					Compil_print(Lbl_memo_relais_RL1.Text + " : " + Chx_memo_relais_RL1.Text, false, "false");
+					Compil_print(Lbl_memo_relais_RL1.Text + " : " + Chx_memo_relais_RL1.Text, false, "false", 0, 0);
 				}
 				else
 				{
@@ -255,7 +255,7 @@ namespace SETLINE
 						{
 							Mise_a_jour_Online(Chx_expo_seuil1_RL2, Exposant[0] + Affectation_settings[Fcts.Recup_index(Chx_affectation_RL2.Text, Affectation), 5]);
 						}
-						Chx_valeur_seuil1_RL2.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil1_RL2.Text, Fcts.Recup_index(Chx_virgule_seuil1_RL2.Text, Virgule));
+						Chx_valeur_seuil1_RL2.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil1_RL2.Text, Fcts.Recup_index(Chx_virgule_seuil1_RL2.Text, Virgule), 0);
 						Compil_print(Lbl_seuil1_RL2.Text + " : " + Chx_valeur_seuil1_RL2.Text + " " + Chx_expo_seuil1_RL2.Text, false, "false", 1, 0);
 						if (Chx_mode_RL2.Text == Mode_RL[2] || Chx_mode_RL2.Text == Mode_RL[3])
 						{
@@ -278,7 +278,7 @@ namespace SETLINE
 							{
 								Mise_a_jour_Online(Chx_expo_seuil2_RL2, Exposant[0] + Affectation_settings[Fcts.Recup_index(Chx_affectation_RL2.Text, Affectation), 5]);
 							}
-							Chx_valeur_seuil2_RL2.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil2_RL2.Text, Fcts.Recup_index(Chx_virgule_seuil2_RL2.Text, Virgule));
+							Chx_valeur_seuil2_RL2.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil2_RL2.Text, Fcts.Recup_index(Chx_virgule_seuil2_RL2.Text, Virgule), 0);
 							Compil_print(Lbl_seuil2_RL2.Text + " : " + Chx_valeur_seuil2_RL2.Text + " " + Chx_expo_seuil2_RL2.Text, false, "false", 1, 0);
 						}
 						else
@@ -303,7 +303,7 @@ namespace SETLINE
 						{
 							Mise_a_jour_Online(Chx_expo_hyst_RL2, Exposant[0] + Affectation_settings[Fcts.Recup_index(Chx_affectation_RL2.Text, Affectation), 5]);
 						}
-						Chx_valeur_hyst_RL2.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL2.Text, Fcts.Recup_index(Chx_virgule_hyst_RL2.Text, Virgule));
+						Chx_valeur_hyst_RL2.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL2.Text, Fcts.Recup_index(Chx_virgule_hyst_RL2.Text, Virgule), 0);
 						Compil_print(Lbl_hysteresis_RL2.Text + " : " + Chx_valeur_hyst_RL2.Text + " " + Chx_expo_hyst_RL2.Text, false, "false", 1, 0);
 					}
 					else
@@ -313,9 +313,9 @@ namespace SETLINE
 							if (Chx_type_entree_v1.Text == Type_entree[0] || Chx_type_entree_v1.Text == Type_entree[1])
 							{
 								decalage = (byte)(4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
-								Chx_seuil1_RL2.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL2.Text, decalage);
-								Chx_seuil2_RL2.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL2.Text, decalage);
-								Chx_valeur_hyst_RL2.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL2.Text, decalage);
+								Chx_seuil1_RL2.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL2.Text, decalage, 0);
+								Chx_seuil2_RL2.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL2.Text, decalage, 0);
+								Chx_valeur_hyst_RL2.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL2.Text, decalage, 0);
 							}
 							else
 							{
@@ -330,9 +330,9 @@ namespace SETLINE
 							if (Chx_type_entree_v2.Text == Type_entree[0] || Chx_type_entree_v2.Text == Type_entree[1])
 							{
 								decalage = (byte)(4 - Fcts.Recup_index(Chx_point_v2.Text, Point));
-								Chx_seuil1_RL2.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL2.Text, decalage);
-								Chx_seuil2_RL2.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL2.Text, decalage);
-								Chx_valeur_hyst_RL2.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL2.Text, decalage);
+								Chx_seuil1_RL2.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL2.Text, decalage, 0);
+								Chx_seuil2_RL2.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL2.Text, decalage, 0);
+								Chx_valeur_hyst_RL2.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL2.Text, decalage, 0);
 							}
 							else
 							{
@@ -345,9 +345,9 @@ namespace SETLINE
 						else if (Chx_affectation_RL2.Text == Affectation[2])
 						{
 							decalage = (byte)(4 - Fcts.Recup_index(Chx_point_v3.Text, Point));
-							Chx_seuil1_RL2.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL2.Text, decalage);
-							Chx_seuil2_RL2.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL2.Text, decalage);
-							Chx_valeur_hyst_RL2.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL2.Text, decalage);
+							Chx_seuil1_RL2.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL2.Text, decalage, 0);
+							Chx_seuil2_RL2.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL2.Text, decalage, 0);
+							Chx_valeur_hyst_RL2.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL2.Text, decalage, 0);
 						}
 						if (Chx_mode_RL2.Text == Mode_RL[2] || Chx_mode_RL2.Text == Mode_RL[3])
 						{
@@ -409,7 +409,7 @@ namespace SETLINE
 							{
 								Mise_a_jour_Online(Chx_expo_seuil1_RL3, Exposant[0] + Affectation_settings[Fcts.Recup_index(Chx_affectation_RL3.Text, Affectation), 5]);
 							}
-							Chx_valeur_seuil1_RL3.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil1_RL3.Text, Fcts.Recup_index(Chx_virgule_seuil1_RL3.Text, Virgule));
+							Chx_valeur_seuil1_RL3.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil1_RL3.Text, Fcts.Recup_index(Chx_virgule_seuil1_RL3.Text, Virgule), 0);
 							Compil_print(Lbl_seuil1_RL3.Text + " : " + Chx_valeur_seuil1_RL3.Text + " " + Chx_expo_seuil1_RL3.Text, false, "false", 2, 0);
 							if (Chx_mode_RL3.Text == Mode_RL[2] || Chx_mode_RL3.Text == Mode_RL[3])
 							{
@@ -432,7 +432,7 @@ namespace SETLINE
 								{
 									Mise_a_jour_Online(Chx_expo_seuil2_RL3, Exposant[0] + Affectation_settings[Fcts.Recup_index(Chx_affectation_RL3.Text, Affectation), 5]);
 								}
-								Chx_valeur_seuil2_RL3.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil2_RL3.Text, Fcts.Recup_index(Chx_virgule_seuil2_RL3.Text, Virgule));
+								Chx_valeur_seuil2_RL3.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil2_RL3.Text, Fcts.Recup_index(Chx_virgule_seuil2_RL3.Text, Virgule), 0);
 								Compil_print(Lbl_seuil2_RL3.Text + " : " + Chx_valeur_seuil2_RL3.Text + " " + Chx_expo_seuil2_RL3.Text, false, "false", 2, 0);
 							}
 							else
@@ -457,7 +457,7 @@ namespace SETLINE
 							{
 								Mise_a_jour_Online(Chx_expo_hyst_RL3, Exposant[0] + Affectation_settings[Fcts.Recup_index(Chx_affectation_RL3.Text, Affectation), 5]);
 							}
-							Chx_valeur_hyst_RL3.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL3.Text, Fcts.Recup_index(Chx_virgule_hyst_RL3.Text, Virgule));
+							Chx_valeur_hyst_RL3.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL3.Text, Fcts.Recup_index(Chx_virgule_hyst_RL3.Text, Virgule), 0);
 							Compil_print(Lbl_hysteresis_RL3.Text + " : " + Chx_valeur_hyst_RL3.Text + " " + Chx_expo_hyst_RL3.Text, false, "false", 2, 0);
 						}
 						else
@@ -467,9 +467,9 @@ namespace SETLINE
 								if (Chx_type_entree_v1.Text == Type_entree[0] || Chx_type_entree_v1.Text == Type_entree[1])
 								{
 									decalage = (byte)(4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
-									Chx_seuil1_RL3.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL3.Text, decalage);
-									Chx_seuil2_RL3.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL3.Text, decalage);
-									Chx_valeur_hyst_RL3.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL3.Text, decalage);
+									Chx_seuil1_RL3.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL3.Text, decalage, 0);
+									Chx_seuil2_RL3.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL3.Text, decalage, 0);
+									Chx_valeur_hyst_RL3.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL3.Text, decalage, 0);
 								}
 								else
 								{
@@ -484,9 +484,9 @@ namespace SETLINE
 								if (Chx_type_entree_v2.Text == Type_entree[0] || Chx_type_entree_v2.Text == Type_entree[1])
 								{
 									decalage = (byte)(4 - Fcts.Recup_index(Chx_point_v2.Text, Point));
-									Chx_seuil1_RL3.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL3.Text, decalage);
-									Chx_seuil2_RL3.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL3.Text, decalage);
-									Chx_valeur_hyst_RL3.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL3.Text, decalage);
+									Chx_seuil1_RL3.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL3.Text, decalage, 0);
+									Chx_seuil2_RL3.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL3.Text, decalage, 0);
+									Chx_valeur_hyst_RL3.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL3.Text, decalage, 0);
 								}
 								else
 								{
@@ -499,9 +499,9 @@ namespace SETLINE
 							else if (Chx_affectation_RL3.Text == Affectation[2])
 							{
 								decalage = (byte)(4 - Fcts.Recup_index(Chx_point_v3.Text, Point));
-								Chx_seuil1_RL3.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL3.Text, decalage);
-								Chx_seuil2_RL3.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL3.Text, decalage);
-								Chx_valeur_hyst_RL3.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL3.Text, decalage);
+								Chx_seuil1_RL3.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL3.Text, decalage, 0);
+								Chx_seuil2_RL3.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL3.Text, decalage, 0);
+								Chx_valeur_hyst_RL3.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL3.Text, decalage, 0);
 							}
 							if (Chx_mode_RL3.Text == Mode_RL[2] || Chx_mode_RL3.Text == Mode_RL[3])
 							{
@@ -564,7 +564,7 @@ namespace SETLINE
 								{
 									Mise_a_jour_Online(Chx_expo_seuil1_RL4, Exposant[0] + Affectation_settings[Fcts.Recup_index(Chx_affectation_RL4.Text, Affectation), 5]);
 								}
-								Chx_valeur_seuil1_RL4.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil1_RL4.Text, Fcts.Recup_index(Chx_virgule_seuil1_RL4.Text, Virgule));
+								Chx_valeur_seuil1_RL4.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil1_RL4.Text, Fcts.Recup_index(Chx_virgule_seuil1_RL4.Text, Virgule), 0);
 								Compil_print(Lbl_seuil1_RL4.Text + " : " + Chx_valeur_seuil1_RL4.Text + " " + Chx_expo_seuil1_RL4.Text, false, "false", 3, 0);
 								if (Chx_mode_RL4.Text == Mode_RL[2] || Chx_mode_RL4.Text == Mode_RL[3])
 								{
@@ -587,7 +587,7 @@ namespace SETLINE
 									{
 										Mise_a_jour_Online(Chx_expo_seuil2_RL4, Exposant[0] + Affectation_settings[Fcts.Recup_index(Chx_affectation_RL4.Text, Affectation), 5]);
 									}
-									Chx_valeur_seuil2_RL4.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil2_RL4.Text, Fcts.Recup_index(Chx_virgule_seuil2_RL4.Text, Virgule));
+									Chx_valeur_seuil2_RL4.Text = Fcts.Replace_valeur_num(Chx_valeur_seuil2_RL4.Text, Fcts.Recup_index(Chx_virgule_seuil2_RL4.Text, Virgule), 0);
 									Compil_print(Lbl_seuil2_RL4.Text + " : " + Chx_valeur_seuil2_RL4.Text + " " + Chx_expo_seuil2_RL4.Text, false, "false", 3, 0);
 								}
 								else
@@ -612,7 +612,7 @@ namespace SETLINE
 								{
 									Mise_a_jour_Online(Chx_expo_hyst_RL4, Exposant[0] + Affectation_settings[Fcts.Recup_index(Chx_affectation_RL4.Text, Affectation), 5]);
 								}
-								Chx_valeur_hyst_RL4.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL4.Text, Fcts.Recup_index(Chx_virgule_hyst_RL4.Text, Virgule));
+								Chx_valeur_hyst_RL4.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL4.Text, Fcts.Recup_index(Chx_virgule_hyst_RL4.Text, Virgule), 0);
 								Compil_print(Lbl_hysteresis_RL4.Text + " : " + Chx_valeur_hyst_RL4.Text + " " + Chx_expo_hyst_RL4.Text, false, "false", 3, 0);
 							}
 							else
@@ -622,9 +622,9 @@ namespace SETLINE
 									if (Chx_type_entree_v1.Text == Type_entree[0] || Chx_type_entree_v1.Text == Type_entree[1])
 									{
 										decalage = (byte)(4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
-										Chx_seuil1_RL4.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL4.Text, decalage);
-										Chx_seuil2_RL4.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL4.Text, decalage);
-										Chx_valeur_hyst_RL4.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL4.Text, decalage);
+										Chx_seuil1_RL4.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL4.Text, decalage, 0);
+										Chx_seuil2_RL4.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL4.Text, decalage, 0);
+										Chx_valeur_hyst_RL4.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL4.Text, decalage, 0);
 									}
 									else
 									{
@@ -639,9 +639,9 @@ namespace SETLINE
 									if (Chx_type_entree_v2.Text == Type_entree[0] || Chx_type_entree_v2.Text == Type_entree[1])
 									{
 										decalage = (byte)(4 - Fcts.Recup_index(Chx_point_v2.Text, Point));
-										Chx_seuil1_RL4.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL4.Text, decalage);
-										Chx_seuil2_RL4.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL4.Text, decalage);
-										Chx_valeur_hyst_RL4.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL4.Text, decalage);
+										Chx_seuil1_RL4.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL4.Text, decalage, 0);
+										Chx_seuil2_RL4.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL4.Text, decalage, 0);
+										Chx_valeur_hyst_RL4.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL4.Text, decalage, 0);
 									}
 									else
 									{
@@ -654,9 +654,9 @@ namespace SETLINE
 								else if (Chx_affectation_RL4.Text == Affectation[2])
 								{
 									decalage = (byte)(4 - Fcts.Recup_index(Chx_point_v3.Text, Point));
-									Chx_seuil1_RL4.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL4.Text, decalage);
-									Chx_seuil2_RL4.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL4.Text, decalage);
-									Chx_valeur_hyst_RL4.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL4.Text, decalage);
+									Chx_seuil1_RL4.Text = Fcts.Replace_valeur_num(Chx_seuil1_RL4.Text, decalage, 0);
+									Chx_seuil2_RL4.Text = Fcts.Replace_valeur_num(Chx_seuil2_RL4.Text, decalage, 0);
+									Chx_valeur_hyst_RL4.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL4.Text, decalage, 0);
 								}
 								if (Chx_mode_RL4.Text == Mode_RL[2] || Chx_mode_RL4.Text == Mode_RL[3])
 								{

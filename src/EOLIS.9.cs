@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;  //Multithread
 
-using Lib_PCC_Dll;
+//using Lib_PCC_Dll;
 
 
 namespace SETLINE

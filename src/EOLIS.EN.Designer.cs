@@ -53,7 +53,7 @@ namespace SETLINE {
             this.Pnl_infos.Controls.Add((System.Windows.Forms.Control)this.Lbl_infos);
             this.Pnl_infos.Controls.Add((System.Windows.Forms.Control)this.Chx_commentaires);
             this.Pnl_infos.Controls.Add((System.Windows.Forms.Control)this.Chx_commentaire);
-            this.Pnl_infos.Location = new System.Drawing.Point(476, 278);
+            this.Pnl_infos.Location = new System.Drawing.Point(10, 278);
             this.Pnl_infos.Name = "Pnl_infos";
             this.Pnl_infos.Size = new System.Drawing.Size(227, 284);
             this.Pnl_infos.TabIndex = 18;
@@ -194,7 +194,7 @@ namespace SETLINE {
             this.Pnl_voie3.Controls.Add((System.Windows.Forms.Control)this.Lbl_voie3);
             this.Pnl_voie3.Controls.Add((System.Windows.Forms.Control)this.Lbl_formule3);
             this.Pnl_voie3.Controls.Add((System.Windows.Forms.Control)this.Lbl_formule1);
-            this.Pnl_voie3.Location = new System.Drawing.Point(257, 690);
+            this.Pnl_voie3.Location = new System.Drawing.Point(10, 690);
             this.Pnl_voie3.Name = "Pnl_voie3";
             this.Pnl_voie3.Size = new System.Drawing.Size(227, 95);
             this.Pnl_voie3.TabIndex = 8;
@@ -348,7 +348,7 @@ namespace SETLINE {
             this.Pnl_SA2.Controls.Add((System.Windows.Forms.Control)this.Chx_virgule_deb_SA2);
             this.Pnl_SA2.Controls.Add((System.Windows.Forms.Control)this.Chx_debut_echelle_SA2);
             this.Pnl_SA2.Controls.Add((System.Windows.Forms.Control)this.Lbl_debut_echelle_SA2);
-            this.Pnl_SA2.Location = new System.Drawing.Point(244, 897);
+            this.Pnl_SA2.Location = new System.Drawing.Point(10, 897);
             this.Pnl_SA2.Name = "Pnl_SA2";
             this.Pnl_SA2.Size = new System.Drawing.Size(227, 218);
             this.Pnl_SA2.TabIndex = 7;

@@ -18,13 +18,13 @@ namespace SETLINE
         // Définitions des Labels dynamiques des segments 
         #region
         
-        private Label[] Lbl_pt_segment = new Label[7];
-        private LinkLabel[] Chx_pt_segment_entree = new LinkLabel[7];
-        private LinkLabel[] Chx_pt_segment_affich = new LinkLabel[7];
+        private Label[] Lbl_pt_segment = new Label[10];
+        private LinkLabel[] Chx_pt_segment_entree = new LinkLabel[10];
+        private LinkLabel[] Chx_pt_segment_affich = new LinkLabel[10];
 
         // Définitions des Labels dynamiques des détails du mapping Modbus
-        private Label[] Lbl_adresse_modbus = new Label[8];
-        private LinkLabel[] Chx_adresse_modbus_mapping = new LinkLabel[8];
+        private Label[] Lbl_adresse_modbus = new Label[12];
+        private LinkLabel[] Chx_adresse_modbus_mapping = new LinkLabel[12];
 
         private float Valeur_mini;//variable servant au tableau des bornes du capteur RTD de la voie1
         private float Valeur_maxi;//variable servant au tableau des bornes du capteur RTD de la voie1
@@ -32,8 +32,8 @@ namespace SETLINE
         private int Position_virgule;//position de la virgule
 
         private int Page_segment = 1;
-        private string[,] Segments_v1 = new string[4, 8];//tableau global de configuration des segments de la voie1
-        private string[,] Segments_v2 = new string[4, 8];//tableau global de configuration des segments de la voie2
+        private string[,] Segments_v1 = new string[99, 2];//tableau global de configuration des segments de la voie1
+        private string[,] Segments_v2 = new string[99, 2];//tableau global de configuration des segments de la voie2
         private int Page_mapping = 1;//Index de la sélection des premières lignes du mapping     //onglet Mapping modbus
         private string[] Mapping;
         private bool First_open;
@@ -689,6 +689,7 @@ namespace SETLINE
         private System.Windows.Forms.Label Lbl_mode_pilote;
         #endregion
 
+#if false // EOLIS.cs copy of the constructor, EOLIS_Load and its Initialisation_tableaux; the copy built is EOLIS.2.cs's
         /// <summary>
         /// Runs once per window. InitializeComponent must come first because every step below
         /// touches controls that the designer code creates.
@@ -865,6 +866,7 @@ namespace SETLINE
             Affectation_settings[12, k - 1] = "1";//Connection settings is always checked
             Affectation_settings[15, k - 1] = "1";//Init De Facto settings is , too
         }
+#endif
 
         /// <summary>
         /// Sets the default bounds and display position, and allocates every choice list used by
@@ -900,14 +902,14 @@ namespace SETLINE
             // Translation case 34 rewrites positions 0 to 2 only, so "Points" at position 3 keeps
             // this text.
             Type_entree = new string[] { "Linear", "Gauss", "Segments", "Points" };
-            Calibre_courant = new string[] { "20mA", "100mA" };
+            Calibre_courant = new string[] { "20mA", "100mA", null };
 
             // Voltage ranges for channel 1: position 0 is 5V and 1 is 60V.
             // Initialisation_rescaling picks from this list by Calibre_tension_v1_choisi.
-            Calibre_tension_v1 = new string[] { "5V", "60V" };//2018-07-03 added Eolis TOR
+            Calibre_tension_v1 = new string[] { "5V", "60V", null, null };//2018-07-03 added Eolis TOR
             // The channel 2 ranges differ from channel 1. The Eolis 2V path always takes position
             // 1 (5V).
-            Calibre_tension_v2 = new string[] { "1.25V", "5V" };//2018-07-03 added Eolis TOR
+            Calibre_tension_v2 = new string[] { "1.25V", "5V", null, null };//2018-07-03 added Eolis TOR
 
             // Translation case 38 replaces only position 0. The sensor names after it stay the
             // same in every language.
@@ -926,7 +928,7 @@ namespace SETLINE
             Affectation = new string[] { "Off", "OUT1/OUT2", "OUT1", "OUT2" };
             // Six output ranges. Positions 0 to 3 are voltage and 4 to 5 are current.
             // Initialisation_graphisme uses the same positions to choose the wiring picture.
-            Calibre_SA = new string[] { "-10/10V", "0/10V", "0/5V", "1/5V", "0/20mA", "4/20mA" };
+            Calibre_SA = new string[] { "-10/10V", "0/10V", "0/5V", "1/5V", "0/20mA", "4/20mA", null, null, null, null };
             Calibre_SA_courant = new string[] { "0/20mA", "4/20mA" };
             Mode_RL = new string[] { "Alarm", "Non-latched", "Logic", "Bar 1", "Bar 2", "Bar 3", "Event", "Local command" }; //#46
             Visu_alarme = new string[] { "Not visible", "Visible" };
@@ -934,13 +936,22 @@ namespace SETLINE
             Hysteresis = new string[] { "% range", "EU", "Absolute"};
 
             //communication Link
+#if false // EOLIS.cs copy's link list; the built pieces (EOLIS.3.cs, EOLIS.10.cs, Globale) name the links as below
             connexion = new string[] { "RS485","Bluetooth" };//2018-04-02
+#else
+            connexion = new string[] { "Port série", "Ethernet TCPIP", "USB", null };
+#endif
             Branchement = new string[] { "2 wire", "3 wire" };
             // Virgule and Exposant are parallel lists for the mantissa/decimal/exponent inputs.
-            // Exponent position 3 is "0", so a scale of 10^0 is the middle entry.
             Virgule = new string[] { "0", "0.0", "0.00", "0.000" };
+#if false // EOLIS.cs copy's exponent list; the built pieces (EOLIS.5.cs, EOLIS.6.cs, EOLIS.12.cs) take 4 one-letter prefixes, as TELIS6 and WKS
+            // Exponent position 3 is "0", so a scale of 10^0 is the middle entry.
             Exposant = new string[] { "-3", "-2", "-1", "0", "1", "2", "3" };
+#else
+            Exposant = new string[] { " ", "k", "M", "G" };
+#endif
 
+#if false // EOLIS.cs copy's map tables; the map built is EOLIS.2.cs's Load_MAP, its arrays allocated in the EOLIS.2.cs constructor
             // Four slots, but only the first two are allocated here. Slots 2 and 3 stay null until
             // assigned elsewhere.
             MAP_modbus_detail = new string[4][];
@@ -983,7 +994,9 @@ namespace SETLINE
             MAP_config_suppl[2][15] = "AL4 is:out1/out2";
             MAP_config_suppl[2][16] = "L1=out1-out2;l1<0.7v:run/1-2k:hold/1k2<L1<2k5:alarm/ALM>2k5:open/connector not connected:disabled";
             MAP_config_suppl[2][17] = "EOLIS PA7D";
+#endif
         }
+#if false // EOLIS.cs copy: reached only from its EOLIS_Load (left out above), needs parts no file holds
         /// <summary>
         /// Returns the parameter page to its initial state: output, access and relay panels hidden,
         /// parameter panel shown.
@@ -2412,6 +2425,7 @@ namespace SETLINE
 
 
 
+#endif
         /// <summary>
         /// Only Entree_choisi 16, 17 or 18 changes the panel, and both channel values do the same
         /// thing. Every Label child of pnl is shown, and other control types are left as they are.
@@ -2499,6 +2513,7 @@ namespace SETLINE
 
 
 
+#if false // EOLIS.cs copy: reached only from its EOLIS_Load (left out above), needs parts no file holds
         /// <summary>
         /// The case values are positions in Mode_entree for the thermocouple entries. Each case
         /// sets the input range in whole degrees, with the decimal position at 0. It writes the
@@ -2587,6 +2602,7 @@ namespace SETLINE
                     break;
             }
         }
+#endif
 
 
         #region Constructeurs supplémentaires pour charger dynamiquement les labels, links et picturebox dynamiques dans les forms

@@ -888,6 +888,422 @@ namespace SETLINE
             this.Cursor = System.Windows.Forms.Cursors.Default; 
         }
 
+        private void Btn_lecture_Click(object sender, System.EventArgs e) 
+        { 
+            this.Cursor = System.Windows.Forms.Cursors.WaitCursor; 
+            Bar_update.Value = 0; 
+            Bar_update.Maximum = 2; 
+            Bar_update.Visible = true; 
+            Lbl_status.Text = "U p d a t i n g"; 
+            Btn_retour_Click(this, null); 
+
+            // Passing true also reads the address and speed back from the unit before the
+            // measures and the whole configuration are read.
+            if (Validation_produit(true) == true) 
+            { 
+                Lecture_Mesure(); 
+                Lecture_Totale(true); 
+                foreach (Control aa in this.Controls) 
+                { 
+                    aa.Enabled = true; 
+                } 
+                Bar_update.Visible = false; 
+
+                if (Chx_online.Checked == true && (Lbl_status.Text != "O f f l i n e")) 
+                { 
+                    Lbl_status.Text = "O n l i n e"; 
+                    try 
+                    { 
+                        Lbl_status.Image = imageList3.Images[0]; 
+                    } catch 
+                    { }
+                    Btn_ecriture.Visible = false; 
+                    Btn_lecture.Visible = false; 
+                    Chx_online.Visible = false; 
+                    Btn_offline.Visible = true; 
+                    Mise_a_jour_mesures = true; 
+                    Mise_a_jour_continue = true; 
+                    Tmr_Online.Enabled = true; 
+
+                    Chx_branchement.Enabled = false; 
+                    Chx_connexion.Enabled = false; 
+                    Chx_peripherique.Enabled = false; 
+
+                    Rangement_pages_mesures(); 
+                    Page_mesure = 5; 
+                    if (Lbl_start_infos.Visible == false) 
+                    { 
+                        Btn_page_mesure_suiv_Click(this, null); 
+                        Mise_a_jour_Pages_mesures(); 
+                    } 
+                } 
+                else 
+                { 
+                    Lbl_status.Text = "O f f l i n e"; 
+                    try 
+                    { 
+                        Lbl_status.Image = imageList3.Images[1]; 
+                    } catch 
+                    { }
+                    Btn_ecriture.Visible = true; 
+                    Btn_lecture.Visible = true; 
+                    Chx_online.Visible = true; 
+                    Btn_offline.Visible = false; 
+                    Chx_branchement.Enabled = true; 
+                    Chx_connexion.Enabled = true; 
+                    Chx_peripherique.Enabled = true; 
+                } 
+            } 
+            else 
+            { 
+                Lbl_status.Text = "O f f l i n e"; 
+                try 
+                { 
+                    Lbl_status.Image = imageList3.Images[1]; 
+                } catch 
+                { }
+                Btn_ecriture.Visible = true; 
+                Btn_lecture.Visible = true; 
+                Chx_online.Visible = true; 
+                Btn_offline.Visible = false; 
+                Bar_update.Visible = false; 
+                Chx_branchement.Enabled = true; 
+                Chx_connexion.Enabled = true; 
+                Chx_peripherique.Enabled = true; 
+            } 
+            this.Cursor = System.Windows.Forms.Cursors.Default; 
+        }
+
+        /// <summary>
+        /// Reads every block of Constantes.Map_EOLIS from row 2 on (rows 0 and 1, identity and
+        /// address/speed, are read by Validation_produit). The first block that fails shows the
+        /// error and leaves the status offline. After a whole read the update request bit (bit
+        /// address 1240) is cleared, then the display is refreshed.
+        /// </summary>
+        private void Lecture_Totale(bool visible) 
+        { 
+            byte[] p = new byte[] { 0 }; 
+
+            try 
+            { 
+                Bar_update.Maximum = Bar_update.Value + Constantes.Map_EOLIS.Length / 3 - 2; 
+            } catch 
+            { } 
+
+            for (int i = 2; i < Constantes.Map_EOLIS.Length / 3; i++) 
+            { 
+                if (!Synchronisation_donnees(visible, true, Constantes.Map_EOLIS[i, 0], (byte)Constantes.Map_EOLIS[i, 1])) 
+                { 
+                    MessageBox.Show(Constantes.Erreur_synchro, "SET LINE", MessageBoxButtons.OK, MessageBoxIcon.Hand); 
+                    Lbl_status.Text = "O f f l i n e"; 
+                    try { Lbl_status.Image = imageList3.Images[1]; } 
+                    catch { } 
+                    return; 
+                } 
+            } 
+
+            Cle_comm_ecriture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_ecriture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "ecriture", 1240, 1, p, 3, true); 
+            Attente_reponse(Cle_comm_ecriture); 
+
+            Mise_a_jour_affichage(); 
+        } 
+
+        /// <summary>
+        /// Writes every block of Constantes.Map_EOLIS from row 2 on; the first block that fails
+        /// shows the error and leaves the status offline. The address and speed are written by
+        /// Mise_a_jour_Online (tags 10 and 11), not here.
+        /// </summary>
+        private void Ecriture_Totale(bool visible) 
+        { 
+            try 
+            { 
+                Bar_update.Maximum = Bar_update.Value + Constantes.Map_EOLIS.Length / 3 - 2; 
+            } catch 
+            { } 
+
+            for (int i = 2; i < Constantes.Map_EOLIS.Length / 3; i++) 
+            { 
+                if (!Synchronisation_donnees(visible, false, Constantes.Map_EOLIS[i, 0], (byte)Constantes.Map_EOLIS[i, 1])) 
+                { 
+                    MessageBox.Show(Constantes.Erreur_synchro, "SET LINE", MessageBoxButtons.OK, MessageBoxIcon.Hand); 
+                    Lbl_status.Text = "O f f l i n e"; 
+                    try { Lbl_status.Image = imageList3.Images[1]; } 
+                    catch { } 
+                    return; 
+                } 
+            } 
+
+            Mise_a_jour_affichage(); 
+        } 
+
+        /// <summary>
+        /// Reads (lecture) or writes one block of registers. Byte n of a block starting at register
+        /// adresse is the control Tag (adresse - 18) * 2 + n: parameters below register 174,
+        /// channel 1 segments 174..569 (Segments_v1), the channel 2 point count at 4018 (Tag 8000),
+        /// channel 2 segments 4019..4414 (Segments_v2), the mapping 6000..6086 (Mapping, one byte
+        /// per entry) and the tags and comment from 6118. Nothing is exchanged, and true is
+        /// returned, while the configure panel is open or the status is offline.
+        /// </summary>
+        private bool Synchronisation_donnees(bool visible, bool lecture, int adresse, byte longueur) 
+        { 
+            byte[] Mot = new byte[] { 0 }; 
+            System.Text.ASCIIEncoding ASCII = new System.Text.ASCIIEncoding(); 
+
+            if (Pnl_configure.Visible == true || Lbl_status.Text == "O f f l i n e") 
+            { 
+                return true; 
+            } 
+
+            if (lecture == false) 
+            { 
+                if (adresse > 5999 && adresse < 6088) 
+                    Cle_comm_ecriture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_ecriture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "ecriture mapping", adresse, longueur, Regroupement_data(adresse, longueur), 3, true); 
+                else 
+                    Cle_comm_ecriture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_ecriture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "ecriture mot", adresse, longueur, Regroupement_data(adresse, longueur), 3, true); 
+                if (Attente_reponse(Cle_comm_ecriture) == false) 
+                { 
+                    return false; 
+                } 
+                Globale.CommView.Items[Cle_comm_ecriture].SubItems[2].Text = "S"; 
+                if (visible) Bar_update.Value += 1; 
+                // The answer's function code (column 9) must be 16 or 56.
+                return (Globale.CommView.Items[Cle_comm_ecriture].SubItems[9].Text == "16" || Globale.CommView.Items[Cle_comm_ecriture].SubItems[9].Text == "56"); 
+            } 
+
+            if (adresse > 5999 && adresse < 6088) 
+                Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mapping", adresse, longueur, Mot, 3, true); 
+            else 
+                Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", adresse, longueur, Mot, 3, true); 
+            if (Attente_reponse(Cle_comm_lecture) == false) 
+            { 
+                Globale.CommView.Items[Cle_comm_lecture].SubItems[2].Text = "S"; 
+                return false; 
+            } 
+
+            ListViewItem Reponse = Globale.CommView.Items[Cle_comm_lecture]; 
+            // Column 10 holds the byte count of the answer, its data bytes start at column 11.
+            int Nb_octets = Convert.ToInt16(Reponse.SubItems[10].Text); 
+
+            if (adresse < 174) 
+            { 
+                for (int i = 0; i < Nb_octets; i++) 
+                { 
+                    int Adresse_tag = i + (adresse - 18) * 2; 
+                    Mise_a_jour_comm(true, Recherche_control(Adresse_tag.ToString()), Reponse.SubItems[11 + i].Text, Reponse.SubItems[12 + i].Text, Reponse.SubItems[13 + i].Text, Reponse.SubItems[14 + i].Text); 
+                    // A value takes MAP_modbus_type bytes; a byte the map leaves at 0 counts as one.
+                    if (MAP_modbus_type[Adresse_tag] > 1) i += MAP_modbus_type[Adresse_tag] - 1; 
+                } 
+            } 
+            else if (adresse == 4018) 
+            { 
+                // Channel 2 point count, written by Mise_a_jour_Online as value * 256.
+                Chx_nbre_pts_segment_v2.Text = Reponse.SubItems[11].Text; 
+            } 
+            else if (adresse < 570 || (adresse > 4018 && adresse < 4415)) 
+            { 
+                // Each segment is 8 bytes: the input point (2 decimals) and the display point
+                // (decimals of the channel's Point), both as floats, most significant byte first.
+                for (int j = 0; j < Nb_octets / 8; j++) 
+                { 
+                    for (int k = 0; k < 2; k++) 
+                    { 
+                        string Valeur = Fcts.Recompose_le_float(Convert.ToByte(Reponse.SubItems[11 + j * 8 + k * 4].Text), Convert.ToByte(Reponse.SubItems[12 + j * 8 + k * 4].Text), Convert.ToByte(Reponse.SubItems[13 + j * 8 + k * 4].Text), Convert.ToByte(Reponse.SubItems[14 + j * 8 + k * 4].Text)); 
+                        if (adresse < 570) 
+                        { 
+                            if (k == 0) Segments_v1[j + (adresse - 174) / 4, k] = Fcts.Forcer_Formatage(Valeur, 2); 
+                            else Segments_v1[j + (adresse - 174) / 4, k] = Fcts.Replace_valeur_num(Valeur, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), 0); 
+                        } 
+                        else 
+                        { 
+                            if (k == 0) Segments_v2[j + (adresse - 4019) / 4, k] = Fcts.Forcer_Formatage(Valeur, 2); 
+                            else Segments_v2[j + (adresse - 4019) / 4, k] = Fcts.Replace_valeur_num(Valeur, 4 - Fcts.Recup_index(Chx_point_v2.Text, Point), 0); 
+                        } 
+                    } 
+                } 
+            } 
+            else if (adresse < 6118) 
+            { 
+                for (int l = 0; l < Nb_octets; l++) 
+                { 
+                    Mapping[l + (adresse - 6000) * 2] = Reponse.SubItems[11 + l].Text; 
+                } 
+            } 
+            else 
+            { 
+                // 20 bytes of tags (5 per tag, zeros dropped) then 80 bytes of comment.
+                Chx_tag_1.Text = ""; 
+                Chx_tag_2.Text = ""; 
+                Chx_tag_3.Text = ""; 
+                Chx_tag_4.Text = ""; 
+                Chx_commentaire.Text = ""; 
+                for (int m = 0; m < 20; m++) 
+                { 
+                    Mot[0] = Convert.ToByte(Reponse.SubItems[11 + m].Text); 
+                    if (Mot[0] > 0) 
+                    { 
+                        if (m < 5) Chx_tag_1.Text += ASCII.GetString(Mot, 0, 1); 
+                        else if (m < 10) Chx_tag_2.Text += ASCII.GetString(Mot, 0, 1); 
+                        else if (m < 15) Chx_tag_3.Text += ASCII.GetString(Mot, 0, 1); 
+                        else Chx_tag_4.Text += ASCII.GetString(Mot, 0, 1); 
+                    } 
+                } 
+                for (int m = 0; m < 80; m++) 
+                { 
+                    Mot[0] = Convert.ToByte(Reponse.SubItems[31 + m].Text); 
+                    Chx_commentaire.Text += ASCII.GetString(Mot, 0, 1); 
+                } 
+                Chx_commentaires.Text = Chx_commentaire.Text; 
+                Nombre_Mise_a_jour_commentaire = 0; 
+            } 
+
+            if (visible) Bar_update.Value += 1; 
+            Reponse.SubItems[2].Text = "S"; 
+            return true; 
+        } 
+
+        /// <summary>
+        /// Builds the bytes of longueur registers from register adresse_debut, from the same
+        /// sources Synchronisation_donnees fills on a read.
+        /// </summary>
+        private byte[] Regroupement_data(int adresse_debut, int longueur) 
+        { 
+            byte[] donnees = new byte[longueur * 2]; 
+            byte[] donnees_int; 
+            LinkLabel ctrl; 
+            int j = 0; 
+
+            for (int i = (adresse_debut - 18) * 2; j < longueur * 2; i++) 
+            { 
+                if (i < 1104 || (i >= 8002 && i < 8794)) 
+                { 
+                    ctrl = null; 
+                    if (i < 312) 
+                    { 
+                        ctrl = Recherche_control(i.ToString()); 
+                        if (ctrl != null) donnees_int = Mise_a_jour_comm(false, ctrl, ctrl.Text, "", "", ""); 
+                        else donnees_int = null; 
+                    } 
+                    else 
+                    { 
+                        // Segment points: first 4 bytes the input point, last 4 the display point.
+                        bool Entree = ((i < 1104 ? i - 312 : i - 8002) % 8) == 0; 
+                        string Valeur = (i < 1104) ? Segments_v1[(i - 312) / 8, Entree ? 0 : 1] : Segments_v2[(i - 8002) / 8, Entree ? 0 : 1]; 
+                        byte taille_virgule = 2; 
+                        float multiplicateur = 1.0F; 
+                        if (!Entree) 
+                        { 
+                            taille_virgule = (byte)(4 - Fcts.Recup_index((i < 1104) ? Chx_point_v1.Text : Chx_point_v2.Text, Point)); 
+                            multiplicateur = (float)Math.Pow(10.0, taille_virgule); 
+                        } 
+                        donnees_int = BitConverter.GetBytes((float)Math.Round((double)(Fcts.Decompose_en_float(Fcts.Replace_valeur_num(Valeur, taille_virgule, 0)) * multiplicateur), 4)); 
+                        Array.Reverse(donnees_int); 
+                    } 
+                    int Largeur = (i < 312) ? MAP_modbus_type[i] : 4; 
+                    if (Largeur < 1) Largeur = 1; 
+                    for (int n = 0; n < Largeur && j + n < donnees.Length; n++) 
+                    { 
+                        if (donnees_int != null && n < donnees_int.Length) donnees[j + n] = donnees_int[n]; 
+                    } 
+                    j += Largeur; 
+                    i += Largeur - 1; 
+                } 
+                else if (i == 8000) 
+                { 
+                    // Channel 2 point count, as Mise_a_jour_Online writes it: value * 256.
+                    donnees_int = Fcts.Decompose_le_c2(Fcts.Decompose_en_float(Chx_nbre_pts_segment_v2.Text) * 256, true); 
+                    donnees[j] = donnees_int[0]; 
+                    donnees[j + 1] = donnees_int[1]; 
+                    j += 2; 
+                    i++; 
+                } 
+                else if (i >= 11964 && i < 12138) 
+                { 
+                    try 
+                    { 
+                        donnees[j] = (byte)Fcts.Decompose_en_float(Mapping[i - 11964]); 
+                    } catch 
+                    { } 
+                    j++; 
+                } 
+                else 
+                { 
+                    // 20 bytes of the four tags joined, then 80 bytes of comment, zero padded.
+                    System.Text.Encoding enc = System.Text.Encoding.ASCII; 
+                    byte[] db = new byte[100]; 
+                    string t = Chx_tag_1.Text + Chx_tag_2.Text + Chx_tag_3.Text + Chx_tag_4.Text; 
+                    enc.GetBytes(t, 0, Math.Min(t.Length, 20), db, 0); 
+                    enc.GetBytes(Chx_commentaire.Text, 0, Math.Min(Chx_commentaire.Text.Length, 80), db, 20); 
+                    for (int k = 0; k < donnees.Length && k < 100; k++) 
+                    { 
+                        donnees[k] = db[k]; 
+                    } 
+                    j = donnees.Length; 
+                } 
+            } 
+
+            return donnees; 
+        } 
+
+        /// <summary>
+        /// Returns the LinkLabel, in one of the form's panels, whose Tag is the given address; null
+        /// when none is. Panels are searched in the same order as Ouvrir_configuration_2 does.
+        /// </summary>
+        private LinkLabel Recherche_control(string Tag) 
+        { 
+            foreach (Control control in this.Controls) 
+            { 
+                if (control.GetType() == typeof(System.Windows.Forms.Panel)) 
+                { 
+                    foreach (Control control2 in control.Controls) 
+                    { 
+                        if (control2.GetType() == typeof(System.Windows.Forms.LinkLabel) && control2.Tag != null && control2.Tag.ToString() == Tag) 
+                        { 
+                            return (LinkLabel)control2; 
+                        } 
+                    } 
+                } 
+            } 
+            return null; 
+        } 
+
+        /// <summary>
+        /// Reads the fitted outputs from the designation, as in "EOLIS 3400P2": character 7 is the
+        /// relay count and character 11 the analog output count. A "T" or "R" at character 10
+        /// (no display) hides the display and contrast settings. A designation that cannot be read
+        /// gives no outputs.
+        /// </summary>
+        private void Aiguillage_reference() 
+        { 
+            try 
+            { 
+                Nbre_SA = Convert.ToByte(Chx_designation.Text.Substring(11, 1)); 
+                Nbre_REL = Convert.ToByte(Chx_designation.Text.Substring(7, 1)); 
+
+                if (Chx_designation.Text.Substring(10, 1) == "T" || Chx_designation.Text.Substring(10, 1) == "R") 
+                { 
+                    Lbl_affichage.Visible = false; 
+                    Chx_affichage.Visible = false; 
+                    Lbl_contraste.Visible = false; 
+                    Chx_contraste.Visible = false; 
+                    Slash_acces.Visible = false; 
+                    Chx_type_prog.Visible = false; 
+                } 
+                else 
+                { 
+                    Lbl_affichage.Visible = true; 
+                    Chx_affichage.Visible = true; 
+                    Lbl_contraste.Visible = true; 
+                    Chx_contraste.Visible = true; 
+                    Slash_acces.Visible = true; 
+                    Chx_type_prog.Visible = true; 
+                } 
+            } catch 
+            { 
+                Nbre_SA = 0; 
+                Nbre_REL = 0; 
+            } 
+        } 
+
         #endregion 
 
         private void EOLIS_Closing(object sender, System.EventArgs e) 

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 
-namespace BRALELOR
+namespace SETLINE
 {
     public partial class EOLIS : Form
     {
@@ -625,7 +625,7 @@ namespace BRALELOR
 									+ (Fcts.Decompose_en_float(Chx_arrivee_SA2.Text) * 57 / (Fcts.Decompose_en_float(Chx_arrivee_SA2.Text) - Fcts.Decompose_en_float(Chx_depart_SA2.Text))));
 							Chx_etat_SA2_unite.Text = "V";
 						}
-						else if (Chx_calibre_SA2.Text == Calibre_SA[10])
+						else if (Chx_calibre_SA2.Text == Calibre_SA[9])
 						{
 							Bar_mes_up2.Height = (int)(((Fcts.Decompose_en_float(Mesures[10, 0]) / 10) * (-57f / 20)) + 28.5);
 							Chx_etat_SA2_unite.Text = "V";

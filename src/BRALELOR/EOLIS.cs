@@ -5,7 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace BRALELOR
+namespace SETLINE
 {
 	//*************************************************************************
 	//*************************************************************************
