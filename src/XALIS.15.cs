@@ -4,8 +4,8 @@ using System.IO.Ports;
 using System.Runtime.CompilerServices;
 using System.Security.Principal;
 using System.Windows.Forms;
-using SETLINE.Properties;
-using m_Lib;
+// using SETLINE.Properties; (namespace declared nowhere in the program; nothing in this file uses it)
+// using m_Lib; (namespace declared nowhere in the program; nothing in this file uses it)
 
 namespace SETLINE
 {

@@ -5,7 +5,7 @@ using System.Text;
 using System.IO.Ports;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Sensors.Software.UpdatesHelper;
+// using Sensors.Software.UpdatesHelper; (namespace declared nowhere in the program; nothing in this file uses it)
 
 
 namespace SETLINE
@@ -777,9 +777,9 @@ namespace SETLINE
                                         // When Mise_a_jour_comm returns bytes, they are written as
                                         // "b;b;...;". For example, {3, 250} becomes "3;250;".
                                         ack = Mise_a_jour_comm(false, (LinkLabel)control, ((LinkLabel)control).Text, "", "", "");
-                                        // Tag 19 is always written as text, whatever bytes were
-                                        // returned for it.
-                                        if (control.Tag.ToString() == "19")          // exception tag 19 (NetIDSys donne qu'un seul octet...)
+                                        // Tags 19 and 46 (2 DGT unit) are always written as text,
+                                        // whatever bytes were returned for them.
+                                        if (control.Tag.ToString() == "19" || control.Tag.ToString() == "46")          // exception tag 19 (NetIDSys donne qu'un seul octet...)
                                         {
                                             ack = null;
                                         }

@@ -5,6 +5,8 @@ using System.Windows.Forms;
 
 namespace SETLINE {
     public partial class XALIS : Form {
+        // Valnum of Configurer: 0 a list to choose from, 1 a bounded numeric entry.
+        private enum TYPE_EDIT { COMBO = 0, VAL_DECIMAL = 1 }
         //------------------------------------------------------------//
         #region Configurer la voie 1
         //------------------------------------------------------------//
@@ -13,42 +15,42 @@ namespace SETLINE {
         //-------------------------------------------------------//
         private void Chx_capteur_RTD_v1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_capteur_RTD_v1, Lbl_capteur_RTD_v1.Text, (int)TYPE_EDIT.COMBO, Capteur_RTD);
+            Configurer(Chx_capteur_RTD_v1, Lbl_capteur_RTD_v1.Text, (int)TYPE_EDIT.COMBO, Capteur_RTD, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le capteur thermocouple
         //-------------------------------------------------------//
         private void Chx_capteur_TC_v1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_capteur_TC_v1, Lbl_capteur_TC_v1.Text, (int)TYPE_EDIT.COMBO, Capteur_thermocouple);
+            Configurer(Chx_capteur_TC_v1, Lbl_capteur_TC_v1.Text, (int)TYPE_EDIT.COMBO, Capteur_thermocouple, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le calibre tension
         //-------------------------------------------------------//
         private void Chx_calibre_tension_v1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_calibre_tension_v1, Lbl_calibre_tension_v1.Text, (int)TYPE_EDIT.COMBO, Calibre_tension);
+            Configurer(Chx_calibre_tension_v1, Lbl_calibre_tension_v1.Text, (int)TYPE_EDIT.COMBO, Calibre_tension, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le calibre courant
         //-------------------------------------------------------//
         private void Chx_calibre_courant_v1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_calibre_courant_v1, Lbl_calibre_courant_v1.Text, (int)TYPE_EDIT.COMBO, Calibre_courant);
+            Configurer(Chx_calibre_courant_v1, Lbl_calibre_courant_v1.Text, (int)TYPE_EDIT.COMBO, Calibre_courant, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le capteur résistance
         //-------------------------------------------------------//
         private void Chx_capteur_resistance_v1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_capteur_resistance_v1, Lbl_capteur_resistance_v1.Text, (int)TYPE_EDIT.COMBO, Capteur_resistance);
+            Configurer(Chx_capteur_resistance_v1, Lbl_capteur_resistance_v1.Text, (int)TYPE_EDIT.COMBO, Capteur_resistance, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le point de l'appareil
         //-------------------------------------------------------//
         private void Chx_point_v1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_point_v1, Lbl_point_v1.Text, (int)TYPE_EDIT.COMBO, Point);
+            Configurer(Chx_point_v1, Lbl_point_v1.Text, (int)TYPE_EDIT.COMBO, Point, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le début affichage
@@ -59,14 +61,14 @@ namespace SETLINE {
                 // Input types 0 to 2 take their decimal count from the decimal point setting: 4
                 // minus its index in Point. For example, index 0 gives 4 decimals and index 3
                 // gives 1. The bounds -19999 and 99999 are the same for every input type.
-                Configurer(Chx_debut_affichage_v1, Lbl_affichage_v1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+                Configurer(Chx_debut_affichage_v1, Lbl_affichage_v1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else {
                 // All other input types take their decimals from the resolution setting: 1 minus
                 // its index in Resolution_pt_tc. Index 0 gives 1 decimal and index 1 gives 0. This
                 // branch also covers type 3, which looks its resolution up in Resolution_pt_tc,
                 // not in Resolution_r.
-                Configurer(Chx_debut_affichage_v1, Lbl_affichage_v1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc));
+                Configurer(Chx_debut_affichage_v1, Lbl_affichage_v1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
         }
         //-------------------------------------------------------//
@@ -77,12 +79,12 @@ namespace SETLINE {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1] || Chx_type_entree.Text == Type_entree[2]) {
                 // Same decimal rule as the start of display (4 minus the Point index), so the
                 // start and end of the display range are edited with matching precision.
-                Configurer(Chx_fin_affichage_v1, Lbl_affichage_v1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+                Configurer(Chx_fin_affichage_v1, Lbl_affichage_v1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else {
                 // As for the start of display: 1 minus the Resolution_pt_tc index for every type
                 // that is not 0 to 2.
-                Configurer(Chx_fin_affichage_v1, Lbl_affichage_v1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc));
+                Configurer(Chx_fin_affichage_v1, Lbl_affichage_v1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
         }
         //-------------------------------------------------------//
@@ -94,13 +96,13 @@ namespace SETLINE {
             // 3 uses Resolution_r, and types 4 and 5 use Resolution_pt_tc. If the text matches
             // none of these, no editor opens.
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1] || Chx_type_entree.Text == Type_entree[2]) {
-                Configurer(Chx_resolution_v1, Lbl_resolution_v1.Text, (int)TYPE_EDIT.COMBO, Resolution_pp);
+                Configurer(Chx_resolution_v1, Lbl_resolution_v1.Text, (int)TYPE_EDIT.COMBO, Resolution_pp, 0, 0, 0, "");
             }
             else if (Chx_type_entree.Text == Type_entree[3]) {
-                Configurer(Chx_resolution_v1, Lbl_resolution_v1.Text, (int)TYPE_EDIT.COMBO, Resolution_r);
+                Configurer(Chx_resolution_v1, Lbl_resolution_v1.Text, (int)TYPE_EDIT.COMBO, Resolution_r, 0, 0, 0, "");
             }
             else if (Chx_type_entree.Text == Type_entree[4] || Chx_type_entree.Text == Type_entree[5]) {
-                Configurer(Chx_resolution_v1, Lbl_resolution_v1.Text, (int)TYPE_EDIT.COMBO, Resolution_pt_tc);
+                Configurer(Chx_resolution_v1, Lbl_resolution_v1.Text, (int)TYPE_EDIT.COMBO, Resolution_pt_tc, 0, 0, 0, "");
             }
         }
         //-------------------------------------------------------//
@@ -108,7 +110,7 @@ namespace SETLINE {
         //-------------------------------------------------------//
         private void Chx_cutoff_v1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_cutoff_v1, Lbl_cutoff_v1.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn);
+            Configurer(Chx_cutoff_v1, Lbl_cutoff_v1.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer la valeur cutoff
@@ -117,7 +119,7 @@ namespace SETLINE {
         {
             // The cutoff value always uses the decimal point setting (4 minus the Point index),
             // whatever the input type.
-            Configurer(Chx_valeur_cutoff_v1, Lbl_cutoff_v1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+            Configurer(Chx_valeur_cutoff_v1, Lbl_cutoff_v1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
         }
         //-------------------------------------------------------//
         // Configurer le filtre
@@ -135,16 +137,16 @@ namespace SETLINE {
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1] || Chx_type_entree.Text == Type_entree[2]) {
                 // The offset has three decimal rules. Types 0 to 2 use 4 minus the Point index.
-                Configurer(Chx_offset_v1, Lbl_offset.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+                Configurer(Chx_offset_v1, Lbl_offset.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else if (Chx_type_entree.Text == Type_entree[3]) {
                 // Type 3 takes its decimals from Resolution_r: 1 minus the index, so 1 or 0.
-                Configurer(Chx_offset_v1, Lbl_offset.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r));
+                Configurer(Chx_offset_v1, Lbl_offset.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
             }
             else {
                 // The remaining types take their decimals from Resolution_pt_tc: 1 minus the
                 // index.
-                Configurer(Chx_offset_v1, Lbl_offset.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc));
+                Configurer(Chx_offset_v1, Lbl_offset.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
         }
         //-------------------------------------------------------//
@@ -152,7 +154,7 @@ namespace SETLINE {
         //-------------------------------------------------------//
         private void Chx_csf_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_csf, Lbl_csf.Text, (int)TYPE_EDIT.COMBO, Type_CSF);
+            Configurer(Chx_csf, Lbl_csf.Text, (int)TYPE_EDIT.COMBO, Type_CSF, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Gestion de l'affichage du panneau de la voie 1
@@ -187,7 +189,7 @@ namespace SETLINE {
         //-------------------------------------------------------//
         private void Chx_memo_SA1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_memo_SA1, Lbl_memo_SA1.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn);
+            Configurer(Chx_memo_SA1, Lbl_memo_SA1.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn, 0, 0, 0, "");
         }
         #endregion
         //-------------------------------------------------------//
@@ -195,7 +197,7 @@ namespace SETLINE {
         //-------------------------------------------------------//
         private void Chx_limite_SA1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_limite_SA1, Lbl_limite_SA1.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn);
+            Configurer(Chx_limite_SA1, Lbl_limite_SA1.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer la limite basse
@@ -305,7 +307,7 @@ namespace SETLINE {
         //-------------------------------------------------------//
         private void Chx_mode_RL1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_mode_RL1, Lbl_mode_RL1.Text, (int)TYPE_EDIT.COMBO, Mode_RL);
+            Configurer(Chx_mode_RL1, Lbl_mode_RL1.Text, (int)TYPE_EDIT.COMBO, Mode_RL, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le seuil 1
@@ -316,13 +318,13 @@ namespace SETLINE {
                 // Thresholds follow the offset rule. The decimal count comes from Point for types
                 // 0 to 2, from Resolution_r for type 3, and from Resolution_pt_tc otherwise. The
                 // range is -19999 to 99999.
-                Configurer(Chx_seuil1_RL1, Lbl_seuils_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+                Configurer(Chx_seuil1_RL1, Lbl_seuils_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else if (Chx_type_entree.Text == Type_entree[3]) {
-                Configurer(Chx_seuil1_RL1, Lbl_seuils_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r));
+                Configurer(Chx_seuil1_RL1, Lbl_seuils_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
             }
             else {
-                Configurer(Chx_seuil1_RL1, Lbl_seuils_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc));
+                Configurer(Chx_seuil1_RL1, Lbl_seuils_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
         }
         //-------------------------------------------------------//
@@ -332,13 +334,13 @@ namespace SETLINE {
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1] || Chx_type_entree.Text == Type_entree[2]) {
                 // Threshold 2 uses the same decimal rule and bounds as threshold 1.
-                Configurer(Chx_seuil2_RL1, Lbl_seuils_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+                Configurer(Chx_seuil2_RL1, Lbl_seuils_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else if (Chx_type_entree.Text == Type_entree[3]) {
-                Configurer(Chx_seuil2_RL1, Lbl_seuils_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r));
+                Configurer(Chx_seuil2_RL1, Lbl_seuils_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
             }
             else {
-                Configurer(Chx_seuil2_RL1, Lbl_seuils_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc));
+                Configurer(Chx_seuil2_RL1, Lbl_seuils_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
         }
         //-------------------------------------------------------//
@@ -346,21 +348,21 @@ namespace SETLINE {
         //-------------------------------------------------------//
         private void Chx_indication_RL1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_indication_RL1, Lbl_indication_RL1.Text, (int)TYPE_EDIT.COMBO, Visu_alarme);
+            Configurer(Chx_indication_RL1, Lbl_indication_RL1.Text, (int)TYPE_EDIT.COMBO, Visu_alarme, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le relais
         //-------------------------------------------------------//
         private void Chx_relais_RL1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_relais_RL1, Lbl_relais_RL1.Text, (int)TYPE_EDIT.COMBO, Relais_alarme);
+            Configurer(Chx_relais_RL1, Lbl_relais_RL1.Text, (int)TYPE_EDIT.COMBO, Relais_alarme, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer l'hystérésis
         //-------------------------------------------------------//
         private void Chx_hysteresis_RL1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_hysteresis_RL1, Lbl_hysteresis_RL1.Text, (int)TYPE_EDIT.COMBO, Hysteresis);
+            Configurer(Chx_hysteresis_RL1, Lbl_hysteresis_RL1.Text, (int)TYPE_EDIT.COMBO, Hysteresis, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer la valeur hystérésis
@@ -370,13 +372,13 @@ namespace SETLINE {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1] || Chx_type_entree.Text == Type_entree[2]) {
                 // The hysteresis value has the same decimal rule as the thresholds, but its lower
                 // bound is 0 instead of -19999.
-                Configurer(Chx_valeur_hyst_RL1, Lbl_hysteresis_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+                Configurer(Chx_valeur_hyst_RL1, Lbl_hysteresis_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else if (Chx_type_entree.Text == Type_entree[3]) {
-                Configurer(Chx_valeur_hyst_RL1, Lbl_hysteresis_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r));
+                Configurer(Chx_valeur_hyst_RL1, Lbl_hysteresis_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
             }
             else {
-                Configurer(Chx_valeur_hyst_RL1, Lbl_hysteresis_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc));
+                Configurer(Chx_valeur_hyst_RL1, Lbl_hysteresis_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
         }
         //-------------------------------------------------------//
@@ -386,42 +388,42 @@ namespace SETLINE {
         {
             // The relay delays range from 0 to 250 with the decimals given by Div_tempos. Unlike
             // the filter, no unit is passed.
-            Configurer(Chx_tempo1_RL1, Lbl_tempos_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos);
+            Configurer(Chx_tempo1_RL1, Lbl_tempos_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos, "");
         }
         //-------------------------------------------------------//
         // Configurer la tempo 2
         //-------------------------------------------------------//
         private void Chx_tempo2_RL1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_tempo2_RL1, Lbl_tempos_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos);
+            Configurer(Chx_tempo2_RL1, Lbl_tempos_RL1.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos, "");
         }
         //-------------------------------------------------------//
         // Configurer la sécurité
         //-------------------------------------------------------//
         private void Chx_securite_RL1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_securite_RL1, Lbl_securite_RL1.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn);
+            Configurer(Chx_securite_RL1, Lbl_securite_RL1.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le mémo alarme
         //-------------------------------------------------------//
         private void Chx_memo_alarme_RL1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_memo_alarme_RL1, Lbl_memo_alarme_RL1.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn);
+            Configurer(Chx_memo_alarme_RL1, Lbl_memo_alarme_RL1.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le mémo relais
         //-------------------------------------------------------//
         private void Chx_memo_relais_RL1_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_memo_relais_RL1, Lbl_memo_relais_RL1.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn);
+            Configurer(Chx_memo_relais_RL1, Lbl_memo_relais_RL1.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le mode
         //-------------------------------------------------------//
         private void Chx_mode_RL2_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_mode_RL2, Lbl_mode_RL2.Text, (int)TYPE_EDIT.COMBO, Mode_RL);
+            Configurer(Chx_mode_RL2, Lbl_mode_RL2.Text, (int)TYPE_EDIT.COMBO, Mode_RL, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le seuil 1
@@ -431,13 +433,13 @@ namespace SETLINE {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1] || Chx_type_entree.Text == Type_entree[2]) {
                 // RL2 repeats the RL1 threshold rule. A change to the decimal logic has to be made
                 // for all four relays.
-                Configurer(Chx_seuil1_RL2, Lbl_seuils_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+                Configurer(Chx_seuil1_RL2, Lbl_seuils_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else if (Chx_type_entree.Text == Type_entree[3]) {
-                Configurer(Chx_seuil1_RL2, Lbl_seuils_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r));
+                Configurer(Chx_seuil1_RL2, Lbl_seuils_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
             }
             else {
-                Configurer(Chx_seuil1_RL2, Lbl_seuils_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc));
+                Configurer(Chx_seuil1_RL2, Lbl_seuils_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
         }
         //-------------------------------------------------------//
@@ -446,13 +448,13 @@ namespace SETLINE {
         private void Chx_seuil2_RL2_Click(object sender, EventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1] || Chx_type_entree.Text == Type_entree[2]) {
-                Configurer(Chx_seuil2_RL2, Lbl_seuils_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+                Configurer(Chx_seuil2_RL2, Lbl_seuils_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else if (Chx_type_entree.Text == Type_entree[3]) {
-                Configurer(Chx_seuil2_RL2, Lbl_seuils_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r));
+                Configurer(Chx_seuil2_RL2, Lbl_seuils_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
             }
             else {
-                Configurer(Chx_seuil2_RL2, Lbl_seuils_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc));
+                Configurer(Chx_seuil2_RL2, Lbl_seuils_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
         }
         //-------------------------------------------------------//
@@ -460,21 +462,21 @@ namespace SETLINE {
         //-------------------------------------------------------//
         private void Chx_indication_RL2_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_indication_RL2, Lbl_indication_RL2.Text, (int)TYPE_EDIT.COMBO, Visu_alarme);
+            Configurer(Chx_indication_RL2, Lbl_indication_RL2.Text, (int)TYPE_EDIT.COMBO, Visu_alarme, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le relais
         //-------------------------------------------------------//
         private void Chx_relais_RL2_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_relais_RL2, Lbl_relais_RL2.Text, (int)TYPE_EDIT.COMBO, Relais_alarme);
+            Configurer(Chx_relais_RL2, Lbl_relais_RL2.Text, (int)TYPE_EDIT.COMBO, Relais_alarme, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer l'hystérésis
         //-------------------------------------------------------//
         private void Chx_hysteresis_RL2_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_hysteresis_RL2, Lbl_hysteresis_RL2.Text, (int)TYPE_EDIT.COMBO, Hysteresis);
+            Configurer(Chx_hysteresis_RL2, Lbl_hysteresis_RL2.Text, (int)TYPE_EDIT.COMBO, Hysteresis, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer la valeur hystérésis
@@ -484,13 +486,13 @@ namespace SETLINE {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1] || Chx_type_entree.Text == Type_entree[2]) {
                 // RL2 hysteresis: the lower bound is 0 and the decimal rule is the same as for the
                 // thresholds.
-                Configurer(Chx_valeur_hyst_RL2, Lbl_hysteresis_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+                Configurer(Chx_valeur_hyst_RL2, Lbl_hysteresis_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else if (Chx_type_entree.Text == Type_entree[3]) {
-                Configurer(Chx_valeur_hyst_RL2, Lbl_hysteresis_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r));
+                Configurer(Chx_valeur_hyst_RL2, Lbl_hysteresis_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
             }
             else {
-                Configurer(Chx_valeur_hyst_RL2, Lbl_hysteresis_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc));
+                Configurer(Chx_valeur_hyst_RL2, Lbl_hysteresis_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
         }
         //-------------------------------------------------------//
@@ -498,42 +500,42 @@ namespace SETLINE {
         //-------------------------------------------------------//
         private void Chx_tempo1_RL2_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_tempo1_RL2, Lbl_tempos_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos);
+            Configurer(Chx_tempo1_RL2, Lbl_tempos_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos, "");
         }
         //-------------------------------------------------------//
         // Configurer la tempo 2
         //-------------------------------------------------------//
         private void Chx_tempo2_RL2_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_tempo2_RL2, Lbl_tempos_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos);
+            Configurer(Chx_tempo2_RL2, Lbl_tempos_RL2.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos, "");
         }
         //-------------------------------------------------------//
         // Configurer la sécurité
         //-------------------------------------------------------//
         private void Chx_securite_RL2_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_securite_RL2, Lbl_securite_RL2.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn);
+            Configurer(Chx_securite_RL2, Lbl_securite_RL2.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le mémo alarme
         //-------------------------------------------------------//
         private void Chx_memo_alarme_RL2_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_memo_alarme_RL2, Lbl_memo_alarme_RL2.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn);
+            Configurer(Chx_memo_alarme_RL2, Lbl_memo_alarme_RL2.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le mémo relais
         //-------------------------------------------------------//
         private void Chx_memo_relais_RL2_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_memo_relais_RL2, Lbl_memo_relais_RL2.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn);
+            Configurer(Chx_memo_relais_RL2, Lbl_memo_relais_RL2.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le mode
         //-------------------------------------------------------//
         private void Chx_mode_RL3_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_mode_RL3, Lbl_mode_RL3.Text, (int)TYPE_EDIT.COMBO, Mode_RL);
+            Configurer(Chx_mode_RL3, Lbl_mode_RL3.Text, (int)TYPE_EDIT.COMBO, Mode_RL, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le seuil 1
@@ -542,13 +544,13 @@ namespace SETLINE {
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1] || Chx_type_entree.Text == Type_entree[2]) {
                 // RL3 repeats the RL1 threshold rule.
-                Configurer(Chx_seuil1_RL3, Lbl_seuils_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+                Configurer(Chx_seuil1_RL3, Lbl_seuils_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else if (Chx_type_entree.Text == Type_entree[3]) {
-                Configurer(Chx_seuil1_RL3, Lbl_seuils_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r));
+                Configurer(Chx_seuil1_RL3, Lbl_seuils_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
             }
             else {
-                Configurer(Chx_seuil1_RL3, Lbl_seuils_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc));
+                Configurer(Chx_seuil1_RL3, Lbl_seuils_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
         }
         //-------------------------------------------------------//
@@ -557,13 +559,13 @@ namespace SETLINE {
         private void Chx_seuil2_RL3_Click(object sender, EventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1] || Chx_type_entree.Text == Type_entree[2]) {
-                Configurer(Chx_seuil2_RL3, Lbl_seuils_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+                Configurer(Chx_seuil2_RL3, Lbl_seuils_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else if (Chx_type_entree.Text == Type_entree[3]) {
-                Configurer(Chx_seuil2_RL3, Lbl_seuils_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r));
+                Configurer(Chx_seuil2_RL3, Lbl_seuils_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
             }
             else {
-                Configurer(Chx_seuil2_RL3, Lbl_seuils_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc));
+                Configurer(Chx_seuil2_RL3, Lbl_seuils_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
         }
         //-------------------------------------------------------//
@@ -571,21 +573,21 @@ namespace SETLINE {
         //-------------------------------------------------------//
         private void Chx_indication_RL3_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_indication_RL3, Lbl_indication_RL3.Text, (int)TYPE_EDIT.COMBO, Visu_alarme);
+            Configurer(Chx_indication_RL3, Lbl_indication_RL3.Text, (int)TYPE_EDIT.COMBO, Visu_alarme, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le relais
         //-------------------------------------------------------//
         private void Chx_relais_RL3_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_relais_RL3, Lbl_relais_RL3.Text, (int)TYPE_EDIT.COMBO, Relais_alarme);
+            Configurer(Chx_relais_RL3, Lbl_relais_RL3.Text, (int)TYPE_EDIT.COMBO, Relais_alarme, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer l'hystérésis
         //-------------------------------------------------------//
         private void Chx_hysteresis_RL3_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_hysteresis_RL3, Lbl_hysteresis_RL3.Text, (int)TYPE_EDIT.COMBO, Hysteresis);
+            Configurer(Chx_hysteresis_RL3, Lbl_hysteresis_RL3.Text, (int)TYPE_EDIT.COMBO, Hysteresis, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer la valeur hystérésis
@@ -595,13 +597,13 @@ namespace SETLINE {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1] || Chx_type_entree.Text == Type_entree[2]) {
                 // RL3 hysteresis: the lower bound is 0 and the decimal rule is the same as for the
                 // thresholds.
-                Configurer(Chx_valeur_hyst_RL3, Lbl_hysteresis_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+                Configurer(Chx_valeur_hyst_RL3, Lbl_hysteresis_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else if (Chx_type_entree.Text == Type_entree[3]) {
-                Configurer(Chx_valeur_hyst_RL3, Lbl_hysteresis_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r));
+                Configurer(Chx_valeur_hyst_RL3, Lbl_hysteresis_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
             }
             else {
-                Configurer(Chx_valeur_hyst_RL3, Lbl_hysteresis_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc));
+                Configurer(Chx_valeur_hyst_RL3, Lbl_hysteresis_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
         }
         //-------------------------------------------------------//
@@ -609,42 +611,42 @@ namespace SETLINE {
         //-------------------------------------------------------//
         private void Chx_tempo1_RL3_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_tempo1_RL3, Lbl_tempos_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos);
+            Configurer(Chx_tempo1_RL3, Lbl_tempos_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos, "");
         }
         //-------------------------------------------------------//
         // Configurer la tempo 2
         //-------------------------------------------------------//
         private void Chx_tempo2_RL3_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_tempo2_RL3, Lbl_tempos_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos);
+            Configurer(Chx_tempo2_RL3, Lbl_tempos_RL3.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos, "");
         }
         //-------------------------------------------------------//
         // Configurer la sécurité
         //-------------------------------------------------------//
         private void Chx_securite_RL3_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_securite_RL3, Lbl_securite_RL3.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn);
+            Configurer(Chx_securite_RL3, Lbl_securite_RL3.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le mémo alarme
         //-------------------------------------------------------//
         private void Chx_memo_alarme_RL3_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_memo_alarme_RL3, Lbl_memo_alarme_RL3.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn);
+            Configurer(Chx_memo_alarme_RL3, Lbl_memo_alarme_RL3.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le mémo relais
         //-------------------------------------------------------//
         private void Chx_memo_relais_RL3_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_memo_relais_RL3, Lbl_memo_relais_RL3.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn);
+            Configurer(Chx_memo_relais_RL3, Lbl_memo_relais_RL3.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le mode
         //-------------------------------------------------------//
         private void Chx_mode_RL4_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_mode_RL4, Lbl_mode_RL4.Text, (int)TYPE_EDIT.COMBO, Mode_RL);
+            Configurer(Chx_mode_RL4, Lbl_mode_RL4.Text, (int)TYPE_EDIT.COMBO, Mode_RL, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le seuil 1
@@ -653,13 +655,13 @@ namespace SETLINE {
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1] || Chx_type_entree.Text == Type_entree[2]) {
                 // RL4 repeats the RL1 threshold rule.
-                Configurer(Chx_seuil1_RL4, Lbl_seuils_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+                Configurer(Chx_seuil1_RL4, Lbl_seuils_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else if (Chx_type_entree.Text == Type_entree[3]) {
-                Configurer(Chx_seuil1_RL4, Lbl_seuils_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r));
+                Configurer(Chx_seuil1_RL4, Lbl_seuils_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
             }
             else {
-                Configurer(Chx_seuil1_RL4, Lbl_seuils_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc));
+                Configurer(Chx_seuil1_RL4, Lbl_seuils_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
         }
         //-------------------------------------------------------//
@@ -668,13 +670,13 @@ namespace SETLINE {
         private void Chx_seuil2_RL4_Click(object sender, EventArgs e)
         {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1] || Chx_type_entree.Text == Type_entree[2]) {
-                Configurer(Chx_seuil2_RL4, Lbl_seuils_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+                Configurer(Chx_seuil2_RL4, Lbl_seuils_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else if (Chx_type_entree.Text == Type_entree[3]) {
-                Configurer(Chx_seuil2_RL4, Lbl_seuils_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r));
+                Configurer(Chx_seuil2_RL4, Lbl_seuils_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
             }
             else {
-                Configurer(Chx_seuil2_RL4, Lbl_seuils_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc));
+                Configurer(Chx_seuil2_RL4, Lbl_seuils_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
         }
         //-------------------------------------------------------//
@@ -682,21 +684,21 @@ namespace SETLINE {
         //-------------------------------------------------------//
         private void Chx_indication_RL4_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_indication_RL4, Lbl_indication_RL4.Text, (int)TYPE_EDIT.COMBO, Visu_alarme);
+            Configurer(Chx_indication_RL4, Lbl_indication_RL4.Text, (int)TYPE_EDIT.COMBO, Visu_alarme, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le relais
         //-------------------------------------------------------//
         private void Chx_relais_RL4_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_relais_RL4, Lbl_relais_RL4.Text, (int)TYPE_EDIT.COMBO, Relais_alarme);
+            Configurer(Chx_relais_RL4, Lbl_relais_RL4.Text, (int)TYPE_EDIT.COMBO, Relais_alarme, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer l'hystérésis
         //-------------------------------------------------------//
         private void Chx_hysteresis_RL4_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_hysteresis_RL4, Lbl_hysteresis_RL4.Text, (int)TYPE_EDIT.COMBO, Hysteresis);
+            Configurer(Chx_hysteresis_RL4, Lbl_hysteresis_RL4.Text, (int)TYPE_EDIT.COMBO, Hysteresis, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer la valeur hystérésis
@@ -706,13 +708,13 @@ namespace SETLINE {
             if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1] || Chx_type_entree.Text == Type_entree[2]) {
                 // RL4 hysteresis: the lower bound is 0 and the decimal rule is the same as for the
                 // thresholds.
-                Configurer(Chx_valeur_hyst_RL4, Lbl_hysteresis_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
+                Configurer(Chx_valeur_hyst_RL4, Lbl_hysteresis_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else if (Chx_type_entree.Text == Type_entree[3]) {
-                Configurer(Chx_valeur_hyst_RL4, Lbl_hysteresis_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r));
+                Configurer(Chx_valeur_hyst_RL4, Lbl_hysteresis_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
             }
             else {
-                Configurer(Chx_valeur_hyst_RL4, Lbl_hysteresis_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc));
+                Configurer(Chx_valeur_hyst_RL4, Lbl_hysteresis_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
         }
         //-------------------------------------------------------//
@@ -720,35 +722,35 @@ namespace SETLINE {
         //-------------------------------------------------------//
         private void Chx_tempo1_RL4_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_tempo1_RL4, Lbl_tempos_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos);
+            Configurer(Chx_tempo1_RL4, Lbl_tempos_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos, "");
         }
         //-------------------------------------------------------//
         // Configurer la tempo 2
         //-------------------------------------------------------//
         private void Chx_tempo2_RL4_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_tempo2_RL4, Lbl_tempos_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos);
+            Configurer(Chx_tempo2_RL4, Lbl_tempos_RL4.Text, (int)TYPE_EDIT.VAL_DECIMAL, null, 0, 250, Div_tempos, "");
         }
         //-------------------------------------------------------//
         // Configurer la sécurité
         //-------------------------------------------------------//
         private void Chx_securite_RL4_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_securite_RL4, Lbl_securite_RL4.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn);
+            Configurer(Chx_securite_RL4, Lbl_securite_RL4.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le mémo alarme
         //-------------------------------------------------------//
         private void Chx_memo_alarme_RL4_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_memo_alarme_RL4, Lbl_memo_alarme_RL4.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn);
+            Configurer(Chx_memo_alarme_RL4, Lbl_memo_alarme_RL4.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn, 0, 0, 0, "");
         }
         //-------------------------------------------------------//
         // Configurer le mémo relais
         //-------------------------------------------------------//
         private void Chx_memo_relais_RL4_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_memo_relais_RL4, Lbl_memo_relais_RL4.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn);
+            Configurer(Chx_memo_relais_RL4, Lbl_memo_relais_RL4.Text, (int)TYPE_EDIT.COMBO, Flag_OffOn, 0, 0, 0, "");
         }
         #endregion
         #endregion
@@ -760,7 +762,7 @@ namespace SETLINE {
         //-------------------------------------------------------//
         private void Chx_couleur_B_Click(object sender, EventArgs e)
         {
-            Configurer(Chx_couleur_B, Lbl_couleur_B.Text, (int)TYPE_EDIT.COMBO, Couleur);
+            Configurer(Chx_couleur_B, Lbl_couleur_B.Text, (int)TYPE_EDIT.COMBO, Couleur, 0, 0, 0, "");
         }
         #endregion
         //------------------------------------------------------------//
@@ -774,7 +776,7 @@ namespace SETLINE {
             // the error for a duplicate in the list is not raised. Configurer receives the same
             // array object, so it sees the null in that slot.
             Capteur_thermocouple[index] = null;
-            Configurer(Chx_TC_SPEC_v1, Lbl_capteur_TC_v1.Text, (int)TYPE_EDIT.COMBO, Capteur_thermocouple);
+            Configurer(Chx_TC_SPEC_v1, Lbl_capteur_TC_v1.Text, (int)TYPE_EDIT.COMBO, Capteur_thermocouple, 0, 0, 0, "");
             // Put "SPEC" back straight after the editor opens so the other thermocouple editors
             // and later lookups find it again. If Configurer throws, this line is skipped and the
             // slot stays null.

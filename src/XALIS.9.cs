@@ -32,24 +32,25 @@ namespace SETLINE
                 if (ptr_map < 312)
                 {
                     LinkLabel LKL = Recherche_control(ptr_map.ToString());
-                    // Byte 19 starts a nine-byte ASCII tag and is handled apart from the numeric
-                    // fields. tag_ctrl is zero-filled, so a shorter tag is padded with zeros. A
-                    // tag longer than nine characters makes GetBytes throw.
-                    if (ptr_map == 19 && LKL != null)
+                    // Byte 19 starts a nine-byte ASCII tag and byte 46 a two-character unit
+                    // (Chx_2DGT); both are text, as Synchronisation_donnees reads them. tag_ctrl
+                    // is zero-filled, so a shorter text is padded with zeros. A longer text makes
+                    // GetBytes throw.
+                    if ((ptr_map == 19 || ptr_map == 46) && LKL != null)
                     {
                         System.Text.Encoding ascii_text = System.Text.Encoding.ASCII;
-                        byte[] tag_ctrl = new byte[9];
-                        for (int u = 0; u < Chx_tag_1.Text.Length; u++)
+                        byte[] tag_ctrl = new byte[ptr_map == 19 ? 9 : 2];
+                        for (int u = 0; u < LKL.Text.Length; u++)
                         {
-                            ascii_text.GetBytes(Chx_tag_1.Text, u, 1, tag_ctrl, u);
+                            ascii_text.GetBytes(LKL.Text, u, 1, tag_ctrl, u);
                         }
-                        for (int u = 0; u < 9; u++)
+                        for (int u = 0; u < tag_ctrl.Length; u++)
                         {
                             data_tmp[u + compteur] = tag_ctrl[u];
                         }
-                        // 8 here plus the loop increment skips the whole nine-byte tag.
-                        ptr_map += 8;
-                        compteur += 9;
+                        // Length - 1 here plus the loop increment skips the whole text.
+                        ptr_map += tag_ctrl.Length - 1;
+                        compteur += tag_ctrl.Length;
                     }
                     else if (LKL != null)
                     {
@@ -98,11 +99,10 @@ namespace SETLINE
                 {
                     try
                     {
-                        // Mapping bytes are written at ptr_map - 11956, not at compteur. This only
-                        // fits a block whose first byte sits at that offset. An index outside
-                        // data_tmp or Mapping throws and is swallowed, which leaves the byte at
-                        // zero.
-                        data_tmp[ptr_map - 11956] = (byte)Fcts.Decompose_en_float(Mapping[ptr_map - 11956]);
+                        // Mapping byte ptr_map - 11956 goes at its place in this block (the 6050
+                        // block starts at Mapping[100]). An index outside data_tmp or Mapping
+                        // throws and is swallowed, which leaves the byte at zero.
+                        data_tmp[ptr_map - (adresse_debut - 22) * 2] = (byte)Fcts.Decompose_en_float(Mapping[ptr_map - 11956]);
                     }
                     catch
                     {

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Resources;
 using System.Drawing.Imaging;
+using System.Collections.Generic;
 
 namespace SETLINE
 {
@@ -13,6 +14,76 @@ namespace SETLINE
   {
 		public XALIS()
 		{
+            // Objets et tableaux utilisés par InitializeComponent et XALIS_Load (listes : l'ordre
+            // donne la valeur du registre).
+            Retour_chx = new LinkLabel();
+            Fcts = new Fonctions_generales();
+            Comm = new Communications();
+            Lbl_pt_segment = new Label[10];
+            Chx_pt_segment_entree = new LinkLabel[10];
+            Chx_pt_segment_affich = new LinkLabel[10];
+            Lbl_adresse_modbus = new Label[12];
+            Chx_adresse_modbus_mapping = new LinkLabel[12];
+            Segments = new string[99, 2];
+            Mapping = new string[122];
+            Bornes_Capteur_TC = new string[,] { { "-110", "860" }, { "-110", "1380" }, { "-270", "470" }, { "0", "1830" }, { "-60", "1760" }, { "-60", "1760" }, { "-110", "1000" }, { "0", "1400" }, { "0", "1300" }, { "0", "2490" }, { "0", "2320" }, { "0", "1390" } };
+            Bornes_Capteur_RTD = new string[,] { { "-210", "660" }, { "-60", "230" }, { "-210", "660" }, { "-50", "160" } };
+            Bornes_Capteur_Resistance = new string[,] { { "0", "220" }, { "0", "1100" }, { "0", "11000" } };
+            Vitesse_modbus = new string[] { "1200", "2400", "4800", "9600", "19200", "38400" };
+            Retour_mesure = new string[] { "Manuel", "Automatique" };
+            Couleur = new string[] { "Rouge", "Vert" };
+            Affichage = new string[] { "Extinction auto", "Permanent" };
+            Acces_prog = new string[] { "On", "Rel / Sim", "Off" };
+            Type_prog = new string[] { "All", "Local", "Remote" };
+            Type_entree = new string[] { "Courant", "Tension", "Potentiomètre", "Résistance", "Sonde RTD", "Thermocouple" };
+            Calibre_courant = new string[] { "0 / 1 mA", "0 / 10 mA", "0 / 20 mA", "4 / 20 mA", "+/- 1 mA", "+/- 10 mA", "+/- 20 mA", "SPEC mA" };
+            Calibre_tension = new string[] { "0 / 100 mV", "0 / 1 V", "0 / 5 V", "1 / 5 V", "0 / 10 V", "2 / 10 V", "+/- 100 mV", "+/- 1 V", "+/- 5 V", "+/- 10 V", "0 / 50 V", "0 / 100 V", "0 / 200 V", "+/- 50 V", "+/- 100 V", "+/- 200 V", "SPEC mV", "SPEC V", "SPEC HT" };
+            Capteur_resistance = new string[] { "0 / 200 ohms", "0 / 1000 ohms", "0 / 10000 ohms" };
+            Capteur_RTD = new string[] { "PT100", "NI100", "PT1000", "NI1000", "SPEC" };
+            Capteur_thermocouple = new string[] { "Couple J", "Couple K", "Couple T", "Couple B", "Couple R", "Couple S", "Couple E", "Couple Mo", "Couple N", "Couple W3", "Couple W5", "SPEC", null };
+            Point = new string[] { "X . XXXX", "XX . XXX", "XXX . XX", "XXXX . X", "XXXXX . " };
+            Flag_OffOn = new string[] { "Off", "On" };
+            Resolution_pp = new string[] { "1 point", "10 points" };
+            Fonction = new string[] { "Linéaire", "Root", "Segment" };
+            Resolution_r = new string[] { "0.1 ohm", "1 ohm" };
+            Resolution_pt_tc = new string[] { "0.1 °", "1 °" };
+            // Load_MAP garde ce tableau pour le registre d'unité (octet 40) : la table complète.
+            Unite = new string[] { "° C", "° F", "mA", "A", "kA", "mV", "V", "kV", "%", "mOhm", "Ohm", "MOhm", "Psi", "mbar", "mB", "bar", "B", "Pa", "kPa",
+                "MPa", "mm3", "cm3", "m3", "L", "mm3/s", "cm3/s", "m3/s", "L/s", "mm3/h", "cm3/h", "m3/h", "L/h", "mm/s", "cm/s", "m/s", "km/s", "mm/h",
+                "cm/h", "m/h", "km/h", "rpm", "mm", "cm", "m", "km", "g", "kg", "t", "mW", "W", "kW", "MW", "GW", "mW/h", "W/h", "kW/h", "MW/h", "00" };
+            // Familles dans l'ordre des index de Unite (voir Mise_a_jour_List_Unit).
+            Famille_unite = new string[] { "Température", "U/I", "Divers", "Résistance", "Pression", "Volume", "Débit", "Vitesse", "Distance", "Poids", "Puissance", "Energie" };
+            // 1 : unité choisie dans la liste (Chx_unit), 3 : unité libre de 2 caractères (Chx_2DGT).
+            Type_unite = new string[] { "Aucune", "Listing", "Pouce", "2 DGT" };
+            Type_CSF = new string[] { "Interne", "Externe" };
+            Calibre_SA = new string[] { "0 / 20 mA", "4 / 20 mA", "0 / 10 mA", "0 / 5 V", "1 / 5 V", "0 / 10 V", "2 / 10 V", "SPEC mA", "SPEC V" };
+            Calibre_SA_courant = new string[] { "0 / 20 mA", "4 / 20 mA", "SPEC mA" };
+            Mode_RL = new string[] { "Basse", "Haute", "Bande basse", "Bande haute" };
+            Visu_alarme = new string[] { "Eteinte", "Allumée" };
+            Relais_alarme = new string[] { "Bobine non excitée", "Bobine excitée" };
+            Hysteresis = new string[] { "Bas", "Haut" };
+            connexion = new string[] { "Port série", "Ethernet TCPIP", "USB", null };
+            Branchement = new string[] { "Personnalisé", "Direct USB" };
+            MAP_modbus_detail = new string[1104][];
+            MAP_modbus_type = new byte[1104];
+            MAP_config_suppl = new string[3][];
+            premiere_comm = true;
+            First_open = true;
+            Fichier_en_cours = "";
+            Mise_a_jour_continue = true;
+            Mise_a_jour_mesures = true;
+            Mise_a_jour_commentaire = true;
+            Mesures = new string[19, 2];
+            for (int i = 0; i < 19; i++) { Mesures[i, 0] = ""; Mesures[i, 1] = ""; }
+            Adresse_modbus_valide = "0";
+            Vitesse_modbus_valide = "0";
+            Position_Bus = "";
+            Page_print = new string[100, 4, 2];
+            Ligne_print = new byte[4];
+            Div_tempos = 1;
+            ListCtrlEntree = new SortedDictionary<string, int>();
+            ListCtrlSA = new SortedDictionary<string, int>();
+            ListCtrlParam = new SortedDictionary<string, int>();
 			//
 			// Requis pour la prise en charge du Concepteur Windows Form
 			//
@@ -396,13 +467,13 @@ namespace SETLINE
 
             #endregion
 
-            // Load_MAP runs after the mapping controls are built and before Ouvrir_configuration.
+            // Load_MAP runs after the mapping controls are built and before Ouvrir_configuration_2.
             Load_MAP();
 
             Lbl_start_infos.BringToFront();
             Lbl_start_infos.Visible = true;
 
-            Ouvrir_configuration();
+            Ouvrir_configuration_2();
 
             // Page_mesure is set to 5 before the "next page" click. The click moves from this
             // value to the first page that is actually shown.

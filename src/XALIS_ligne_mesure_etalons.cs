@@ -20,14 +20,14 @@ namespace SETLINE
             // takes the panel's top position so no gap is left.
             if (Nbre_SA > 0)
             {
-                Compil_print("", false, "false");
+                Compil_print("", false, "false", 0, 0);
                 // Blank line and "ligne" separator before the section title. The "true" flag on
                 // the next call marks the title line.
-                Compil_print("", false, "ligne");
+                Compil_print("", false, "ligne", 0, 0);
 
-                Compil_print(Lbl_SA1.Text, false, "true");
-                Compil_print("", false, "false");
-                Compil_print(Lbl_calibre_SA1.Text + " : " + Chx_calibre_SA1.Text, false, "false");
+                Compil_print(Lbl_SA1.Text, false, "true", 0, 0);
+                Compil_print("", false, "false", 0, 0);
+                Compil_print(Lbl_calibre_SA1.Text + " : " + Chx_calibre_SA1.Text, false, "false", 0, 0);
                 // Only calibres 7 and 8 have an adjustable output start/end. For every other
                 // calibre those fields are hidden and left out of the summary.
                 if ((Chx_calibre_SA1.Text == Calibre_SA[7]) || (Chx_calibre_SA1.Text == Calibre_SA[8]))
@@ -70,7 +70,7 @@ namespace SETLINE
                             Mise_a_jour_Online(Chx_arrivee_SA1, Fcts.Tests_valeur(true, Chx_arrivee_SA1.Text, "", 1, 0, 110));
                         }
                     }
-                    Compil_print(Lbl_sortie_SA1.Text + " : " + Chx_depart_SA1.Text + " / " + Chx_arrivee_SA1.Text, false, "false");
+                    Compil_print(Lbl_sortie_SA1.Text + " : " + Chx_depart_SA1.Text + " / " + Chx_arrivee_SA1.Text, false, "false", 0, 0);
                 }
                 else
                 {
@@ -90,8 +90,8 @@ namespace SETLINE
                     Lbl_memo_SA1.Visible = false;
                     Chx_memo_SA1.Visible = false;
 
-                    Compil_print(Lbl_echelle_SA1.Text + " : " + Chx_debut_echelle_SA1.Text + " / " + Chx_fin_echelle_SA1.Text, false, "false");
-                    Compil_print(Lbl_limite_SA1.Text + " : " + Chx_limite_SA1.Text, false, "false");
+                    Compil_print(Lbl_echelle_SA1.Text + " : " + Chx_debut_echelle_SA1.Text + " / " + Chx_fin_echelle_SA1.Text, false, "false", 0, 0);
+                    Compil_print(Lbl_limite_SA1.Text + " : " + Chx_limite_SA1.Text, false, "false", 0, 0);
 
                     // Flag_OffOn[0] hides the limit values and keeps them out of the summary. Any
                     // other value shows and prints them.
@@ -109,7 +109,7 @@ namespace SETLINE
                         Chx_limite_haute_SA1.Visible = true;
                         Slash_limite_SA1.Visible = true;
 
-                        Compil_print(Lbl_valeur_limite_SA1.Text + " : " + Chx_limite_basse_SA1.Text + " / " + Chx_limite_haute_SA1.Text, false, "false");
+                        Compil_print(Lbl_valeur_limite_SA1.Text + " : " + Chx_limite_basse_SA1.Text + " / " + Chx_limite_haute_SA1.Text, false, "false", 0, 0);
                     }
                 }
                 else
@@ -151,8 +151,8 @@ namespace SETLINE
                         Chx_fin_echelle_SA1.Text = Fcts.Replace_valeur_num(Chx_fin_echelle_SA1.Text, mem, 1);
                     }
 
-                    Compil_print(Lbl_echelle_SA1.Text + " : " + Chx_debut_echelle_SA1.Text + " / " + Chx_fin_echelle_SA1.Text, false, "false");
-                    Compil_print(Lbl_memo_SA1.Text + " : " + Chx_memo_SA1.Text, false, "false");
+                    Compil_print(Lbl_echelle_SA1.Text + " : " + Chx_debut_echelle_SA1.Text + " / " + Chx_fin_echelle_SA1.Text, false, "false", 0, 0);
+                    Compil_print(Lbl_memo_SA1.Text + " : " + Chx_memo_SA1.Text, false, "false", 0, 0);
 
                     // Security is offered only while memory is Flag_OffOn[0]. When memory is on,
                     // the security field is hidden and not printed.
@@ -160,7 +160,7 @@ namespace SETLINE
                     {
                         Lbl_securite_SA1.Visible = true;
                         Chx_securite_SA1.Visible = true;
-                        Compil_print(Lbl_securite_SA1.Text + " : " + Chx_securite_SA1.Text, false, "false");
+                        Compil_print(Lbl_securite_SA1.Text + " : " + Chx_securite_SA1.Text, false, "false", 0, 0);
                     }
                     else
                     {
@@ -168,7 +168,7 @@ namespace SETLINE
                         Chx_securite_SA1.Visible = false;
                     }
 
-                    Compil_print(Lbl_limite_SA1.Text + " : " + Chx_limite_SA1.Text, false, "false");
+                    Compil_print(Lbl_limite_SA1.Text + " : " + Chx_limite_SA1.Text, false, "false", 0, 0);
 
                     if (Chx_limite_SA1.Text == Flag_OffOn[0])
                     {
@@ -184,7 +184,7 @@ namespace SETLINE
                         Chx_limite_haute_SA1.Visible = true;
                         Slash_limite_SA1.Visible = true;
 
-                        Compil_print(Lbl_valeur_limite_SA1.Text + " : " + Chx_limite_basse_SA1.Text + " / " + Chx_limite_haute_SA1.Text, false, "false");
+                        Compil_print(Lbl_valeur_limite_SA1.Text + " : " + Chx_limite_basse_SA1.Text + " / " + Chx_limite_haute_SA1.Text, false, "false", 0, 0);
                     }
                 }
                 // Tri_Lbl runs only while Pnl_configure is hidden.
@@ -218,15 +218,15 @@ namespace SETLINE
             // With no relay, nothing is printed and the panel positions are left as they are.
             if (Nbre_REL > 0)
             {
-                Compil_print("", false, "false");
-                Compil_print("", false, "ligne");
+                Compil_print("", false, "false", 0, 0);
+                Compil_print("", false, "ligne", 0, 0);
                 // Captures the print line where relay 1 starts. Relays 2 to 4 are given this same
                 // line so their blocks start level with relay 1.
                 prec = Ligne_print[0];
 
-                Compil_print(Lbl_RL1.Text, false, "true");
-                Compil_print("", false, "false");
-                Compil_print(Lbl_mode_RL1.Text + " : " + Chx_mode_RL1.Text, false, "false");
+                Compil_print(Lbl_RL1.Text, false, "true", 0, 0);
+                Compil_print("", false, "false", 0, 0);
+                Compil_print(Lbl_mode_RL1.Text + " : " + Chx_mode_RL1.Text, false, "false", 0, 0);
                 // For these two designations, only relay 1's title and mode are printed. The
                 // reformatting and printing of every relay, including 2 to 4, sit in the else
                 // branch.
@@ -288,7 +288,7 @@ namespace SETLINE
                         Lbl_seuils_RL1.Text = "Seuils 1/2";
                         Slash_seuils_RL1.Visible = true;
                         Chx_seuil2_RL1.Visible = true;
-                        Compil_print(Lbl_seuils_RL1.Text + " : " + Chx_seuil1_RL1.Text + " / " + Chx_seuil2_RL1.Text, false, "false");
+                        Compil_print(Lbl_seuils_RL1.Text + " : " + Chx_seuil1_RL1.Text + " / " + Chx_seuil2_RL1.Text, false, "false", 0, 0);
                     }
                     else
                     {
@@ -296,17 +296,17 @@ namespace SETLINE
                         Lbl_seuils_RL1.Text = "Seuil 1";
                         Slash_seuils_RL1.Visible = false;
                         Chx_seuil2_RL1.Visible = false;
-                        Compil_print(Lbl_seuils_RL1.Text + " : " + Chx_seuil1_RL1.Text, false, "false");
+                        Compil_print(Lbl_seuils_RL1.Text + " : " + Chx_seuil1_RL1.Text, false, "false", 0, 0);
                     }
 
-                    Compil_print(Lbl_indication_RL1.Text + " : " + Chx_indication_RL1.Text, false, "false");
+                    Compil_print(Lbl_indication_RL1.Text + " : " + Chx_indication_RL1.Text, false, "false", 0, 0);
                     // The relay choice goes on its own indented line under its label.
-                    Compil_print(Lbl_relais_RL1.Text + " : ", false, "false");
-                    Compil_print("     " + Chx_relais_RL1.Text, false, "false");
-                    Compil_print(Lbl_hysteresis_RL1.Text + " : " + Chx_hysteresis_RL1.Text + ", " + Chx_valeur_hyst_RL1.Text, false, "false");
-                    Compil_print(Lbl_tempos_RL1.Text + " : " + Chx_tempo1_RL1.Text + " / " + Chx_tempo2_RL1.Text, false, "false");
-                    Compil_print(Lbl_securite_RL1.Text + " : " + Chx_securite_RL1.Text, false, "false");
-                    Compil_print(Lbl_memo_alarme_RL1.Text + " : " + Chx_memo_alarme_RL1.Text, false, "false");
+                    Compil_print(Lbl_relais_RL1.Text + " : ", false, "false", 0, 0);
+                    Compil_print("     " + Chx_relais_RL1.Text, false, "false", 0, 0);
+                    Compil_print(Lbl_hysteresis_RL1.Text + " : " + Chx_hysteresis_RL1.Text + ", " + Chx_valeur_hyst_RL1.Text, false, "false", 0, 0);
+                    Compil_print(Lbl_tempos_RL1.Text + " : " + Chx_tempo1_RL1.Text + " / " + Chx_tempo2_RL1.Text, false, "false", 0, 0);
+                    Compil_print(Lbl_securite_RL1.Text + " : " + Chx_securite_RL1.Text, false, "false", 0, 0);
+                    Compil_print(Lbl_memo_alarme_RL1.Text + " : " + Chx_memo_alarme_RL1.Text, false, "false", 0, 0);
 
                     // The relay memory field appears only when alarm memory is Flag_OffOn[1]. This
                     // is the opposite index from the analog output's memory/security test.
@@ -314,7 +314,7 @@ namespace SETLINE
                     {
                         Lbl_memo_relais_RL1.Visible = true;
                         Chx_memo_relais_RL1.Visible = true;
-                        Compil_print(Lbl_memo_relais_RL1.Text + " : " + Chx_memo_relais_RL1.Text, false, "false");
+                        Compil_print(Lbl_memo_relais_RL1.Text + " : " + Chx_memo_relais_RL1.Text, false, "false", 0, 0);
                     }
                     else
                     {
@@ -330,8 +330,8 @@ namespace SETLINE
                         // The fourth argument is the print column and prec is the shared starting
                         // line. Only the title call passes prec.
                         Compil_print(Lbl_RL2.Text, false, "true", 1, prec);
-                        Compil_print("", false, "false", 1);
-                        Compil_print(Lbl_mode_RL2.Text + " : " + Chx_mode_RL2.Text, false, "false", 1);
+                        Compil_print("", false, "false", 1, 0);
+                        Compil_print(Lbl_mode_RL2.Text + " : " + Chx_mode_RL2.Text, false, "false", 1, 0);
 
                         if ((Chx_type_entree.Text == Type_entree[0]) || (Chx_type_entree.Text == Type_entree[1]) || (Chx_type_entree.Text == Type_entree[2]))
                         {
@@ -364,7 +364,7 @@ namespace SETLINE
                             Lbl_seuils_RL2.Text = "Seuils 1/2";
                             Slash_seuils_RL2.Visible = true;
                             Chx_seuil2_RL2.Visible = true;
-                            Compil_print(Lbl_seuils_RL2.Text + " : " + Chx_seuil1_RL2.Text + " / " + Chx_seuil2_RL2.Text, false, "false", 1);
+                            Compil_print(Lbl_seuils_RL2.Text + " : " + Chx_seuil1_RL2.Text + " / " + Chx_seuil2_RL2.Text, false, "false", 1, 0);
                         }
                         else
                         {
@@ -372,22 +372,22 @@ namespace SETLINE
                             Lbl_seuils_RL2.Text = "Seuil 1";
                             Slash_seuils_RL2.Visible = false;
                             Chx_seuil2_RL2.Visible = false;
-                            Compil_print(Lbl_seuils_RL2.Text + " : " + Chx_seuil1_RL2.Text, false, "false", 1);
+                            Compil_print(Lbl_seuils_RL2.Text + " : " + Chx_seuil1_RL2.Text, false, "false", 1, 0);
                         }
 
-                        Compil_print(Lbl_indication_RL2.Text + " : " + Chx_indication_RL2.Text, false, "false", 1);
-                        Compil_print(Lbl_relais_RL2.Text + " : ", false, "false", 1);
-                        Compil_print("     " + Chx_relais_RL2.Text, false, "false", 1);
-                        Compil_print(Lbl_hysteresis_RL2.Text + " : " + Chx_hysteresis_RL2.Text + ", " + Chx_valeur_hyst_RL2.Text, false, "false", 1);
-                        Compil_print(Lbl_tempos_RL2.Text + " : " + Chx_tempo1_RL2.Text + " / " + Chx_tempo2_RL2.Text, false, "false", 1);
-                        Compil_print(Lbl_securite_RL2.Text + " : " + Chx_securite_RL2.Text, false, "false", 1);
-                        Compil_print(Lbl_memo_alarme_RL2.Text + " : " + Chx_memo_alarme_RL2.Text, false, "false", 1);
+                        Compil_print(Lbl_indication_RL2.Text + " : " + Chx_indication_RL2.Text, false, "false", 1, 0);
+                        Compil_print(Lbl_relais_RL2.Text + " : ", false, "false", 1, 0);
+                        Compil_print("     " + Chx_relais_RL2.Text, false, "false", 1, 0);
+                        Compil_print(Lbl_hysteresis_RL2.Text + " : " + Chx_hysteresis_RL2.Text + ", " + Chx_valeur_hyst_RL2.Text, false, "false", 1, 0);
+                        Compil_print(Lbl_tempos_RL2.Text + " : " + Chx_tempo1_RL2.Text + " / " + Chx_tempo2_RL2.Text, false, "false", 1, 0);
+                        Compil_print(Lbl_securite_RL2.Text + " : " + Chx_securite_RL2.Text, false, "false", 1, 0);
+                        Compil_print(Lbl_memo_alarme_RL2.Text + " : " + Chx_memo_alarme_RL2.Text, false, "false", 1, 0);
 
                         if (Chx_memo_alarme_RL2.Text == Flag_OffOn[1])
                         {
                             Lbl_memo_relais_RL2.Visible = true;
                             Chx_memo_relais_RL2.Visible = true;
-                            Compil_print(Lbl_memo_relais_RL2.Text + " : " + Chx_memo_relais_RL2.Text, false, "false", 1);
+                            Compil_print(Lbl_memo_relais_RL2.Text + " : " + Chx_memo_relais_RL2.Text, false, "false", 1, 0);
                         }
                         else
                         {
@@ -400,8 +400,8 @@ namespace SETLINE
                         if (Nbre_REL > 2)
                         {
                             Compil_print(Lbl_RL3.Text, false, "true", 2, prec);
-                            Compil_print("", false, "false", 2);
-                            Compil_print(Lbl_mode_RL3.Text + " : " + Chx_mode_RL3.Text, false, "false", 2);
+                            Compil_print("", false, "false", 2, 0);
+                            Compil_print(Lbl_mode_RL3.Text + " : " + Chx_mode_RL3.Text, false, "false", 2, 0);
 
                             if ((Chx_type_entree.Text == Type_entree[0]) || (Chx_type_entree.Text == Type_entree[1]) || (Chx_type_entree.Text == Type_entree[2]))
                             {
@@ -434,7 +434,7 @@ namespace SETLINE
                                 Lbl_seuils_RL3.Text = "Seuils 1/2";
                                 Slash_seuils_RL3.Visible = true;
                                 Chx_seuil2_RL3.Visible = true;
-                                Compil_print(Lbl_seuils_RL3.Text + " : " + Chx_seuil1_RL3.Text + " / " + Chx_seuil2_RL3.Text, false, "false", 2);
+                                Compil_print(Lbl_seuils_RL3.Text + " : " + Chx_seuil1_RL3.Text + " / " + Chx_seuil2_RL3.Text, false, "false", 2, 0);
                             }
                             else
                             {
@@ -442,23 +442,23 @@ namespace SETLINE
                                 Lbl_seuils_RL3.Text = "Seuil 1";
                                 Slash_seuils_RL3.Visible = false;
                                 Chx_seuil2_RL3.Visible = false;
-                                Compil_print(Lbl_seuils_RL3.Text + " : " + Chx_seuil1_RL3.Text, false, "false", 2);
+                                Compil_print(Lbl_seuils_RL3.Text + " : " + Chx_seuil1_RL3.Text, false, "false", 2, 0);
                             }
 
-                            Compil_print(Lbl_indication_RL3.Text + " : " + Chx_indication_RL3.Text, false, "false", 2);
-                            Compil_print(Lbl_relais_RL3.Text + " : ", false, "false", 2);
-                            Compil_print("     " + Chx_relais_RL3.Text, false, "false", 2);
-                            Compil_print(Lbl_hysteresis_RL3.Text + " : " + Chx_hysteresis_RL3.Text + ", " + Chx_valeur_hyst_RL3.Text, false, "false", 2);
-                            Compil_print(Lbl_tempos_RL3.Text + " : " + Chx_tempo1_RL3.Text + " / " + Chx_tempo2_RL3.Text, false, "false", 2);
-                            Compil_print(Lbl_securite_RL3.Text + " : " + Chx_securite_RL3.Text, false, "false", 2);
-                            Compil_print(Lbl_memo_alarme_RL3.Text + " : " + Chx_memo_alarme_RL3.Text, false, "false", 2);
+                            Compil_print(Lbl_indication_RL3.Text + " : " + Chx_indication_RL3.Text, false, "false", 2, 0);
+                            Compil_print(Lbl_relais_RL3.Text + " : ", false, "false", 2, 0);
+                            Compil_print("     " + Chx_relais_RL3.Text, false, "false", 2, 0);
+                            Compil_print(Lbl_hysteresis_RL3.Text + " : " + Chx_hysteresis_RL3.Text + ", " + Chx_valeur_hyst_RL3.Text, false, "false", 2, 0);
+                            Compil_print(Lbl_tempos_RL3.Text + " : " + Chx_tempo1_RL3.Text + " / " + Chx_tempo2_RL3.Text, false, "false", 2, 0);
+                            Compil_print(Lbl_securite_RL3.Text + " : " + Chx_securite_RL3.Text, false, "false", 2, 0);
+                            Compil_print(Lbl_memo_alarme_RL3.Text + " : " + Chx_memo_alarme_RL3.Text, false, "false", 2, 0);
 
 
                             if (Chx_memo_alarme_RL3.Text == Flag_OffOn[1])
                             {
                                 Lbl_memo_relais_RL3.Visible = true;
                                 Chx_memo_relais_RL3.Visible = true;
-                                Compil_print(Lbl_memo_relais_RL3.Text + " : " + Chx_memo_relais_RL3.Text, false, "false", 2);
+                                Compil_print(Lbl_memo_relais_RL3.Text + " : " + Chx_memo_relais_RL3.Text, false, "false", 2, 0);
                             }
                             else
                             {
@@ -471,8 +471,8 @@ namespace SETLINE
                             if (Nbre_REL > 3)
                             {
                                 Compil_print(Lbl_RL4.Text, false, "true", 3, prec);
-                                Compil_print("", false, "false", 3);
-                                Compil_print(Lbl_mode_RL4.Text + " : " + Chx_mode_RL4.Text, false, "false", 3);
+                                Compil_print("", false, "false", 3, 0);
+                                Compil_print(Lbl_mode_RL4.Text + " : " + Chx_mode_RL4.Text, false, "false", 3, 0);
 
                                 if ((Chx_type_entree.Text == Type_entree[0]) || (Chx_type_entree.Text == Type_entree[1]) || (Chx_type_entree.Text == Type_entree[2]))
                                 {
@@ -505,7 +505,7 @@ namespace SETLINE
                                     Lbl_seuils_RL4.Text = "Seuils 1/2";
                                     Slash_seuils_RL4.Visible = true;
                                     Chx_seuil2_RL4.Visible = true;
-                                    Compil_print(Lbl_seuils_RL4.Text + " : " + Chx_seuil1_RL4.Text + " / " + Chx_seuil2_RL4.Text, false, "false", 3);
+                                    Compil_print(Lbl_seuils_RL4.Text + " : " + Chx_seuil1_RL4.Text + " / " + Chx_seuil2_RL4.Text, false, "false", 3, 0);
                                 }
                                 else
                                 {
@@ -513,23 +513,23 @@ namespace SETLINE
                                     Lbl_seuils_RL4.Text = "Seuil 1";
                                     Slash_seuils_RL4.Visible = false;
                                     Chx_seuil2_RL4.Visible = false;
-                                    Compil_print(Lbl_seuils_RL4.Text + " : " + Chx_seuil1_RL4.Text, false, "false", 3);
+                                    Compil_print(Lbl_seuils_RL4.Text + " : " + Chx_seuil1_RL4.Text, false, "false", 3, 0);
                                 }
 
-                                Compil_print(Lbl_indication_RL4.Text + " : " + Chx_indication_RL4.Text, false, "false", 3);
-                                Compil_print(Lbl_relais_RL4.Text + " : ", false, "false", 3);
-                                Compil_print("     " + Chx_relais_RL4.Text, false, "false", 3);
-                                Compil_print(Lbl_hysteresis_RL4.Text + " : " + Chx_hysteresis_RL4.Text + ", " + Chx_valeur_hyst_RL4.Text, false, "false", 3);
-                                Compil_print(Lbl_tempos_RL4.Text + " : " + Chx_tempo1_RL4.Text + " / " + Chx_tempo2_RL4.Text, false, "false", 3);
-                                Compil_print(Lbl_securite_RL4.Text + " : " + Chx_securite_RL4.Text, false, "false", 3);
-                                Compil_print(Lbl_memo_alarme_RL4.Text + " : " + Chx_memo_alarme_RL4.Text, false, "false", 3);
+                                Compil_print(Lbl_indication_RL4.Text + " : " + Chx_indication_RL4.Text, false, "false", 3, 0);
+                                Compil_print(Lbl_relais_RL4.Text + " : ", false, "false", 3, 0);
+                                Compil_print("     " + Chx_relais_RL4.Text, false, "false", 3, 0);
+                                Compil_print(Lbl_hysteresis_RL4.Text + " : " + Chx_hysteresis_RL4.Text + ", " + Chx_valeur_hyst_RL4.Text, false, "false", 3, 0);
+                                Compil_print(Lbl_tempos_RL4.Text + " : " + Chx_tempo1_RL4.Text + " / " + Chx_tempo2_RL4.Text, false, "false", 3, 0);
+                                Compil_print(Lbl_securite_RL4.Text + " : " + Chx_securite_RL4.Text, false, "false", 3, 0);
+                                Compil_print(Lbl_memo_alarme_RL4.Text + " : " + Chx_memo_alarme_RL4.Text, false, "false", 3, 0);
 
 
                                 if (Chx_memo_alarme_RL4.Text == Flag_OffOn[1])
                                 {
                                     Lbl_memo_relais_RL4.Visible = true;
                                     Chx_memo_relais_RL4.Visible = true;
-                                    Compil_print(Lbl_memo_relais_RL4.Text + " : " + Chx_memo_relais_RL4.Text, false, "false", 3);
+                                    Compil_print(Lbl_memo_relais_RL4.Text + " : " + Chx_memo_relais_RL4.Text, false, "false", 3, 0);
                                 }
                                 else
                                 {

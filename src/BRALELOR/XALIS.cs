@@ -1,4 +1,4 @@
-namespace BRALELOR
+namespace SETLINE
 {
     using System.Collections.Generic;
     using System.ComponentModel;
