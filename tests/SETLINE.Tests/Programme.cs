@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -12,11 +13,26 @@ namespace SETLINE.Tests
     {
         public static Form Ouvrir()
         {
+            Fichiers_a_cote();
             Relancer_communication();
             Form principale = Program.Fenetre_principale();
             principale.Show();
             Attendre(() => Globale.Thread_Gestion_Communication.IsAlive, 5000);
             return principale;
+        }
+
+        /// <summary>
+        /// The program looks for its help pages and tr_fr_en.ini beside the executable, which in a
+        /// test run is the test host: they are put there as the build puts them beside SETLINE.exe.
+        /// </summary>
+        static void Fichiers_a_cote()
+        {
+            string source = AppDomain.CurrentDomain.BaseDirectory;
+            if (Path.GetFullPath(source).TrimEnd('/') == Path.GetFullPath(Application.StartupPath).TrimEnd('/'))
+                return;
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "aide"));
+            foreach (string fichier in new[] { "tr_fr_en.ini", Path.Combine("aide", "Defaut.html"), Path.Combine("aide", "zero.html") })
+                File.Copy(Path.Combine(source, fichier), Path.Combine(Application.StartupPath, fichier), true);
         }
 
         /// <summary>Pumps the window messages until the condition holds or the time runs out.</summary>
