@@ -21,6 +21,7 @@ namespace SETLINE
             principale.Text = "SETLINE";
             principale.IsMdiContainer = true;
             principale.WindowState = FormWindowState.Maximized;
+            principale.Bounds = Screen.PrimaryScreen.WorkingArea;
             principale.Load += delegate
             {
                 if (Globale.Thread_Gestion_Communication.ThreadState == System.Threading.ThreadState.Unstarted)
@@ -28,6 +29,9 @@ namespace SETLINE
                     Globale.Thread_Gestion_Communication.IsBackground = true;
                     Globale.Thread_Gestion_Communication.Start();
                 }
+                Start start = new Start();
+                start.MdiParent = principale;
+                start.Show();
                 if (Globale.fichier_ini.GetValue("GENERAL", "i_Afficher_aide") == "True")
                 {
                     Aide aide = new Aide();

@@ -47,6 +47,11 @@ public partial class WKS
 
             // Connexion directe avec l'outil !
             Btn_lecture_Click(this, null);
+            // A device that is refused or does not answer leaves no designation.
+            if (Chx_designation.Text == "")
+            {
+                Chx_designation.Text = "WK6000TU";
+            }
         }
         else
         {

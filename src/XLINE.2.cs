@@ -152,7 +152,7 @@ namespace SETLINE
                 this.Lbl_statuts_prod[Ind_Lbl_stat_prod].AutoSize = false;
                 this.Lbl_statuts_prod[Ind_Lbl_stat_prod].BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
                 this.Lbl_statuts_prod[Ind_Lbl_stat_prod].ForeColor = Color.White;
-                this.Lbl_statuts_prod[Ind_Lbl_stat_prod].Font = this.ChangeFontSize(this.Lbl_statuts_prod[Ind_Lbl_stat_prod].Font, 12F);
+                this.Lbl_statuts_prod[Ind_Lbl_stat_prod].Font = ChangeFontSize(this.Lbl_statuts_prod[Ind_Lbl_stat_prod].Font, 12F);
                 this.Lbl_statuts_prod[Ind_Lbl_stat_prod].Size = new System.Drawing.Size(40, 22);
                 // Four labels per row: 47 px column pitch and 25 px row pitch; index 5 gives
                 // column 1, row 1, at (52, 30).

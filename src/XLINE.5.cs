@@ -16,27 +16,27 @@ namespace SETLINE
         /// </summary>
         public void Mise_a_jour_infos()
         {
-            Compil_print(Lbl_infos.Text, false, "true", 2);
-            Compil_print("", false, "false", 0);
+            Compil_print(Lbl_infos.Text, false, "true", 2, 0);
+            Compil_print("", false, "false", 0, 0);
             // If all four tags are empty, "..." and three blank lines are printed instead. The
             // report keeps the same number of lines either way.
             if (Chx_tag_1.Text != "" || Chx_tag_2.Text != "" || Chx_tag_3.Text != "" || Chx_tag_4.Text != "")
             {
-                Compil_print(Chx_tag_1.Text, false, "true", 0);
-                Compil_print(Chx_tag_2.Text, false, "true", 0);
-                Compil_print(Chx_tag_3.Text, false, "true", 0);
-                Compil_print(Chx_tag_4.Text, false, "true", 0);
+                Compil_print(Chx_tag_1.Text, false, "true", 0, 0);
+                Compil_print(Chx_tag_2.Text, false, "true", 0, 0);
+                Compil_print(Chx_tag_3.Text, false, "true", 0, 0);
+                Compil_print(Chx_tag_4.Text, false, "true", 0, 0);
             }
             else
             {
-                Compil_print("...", false, "true", 0);
-                Compil_print("", false, "true", 0);
-                Compil_print("", false, "true", 0);
-                Compil_print("", false, "true", 0);
+                Compil_print("...", false, "true", 0, 0);
+                Compil_print("", false, "true", 0, 0);
+                Compil_print("", false, "true", 0, 0);
+                Compil_print("", false, "true", 0, 0);
             }
-            Compil_print("(" + Lbl_nom.Text + ")", false, "false", 0);
-            Compil_print("", false, "false", 0);
-            Compil_print(Lbl_commentaire.Text + " : ", false, "false", 0);
+            Compil_print("(" + Lbl_nom.Text + ")", false, "false", 0, 0);
+            Compil_print("", false, "false", 0, 0);
+            Compil_print(Lbl_commentaire.Text + " : ", false, "false", 0, 0);
             int i;
             string[] temp = { "\r\n" };
             // The comment is split on CRLF only. Each line longer than 73 characters is printed as
@@ -47,18 +47,18 @@ namespace SETLINE
             {
                 if (tablo[i].Length > 73)
                 {
-                    Compil_print(tablo[i].Substring(0, 73), false, "false", 0);
+                    Compil_print(tablo[i].Substring(0, 73), false, "false", 0, 0);
                     tablo[i] = tablo[i].Substring(73, tablo[i].Length - 73);
                 }
-                Compil_print(tablo[i], false, "false", 0);
+                Compil_print(tablo[i], false, "false", 0, 0);
             }
-            Compil_print("", false, "true", 0);
-            Compil_print("", false, "ligne", 0);
-            Compil_print(Lbl_designation.Text + " : " + Chx_designation.Text, false, "false", 2);
-            Compil_print(Lbl_num_serie.Text + " : " + Chx_num_serie.Text, false, "false", 2);
-            Compil_print(Lbl_firmware.Text + " : " + Chx_firmware.Text, false, "false", 2);
-            Compil_print(Lbl_nom_fichier.Text + " : " + Lbl_nom_fichier_clair.Text, false, "false", 2);
-            Compil_print("", false, "false", 2);
+            Compil_print("", false, "true", 0, 0);
+            Compil_print("", false, "ligne", 0, 0);
+            Compil_print(Lbl_designation.Text + " : " + Chx_designation.Text, false, "false", 2, 0);
+            Compil_print(Lbl_num_serie.Text + " : " + Chx_num_serie.Text, false, "false", 2, 0);
+            Compil_print(Lbl_firmware.Text + " : " + Chx_firmware.Text, false, "false", 2, 0);
+            Compil_print(Lbl_nom_fichier.Text + " : " + Lbl_nom_fichier_clair.Text, false, "false", 2, 0);
+            Compil_print("", false, "false", 2, 0);
         }
         #region Mise à jour du titre de la fenêtre ET de l'affichage
         public void Mise_a_jour_affichage()

@@ -5,9 +5,9 @@ namespace SETLINE {
     using System.Runtime.CompilerServices;
     using System.Text.RegularExpressions;
     using System.Windows.Forms;
-    using ERRMSG;
+    // using ERRMSG; (namespace declared nowhere in the program; nothing in this file uses it)
 
-    public class XLINE : System.Windows.Forms.Form {
+    public partial class XLINE : System.Windows.Forms.Form {
         private void Lancer_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs ev) {
             byte MIP_lignes_print;
             Font MyFont;
@@ -130,19 +130,19 @@ namespace SETLINE {
         
         private void Chx_tag_1_Click(System.Object sender, System.EventArgs e)
         {
-            this.Configurer(this.Chx_tag_1, Lbl_nom.Text, (byte)2);
+            this.Configurer(this.Chx_tag_1, Lbl_nom.Text, (byte)2, null, 0, 0, 0, "");
         }
         private void Chx_tag_2_Click(System.Object sender, System.EventArgs e)
         {             
-            this.Configurer(this.Chx_tag_2, Lbl_nom.Text, (byte)2);
+            this.Configurer(this.Chx_tag_2, Lbl_nom.Text, (byte)2, null, 0, 0, 0, "");
         }
         private void Chx_tag_3_Click(System.Object sender, System.EventArgs e)
         {          
-            this.Configurer(this.Chx_tag_3, Lbl_nom.Text, (byte)2);
+            this.Configurer(this.Chx_tag_3, Lbl_nom.Text, (byte)2, null, 0, 0, 0, "");
         }
         private void Chx_tag_4_Click(System.Object sender, System.EventArgs e)
         {             
-            this.Configurer(this.Chx_tag_4, Lbl_nom.Text, (byte)2);           
+            this.Configurer(this.Chx_tag_4, Lbl_nom.Text, (byte)2, null, 0, 0, 0, "");           
         }
 
         private void Chx_Client_Watchdog_Click(System.Object sender, System.EventArgs e)
@@ -607,7 +607,7 @@ namespace SETLINE {
         }
         private void Chx_Sync_Click(System.Object sender, System.EventArgs e)
         {            
-            this.Configurer(this.Chx_sync, this.Lbl_sync.Text, (byte)0, this.Flag_OffOn);
+            this.Configurer(this.Chx_sync, this.Lbl_sync.Text, (byte)0, this.Flag_OffOn, 0, 0, 0, "");
         }
         private void Chx_freeze_Click(System.Object sender, System.EventArgs e)
         {            
@@ -615,11 +615,11 @@ namespace SETLINE {
         }
         private void Chx_FailSafe_Click(System.Object sender, System.EventArgs e)
         {           
-            this.Configurer(this.Chx_failsafe, this.Lbl_failsafe.Text, (byte)0, this.Flag_OffOn);
+            this.Configurer(this.Chx_failsafe, this.Lbl_failsafe.Text, (byte)0, this.Flag_OffOn, 0, 0, 0, "");
         }
         private void Chx_address_change_Click(System.Object sender, System.EventArgs e)
         {            
-            this.Configurer(this.Chx_PFB_address_change, this.Lbl_PFB_address_change.Text, (byte)0, this.Flag_OffOn);
+            this.Configurer(this.Chx_PFB_address_change, this.Lbl_PFB_address_change.Text, (byte)0, this.Flag_OffOn, 0, 0, 0, "");
         }
         /// <summary>
         /// Toggles the serial product panels. Any other open section first collapses in 40-pixel

@@ -23,6 +23,7 @@ Start: python3 controleur.py --memoire memoire.txt [--adresse 1] [--port-tcp 502
        [--port-rtu 5020] [--num-serie AB1234] [--mot-adresse W] [--trace]
 """
 import argparse
+import os
 import select
 import socket
 import sys
@@ -152,15 +153,19 @@ def servir_tcp(conn):
                 conn.sendall(mbap + len(reponse).to_bytes(2, "big") + reponse)
 
 
-def ecouter(port, servir):
+def ecouter(port):
     s = socket.socket()
     s.setsockopt(socket.SOL_SOCKET, socket.SO_REUSEADDR, 1)
     s.bind((options.hote, port))
     s.listen(8)
+    return s
+
+
+def servir(s, servir_conn):
     while True:
         conn, _ = s.accept()
         conn.setsockopt(socket.IPPROTO_TCP, socket.TCP_NODELAY, 1)
-        threading.Thread(target=lambda c=conn: (servir(c), c.close()), daemon=True).start()
+        threading.Thread(target=lambda c=conn: (servir_conn(c), c.close()), daemon=True).start()
 
 
 if __name__ == "__main__":
@@ -173,14 +178,18 @@ if __name__ == "__main__":
     p.add_argument("--num-serie", help="serial number that function 26 must name (default: any)")
     p.add_argument("--mot-adresse", type=int, help="word that function 26 sets to address*256+speed index")
     p.add_argument("--trace", action="store_true", help="print every request and reply")
+    p.add_argument("--fin-avec-stdin", action="store_true", help="stop when standard input closes (its starter ended)")
     options = p.parse_args()
     etat["adresse"] = options.adresse
     if options.memoire:
         charger(options.memoire)
-    threading.Thread(target=ecouter, args=(options.port_rtu, servir_rtu), daemon=True).start()
+    tcp, rtu = ecouter(options.port_tcp), ecouter(options.port_rtu)
+    threading.Thread(target=servir, args=(rtu, servir_rtu), daemon=True).start()
+    if options.fin_avec_stdin:
+        threading.Thread(target=lambda: (sys.stdin.read(), os._exit(0)), daemon=True).start()
     print("controleur: adresse %d, Modbus TCP %s:%d, RTU %s:%d" % (options.adresse, options.hote,
           options.port_tcp, options.hote, options.port_rtu), flush=True)
     try:
-        ecouter(options.port_tcp, servir_tcp)
+        servir(tcp, servir_tcp)
     except KeyboardInterrupt:
         sys.exit(0)

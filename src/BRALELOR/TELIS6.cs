@@ -158,6 +158,7 @@ namespace SETLINE
                                         line = objReader.ReadLine().ToString();
                                         string[] separateur_1;
                                         separateur_1 = line.Split('=');
+                                        separateur = separateur_1;
                                         MAPPINGADD = separateur_1[0];
                                     }
 

@@ -38,10 +38,11 @@ namespace SETLINE.Tests
             Hote = hote;
             ProcessStartInfo depart = new ProcessStartInfo("python3",
                 "-u \"" + Path.Combine(Racine, "stubs", "controleur.py") + "\" --memoire \"" + Donnees(memoire) + "\" --adresse " + adresse +
-                " --hote " + hote + " --port-tcp 502" + (port_rtu > 0 ? " --port-rtu " + port_rtu : ""));
+                " --hote " + hote + " --port-tcp 502 --fin-avec-stdin" + (port_rtu > 0 ? " --port-rtu " + port_rtu : ""));
             depart.UseShellExecute = false;
             depart.RedirectStandardOutput = true;
             depart.RedirectStandardError = true;
+            depart.RedirectStandardInput = true;
             Processus = Process.Start(depart);
             string ligne;
             while ((ligne = Processus.StandardOutput.ReadLine()) != null && !ligne.StartsWith("controleur:")) { }

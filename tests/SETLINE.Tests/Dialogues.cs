@@ -34,17 +34,26 @@ namespace SETLINE.Tests
                 if (t.Name == "MessageBoxForm")
                 {
                     Messages.Add((string)t.GetField("msgbox_text", Prive).GetValue(f));
-                    ((Button[])t.GetField("buttons", Prive).GetValue(f))[0].PerformClick();
+                    Plus_tard(f, ((Button[])t.GetField("buttons", Prive).GetValue(f))[0]);
                 }
                 else if (t.Name == "DialogForm")
                 {
                     object dialogue = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic).GetField("owner", Prive).GetValue(f);
                     if (!(dialogue is FileDialog)) { f.DialogResult = DialogResult.Cancel; continue; }
-                    if (Fichiers.Count == 0) { ((Button)typeof(FileDialog).GetField("cancelButton", Prive).GetValue(dialogue)).PerformClick(); continue; }
+                    if (Fichiers.Count == 0) { Plus_tard(f, (Button)typeof(FileDialog).GetField("cancelButton", Prive).GetValue(dialogue)); continue; }
                     ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Prive).GetValue(dialogue)).Text = Fichiers.Dequeue();
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", Prive).GetValue(dialogue)).PerformClick();
+                    Plus_tard(f, (Button)typeof(FileDialog).GetField("openSaveButton", Prive).GetValue(dialogue));
                 }
             }
+        }
+
+        // The click runs once this tick has returned, so that a dialog it opens in turn (the
+        // overwrite question of a save) is answered by the next ticks.
+        readonly HashSet<Form> En_cours = new HashSet<Form>();
+        void Plus_tard(Form f, Button bouton)
+        {
+            if (!En_cours.Add(f)) return;
+            f.BeginInvoke((MethodInvoker)delegate { En_cours.Remove(f); bouton.PerformClick(); });
         }
 
         public void Dispose()

@@ -70,7 +70,7 @@ namespace SETLINE.Tests
             return (T)objet.GetType().GetField(nom, Tout).GetValue(objet);
         }
 
-        /// <summary>Clicks as a user does: the control's Click event (then LinkClicked for a link).</summary>
+        /// <summary>Clicks as a user does: the control's Click event, then LinkClicked for a link.</summary>
         public static void Cliquer(object controle)
         {
             if (controle is ToolStripItem)
@@ -85,6 +85,29 @@ namespace SETLINE.Tests
             else
                 typeof(Control).GetMethod("OnClick", Tout).Invoke(controle, new object[] { EventArgs.Empty });
             Application.DoEvents();
+        }
+
+        /// <summary>A choice in a window's Configurer list, as a user picks it.</summary>
+        public static void Choisir(Form fenetre, string lien, string valeur)
+        {
+            Cliquer(Champ<LinkLabel>(fenetre, lien));
+            Panel panneau = Champ<Panel>(fenetre, "Pnl_configure");
+            LinkLabel choix = null;
+            foreach (Control c in panneau.Controls)
+                if (c is LinkLabel && c.Text == valeur && !c.IsDisposed)
+                    choix = (LinkLabel)c;
+            if (choix == null)
+                throw new InvalidOperationException(lien + ": no choice " + valeur);
+            typeof(Control).GetMethod("OnClick", Tout).Invoke(choix, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>A value typed in a window's Configurer panel, then Btn_ok.</summary>
+        public static void Saisir(Form fenetre, string lien, string valeur)
+        {
+            Cliquer(Champ<LinkLabel>(fenetre, lien));
+            Champ<TextBox>(fenetre, "Valeur_num").Text = valeur;
+            Cliquer(Champ<Button>(fenetre, "Btn_ok"));
         }
 
         /// <summary>A test that closed the main window ended the worker: start a new one.</summary>
