@@ -26,10 +26,10 @@ namespace SETLINE
             // loop's own increment lands on the next field.
             for (int ptr_map = (adresse_debut - 22) * 2; ptr_map < (adresse_debut - 22) * 2 + longueur * 2; ptr_map++)
             {
-                // Bytes below 312 come from the LinkLabel whose name is the byte index. Bytes 312
-                // to 1103 come from the Segments table, bytes 1104 to 12199 from Mapping, and
-                // anything beyond from the comment text.
-                if (ptr_map < 312)
+                // Bytes below 304 come from the LinkLabel whose name is the byte index. Bytes 304
+                // (register 174, segment point 1) to 1103 come from the Segments table, bytes 1104
+                // to 12199 from Mapping, and anything beyond from the comment text.
+                if (ptr_map < 304)
                 {
                     LinkLabel LKL = Recherche_control(ptr_map.ToString());
                     // Byte 19 starts a nine-byte ASCII tag and byte 46 a two-character unit

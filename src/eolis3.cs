@@ -621,7 +621,8 @@ namespace SETLINE
             if (Adresse_modbus_valide != "255") 
             { 
                 Adresse_modbus_valide = Chx_esc_modbus.Text; 
-                Vitesse_modbus_valide = Chx_vitesse_modbus.Text; 
+                // The speed list shows "9600 baud": the link takes the number alone.
+                Vitesse_modbus_valide = Chx_vitesse_modbus.Text.Replace(" baud", ""); 
                 // The length test keeps both Substring calls inside the string: Substring(0, 7)
                 // needs at least 7 characters.
                 if (Chx_peripherique.Text.Length > 6 && Chx_peripherique.Text.Substring(3, 4) == "LINE" && Chx_peripherique.Text.Substring(0, 7) != "USBLINE") 
@@ -632,7 +633,7 @@ namespace SETLINE
             // A detected speed of "0" means nothing was found, so the typed speed is used instead.
             if (Vitesse_modbus_valide == "0") 
             { 
-                Vitesse_modbus_valide = Chx_vitesse_modbus.Text; 
+                Vitesse_modbus_valide = Chx_vitesse_modbus.Text.Replace(" baud", ""); 
             } 
 
             // recherche de la position du produit sur le bus

@@ -11,8 +11,17 @@ namespace SETLINE.Tests
     /// </summary>
     static class Programme
     {
+        static bool Premier_depart = true;
+
         public static Form Ouvrir()
         {
+            if (Premier_depart)
+            {
+                // A test run starts as the program's first start: no SETLINE.ini yet.
+                Premier_depart = false;
+                File.Delete(Globale.CheminFichierIni);
+                Globale.fichier_ini = new IniFile(Globale.CheminFichierIni);
+            }
             Fichiers_a_cote();
             Relancer_communication();
             Form principale = Program.Fenetre_principale();
