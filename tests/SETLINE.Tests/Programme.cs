@@ -23,6 +23,7 @@ namespace SETLINE.Tests
                 Globale.fichier_ini = new IniFile(Globale.CheminFichierIni);
             }
             Fichiers_a_cote();
+            Globale.Fichier_configuration = "";
             Relancer_communication();
             Form principale = Program.Fenetre_principale();
             principale.Show();

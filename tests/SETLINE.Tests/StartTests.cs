@@ -275,13 +275,19 @@ namespace SETLINE.Tests
             try
             {
                 Start start = Fenetre_start(principale);
-                Globale.fichier_ini.SetValue("GENERAL", "i_fenetres", "mosaique");
-                start.Chargement_config(fichier);
-                Assert.All(principale.MdiChildren, f => Assert.True(f.Left % 250 == 0 && f.Top % 305 == 0, f.Name + " " + f.Location));
+                using (new Dialogues(fichier, fichier))
+                {
+                    Globale.fichier_ini.SetValue("GENERAL", "i_fenetres", "mosaique");
+                    Cliquer(Champ<Button>(start, "Btn_fichiers"));
+                    Assert.All(principale.MdiChildren, f => Assert.True(f.Left % 250 == 0 && f.Top % 305 == 0, f.Name + " " + f.Location));
 
-                Globale.fichier_ini.SetValue("GENERAL", "i_fenetres", "cascade");
-                start.Chargement_config(fichier);
-                Assert.Equal(principale.MdiChildren.Length, principale.MdiChildren.Select(f => f.Location).Distinct().Count());
+                    // the same file again is brought to the front, not opened twice
+                    Globale.fichier_ini.SetValue("GENERAL", "i_fenetres", "cascade");
+                    Cliquer(Champ<Button>(start, "Btn_fichiers"));
+                    Assert.Single(principale.MdiChildren.OfType<GKD>());
+                    start.Chargement_config("GKD");
+                    Assert.Equal(principale.MdiChildren.Length, principale.MdiChildren.Select(f => f.Location).Distinct().Count());
+                }
             }
             finally
             {
