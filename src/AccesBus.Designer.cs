@@ -186,7 +186,7 @@ namespace SETLINE
                 Btn_ajouter_noeud.Enabled = false;            
             }
             // enregistrement des choix
-            Globale.fichier_ini.SetValue("COMMUNICATION", "i_Connection", Chx_connexion.Text);
+            Globale.fichier_ini.SetValue("COMMUNICATION", "i_Connection", Fcts.Recup_index(Chx_connexion.Text, connexion).ToString());
             Globale.fichier_ini.SetValue("COMMUNICATION", "i_Peripherique", Chx_peripherique.Text);
 
             Globale.fichier_ini.Save();          	

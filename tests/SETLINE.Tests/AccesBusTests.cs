@@ -27,6 +27,8 @@ namespace SETLINE.Tests
                 Assert.Equal("Ligne A", arbre.Nodes[0].Text);
                 Assert.Equal("1", new IniFile(Globale.CheminFichierIni).GetValue("BUS", "i_Noeuds"));
                 Assert.Equal("127.0.0.1", Globale.fichier_ini.GetValue("BUS", "i_Noeud 0 peripherique"));
+                // the link chosen here is kept as Start keeps it, an index it reads at the next start
+                Assert.Equal("1", Globale.fichier_ini.GetValue("COMMUNICATION", "i_Connection"));
 
                 // The scan of the node's bus (Tmr_online) runs inside its tick, address after
                 // address: the product at address 1 is seen there, then the node is removed.
