@@ -534,12 +534,12 @@ namespace SETLINE
 
 						}
 				}
-				// Tags 2060 to 2079 are one text made of the four tag fields; the changed part is
-				// written at offset Tag-2060 and the full 20 bytes are sent as 10 words at 1030.
+				// Tags 2060 to 2079 are one text made of the four tag fields, 5 bytes each; the changed
+				// part is written at offset Tag-2060 and the full 20 bytes are sent as 10 words at 1030.
 				if(System.Convert.ToInt16(original.Tag)>=2060 && System.Convert.ToInt16(original.Tag)<2080)
 				{
 					byte[] Data_writing2 = new byte[20];
-					string Essai = Chx_tag_1.Text+Chx_tag_2.Text+Chx_tag_3.Text+Chx_tag_4.Text;
+					string Essai = Chx_tag_1.Text.PadRight(5,'\0')+Chx_tag_2.Text.PadRight(5,'\0')+Chx_tag_3.Text.PadRight(5,'\0')+Chx_tag_4.Text.PadRight(5,'\0');
 					encodage.GetBytes(Essai, 0, Essai.Length, Data_writing2, 0);	
 					encodage.GetBytes(modifie, 0, modifie.Length, Data_writing2,(System.Convert.ToInt16(original.Tag)-2060));
 					Cle_comm_ecriture = Globale.Ajouter_communication(this.Tag.ToString(),Cle_comm_ecriture.ToString(),"USB",Chx_peripherique.Text,Vitesse_modbus_valide,Position_Bus,Adresse_modbus_valide,"ecriture mot",1030,10,Data_writing2,3,true);

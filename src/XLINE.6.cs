@@ -520,13 +520,13 @@ namespace SETLINE
 				else
 				{
 					// The tag and comment block always fills the first 100 bytes of the buffer: 20
-					// bytes of the four tags joined together, then 80 bytes of comment. Unused
-					// bytes stay zero.
+					// bytes of the four tags, 5 each, then 80 bytes of comment. Unused bytes stay
+					// zero.
 					Encoding encodage = Encoding.ASCII;
 					byte[] Liste_byte = new Byte[20];
-					for (int x = 0; x < (Chx_tag_1.Text.Length + Chx_tag_2.Text.Length + Chx_tag_3.Text.Length + Chx_tag_4.Text.Length); x++)
+					for (int x = 0; x < 20; x++)
 					{
-						encodage.GetBytes(Chx_tag_1.Text + Chx_tag_2.Text + Chx_tag_3.Text + Chx_tag_4.Text, x, 1, Liste_byte, x);
+						encodage.GetBytes(Chx_tag_1.Text.PadRight(5, '\0') + Chx_tag_2.Text.PadRight(5, '\0') + Chx_tag_3.Text.PadRight(5, '\0') + Chx_tag_4.Text.PadRight(5, '\0'), x, 1, Liste_byte, x);
 					}
 					for (int x = 0; x < 20; x++)
 					{

@@ -145,6 +145,7 @@ namespace SETLINE.Tests
         [Fact]
         public void Tag_caractere_interdit_remplace_complete_a_5_et_ecrit()
         {
+            Ecrire(1030, 0x504D, 0x5031, 0x0056, 0x414E, 0x3200);    // tags "PMP1", "VAN2", shorter than 5
             Avec(En_ligne, f =>
             {
                 using (Dialogues d = new Dialogues())
@@ -153,13 +154,14 @@ namespace SETLINE.Tests
                     Assert.Contains(d.Messages, m => m.Contains("/"));
                 }
                 Assert.Equal("A B  ", T(f, "Chx_tag_2"));
-                Assert.Equal(new[] { 0x3141, 0x2042, 0x2020 }, Lire(1032, 3));
+                Assert.Equal(new[] { 0x0041, 0x2042, 0x2020 }, Lire(1032, 3));
             });
         }
 
         [Fact]
         public void P4_ecriture_totale_avec_une_nouvelle_etape()
         {
+            Ecrire(1030, 0x504D, 0x5031, 0x0056, 0x414E, 0x3200);    // tags "PMP1", "VAN2", shorter than 5
             Avec(En_ligne, f =>
             {
                 Cliquer(C(f, "Btn_offline"));
@@ -182,7 +184,9 @@ namespace SETLINE.Tests
                 Assert.Equal(new[] { 0x0004, 0x002D }, Lire(39, 2));
                 Assert.Equal(100, Lire(41, 1)[0] & 0xFF);
                 Assert.Equal(new[] { 0x6504, 0x012C, 0x6602, 0x000C, 0x6505, 0x0190, 0x6903, 0x01F4 }, Lire(50, 8));
-                Assert.Equal(new[] { 0x554E, 0x4930, 0x3148, 0x414C, 0x4C32, 0x5A4F, 0x4E45, 0x3320 }, Lire(1030, 8));
+                Assert.Equal(new[] { 0x504D, 0x5031, 0x0056, 0x414E, 0x3200, 0x5A4F, 0x4E45, 0x3320 }, Lire(1030, 8));
+                Cliquer(C(f, "Btn_lecture"));
+                Assert.Equal(new[] { "PMP1", "VAN2", "ZONE3" }, Vals(f, "Chx_tag_1 Chx_tag_2 Chx_tag_3"));
                 Assert.Equal(new[] { 0x0700, 0x0000, 0x0700, 0x000A }, Lire(1201, 4));
             });
         }
