@@ -538,7 +538,8 @@ namespace SETLINE
 					//Positionnement des panels
 					if (Pnl_reference_entree.Visible == true) { Pnl_voie3.Visible = true; }
 					else { Pnl_voie3.Visible = false; }
-					// Affectation slot 2 is the computed channel in this mode and OUT1 otherwise.
+					// Affectation slot 2 is set only in this mode and cleared to null otherwise,
+					// so code that reads it can tell whether the computed channel exists.
 					Affectation[2] = "Voie calcul";
 					// The coefficients are always shown with 2 decimals, whatever the decimal
 					// point setting of channel 3.
@@ -562,7 +563,7 @@ namespace SETLINE
 				{
 					// Without a computed channel, the side panel goes straight below channel 2.
 					// The channel 3 panel's visibility is left unchanged here.
-					Affectation[2] = "OUT1"; Pnl_SA1.Top = Pnl_voie2.Top + Pnl_voie2.Height + 5;
+					Affectation[2] = null; Pnl_SA1.Top = Pnl_voie2.Top + Pnl_voie2.Height + 5;
 				}
 			}
 		}

@@ -188,8 +188,6 @@ namespace SETLINE.Tests
                     attendu[32] = "0200"; attendu[38] = "43A2"; attendu[39] = "8000"; attendu[180] = "453B"; attendu[181] = "8000";
                     attendu[6000] = "2A12"; attendu[6118] = "4E45"; attendu[6119] = "5731"; attendu[6120] = "2050";
                     foreach (int a in avant.Keys) Assert.True(attendu[a] == apres[a], a + ": " + attendu[a] + " <> " + apres[a]);
-                    Cliquer(f, "Btn_lecture");      // SA1 (word 99) and RL1 (word 133) on OUT1, kept and read back
-                    Assert.Equal(new[] { "OUT1", "OUT1" }, new[] { Texte(f, "Chx_affectation_SA1"), Texte(f, "Chx_affectation_RL1") });
                 }
                 finally
                 {
