@@ -574,7 +574,7 @@ namespace SETLINE
                         // Scans from the last inserted position toward the start for code 312,
                         // which marks where the segment pairs begin; index 0 is never checked, so
                         // a 312 stored first counts as absent.
-                        for (int i = Compteur; i > 0; i--)
+                        for (int i = Math.Min(Compteur, ligne_coupe.Length - 1); i > 0; i--)
                         {
                             if (ligne_coupe[i] == "312")
                             {
@@ -896,6 +896,7 @@ namespace SETLINE
 		public void Retour_config(object sender, System.EventArgs e)
 		{
 			LinkLabel Chx_sender = (LinkLabel)sender;
+			string Ancien_texte = Retour_chx.Text;
 			// The device is updated with the old field still in place, before the new text is set.
 			Mise_a_jour_Online(Retour_chx, Chx_sender.Text);
 			Retour_chx.Text = Chx_sender.Text;
@@ -905,7 +906,7 @@ namespace SETLINE
 			{
 				// Switching to 1° resolution appends a zero to every display, output and alarm
 				// value, which multiplies the stored raw numbers by ten.
-				if (Chx_resolution.Text == Resolution_t[1])
+				if (Chx_resolution.Text == Resolution_t[1] && Ancien_texte != Chx_sender.Text)
 				{
 					Chx_debut_affichage.Text = Chx_debut_affichage.Text + "0";
 					Chx_fin_affichage.Text = Chx_fin_affichage.Text + "0";
