@@ -91,7 +91,7 @@ namespace SETLINE
 				Bornes_Capteur_TC[5, 0] = "-50";
 				Bornes_Capteur_TC[5, 1] = "140";
 			}
-			else if (Chx_designation.Text.Substring(6, 1) == "P")// probe
+			else if (Chx_designation.Text.Length > 6 && Chx_designation.Text.Substring(6, 1) == "P")// probe
 			{
 				Calibre_temperature[0] = "PT100";
 				// Slots 1 to 10 are cleared, and slot 11 is left unchanged.
