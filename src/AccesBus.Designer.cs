@@ -112,7 +112,10 @@ namespace SETLINE
                     {
                         Chx_peripherique.Text = Globale.Interfaces_Portserie[0];
                     }
-                    Chx_vitesse_modbus.Text = "9600";
+                    if (Array.IndexOf(Vitesse_modbus, Chx_vitesse_modbus.Text) < 0)
+                    {
+                        Chx_vitesse_modbus.Text = "9600";
+                    }
                     Chx_vitesse_modbus.Enabled = true;
                     Btn_ajouter_noeud.Enabled = true;
                 }
@@ -175,7 +178,10 @@ namespace SETLINE
                     {
                         Chx_peripherique.Text = Globale.Interfaces_USB[0];
                     }
-                    Chx_vitesse_modbus.Text = "9600";
+                    if (Array.IndexOf(Vitesse_modbus, Chx_vitesse_modbus.Text) < 0)
+                    {
+                        Chx_vitesse_modbus.Text = "9600";
+                    }
                     Chx_vitesse_modbus.Enabled = true;
                     Btn_ajouter_noeud.Enabled = true;
                 }
@@ -527,6 +533,15 @@ namespace SETLINE
                     if (!blocage_comm)
                     {
                         blocage_comm = true;
+                        if (interroge_noeud >= Trv_Bus.Nodes.Count)
+                        {
+                            interroge_noeud = 0;
+                        }
+                        // on efface les résultats de l'interrogation précédente
+                        while (Trv_Bus.Nodes[interroge_noeud].Nodes.Count > 1)
+                        {
+                            Trv_Bus.Nodes[interroge_noeud].Nodes.RemoveAt(1);
+                        }
                         Trv_Bus.Nodes[interroge_noeud].Nodes.Add("1 ?");
                         interroge_esclave = 1;
                         while (interroge_esclave < 255)
@@ -554,6 +569,7 @@ namespace SETLINE
                             Globale.CommView.Items[Cle_comm].SubItems[2].Text = "S";
                             interroge_esclave++;
                         }
+                        interroge_noeud++;
                         blocage_comm = false;
                     }
                 }
@@ -562,7 +578,10 @@ namespace SETLINE
                     blocage_comm = false;
                 }
             }
-            catch { }
+            catch
+            {
+                blocage_comm = false;
+            }
         }
         #endregion
 
@@ -594,12 +613,17 @@ namespace SETLINE
         {
             try
             {
-                if (MessageBox.Show("Voulez-vous vraiment enlever le noeud " + Trv_Bus.Nodes[Trv_Bus.SelectedNode.Index].Text + "?",
+                TreeNode Noeud = Trv_Bus.SelectedNode;
+                while (Noeud.Parent != null)
+                {
+                    Noeud = Noeud.Parent;
+                }
+                if (MessageBox.Show("Voulez-vous vraiment enlever le noeud " + Noeud.Text + "?",
                         "SETLINE", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
                     // mise à jour du nombre de noeuds dans le fichier
                     Globale.fichier_ini.RemoveSection("BUS");
-                    this.Trv_Bus.Nodes[Trv_Bus.SelectedNode.Index].Remove();
+                    Noeud.Remove();
                     nbre_noeuds--;
 
 
