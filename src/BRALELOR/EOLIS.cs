@@ -284,7 +284,7 @@ namespace SETLINE
 		  // Scans backwards for the slots of registers 312, 8002 and 11964 and stops once all
 		  // three are found. An index of 0 means "not found", so a register that sorts into slot 0
 		  // is treated as missing.
-		  for(int i = Nb_param_lus; i>0; i--)
+		  for(int i = Math.Min(Nb_param_lus, Val_reg.Length - 1); i>0; i--)
 		  {
 			  if(Val_reg[i] =="312")
 			  {
