@@ -836,7 +836,6 @@ namespace SETLINE
                 if (SaveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
 
-                    Fichier_en_cours = SaveFileDialog.FileName;
                     try
                     {
 
@@ -909,11 +908,15 @@ namespace SETLINE
                         fichier_conf.Flush();
                         fichier_conf.Close();
                         fichier_conf.Dispose();
+                        Fichier_en_cours = SaveFileDialog.FileName;
                         // The label shows only the part after the last backslash. For a path
                         // ending in "\cfg\a.jmc" it shows "a.jmc".
                         Lbl_nom_fichier_clair.Text = Fichier_en_cours.Substring(Fichier_en_cours.LastIndexOf("\\") + 1, Fichier_en_cours.Length - Fichier_en_cours.LastIndexOf("\\") - 1);
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        System.Windows.Forms.MessageBox.Show("Erreur lors de l'enregistrement : " + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
                 Mise_a_jour_affichage();
             
