@@ -23,6 +23,7 @@ namespace SETLINE
             if (Nbre_SA > 0)
             {
                 Compil_print("", false, "false", 0, 0);
+                Pnl_SA1.Visible = Pnl_reference_entree.Visible;
                 Compil_print("", false, "ligne", 0, 0);
                 // The summary line number is captured right after the section header so that the
                 // second output's title can be placed on that same line in its own column.
@@ -325,6 +326,7 @@ namespace SETLINE
                     // The panels are stacked by hand with a 5-pixel gap. Because the second
                     // panel's position depends on the first panel's height, the relay panel has to
                     // be placed after it.
+                    Pnl_SA2.Visible = Pnl_reference_entree.Visible;
                     Pnl_SA2.Top = Pnl_SA1.Top + Pnl_SA1.Height + 5;
                     Pnl_RL1.Top = Pnl_SA2.Top + Pnl_SA2.Height + 5;
                 }
