@@ -974,7 +974,7 @@ namespace SETLINE
                 Nbre_SA = 6;
                 Nbre_REL = 8;
             }
-            MAP_config_suppl[2] = new string[(Nbre_SA + Nbre_REL + 2)]; //8 sorties + 8 alarmes + 1 bar spéciale + SA spécial
+            MAP_config_suppl[2] = new string[Math.Max(Nbre_SA + Nbre_REL + 2, 18)]; //8 sorties + 8 alarmes + 1 bar spéciale + SA spécial
 
             MAP_config_suppl[2][0] = "SA1:Off 1:One.Analog.Voltage 2:One.Analog.Current";//description relative à chaque traitement analogique de sortie
             MAP_config_suppl[2][1] = "SA2:Off 1:One.Analog.Voltage 2:One.Analog.Current";
@@ -2535,7 +2535,7 @@ namespace SETLINE
                     Chx_virgule_fin_v1.Text = "0";
                     break;
                 // The only range here with a positive lower bound: 600 to 1820.
-                case 8:
+                case 7:
                     Valeur_maxi = 1820;
                     Valeur_mini = 600;
                     Position_virgule = 0;
@@ -2544,7 +2544,7 @@ namespace SETLINE
                     Chx_virgule_deb_v1.Text = "0";
                     Chx_virgule_fin_v1.Text = "0";
                     break;
-                case 9:
+                case 8:
                     Valeur_maxi = 1760;
                     Valeur_mini = -50;
                     Position_virgule = 0;
@@ -2553,7 +2553,7 @@ namespace SETLINE
                     Chx_virgule_deb_v1.Text = "0";
                     Chx_virgule_fin_v1.Text = "0";
                     break;
-                case 7:
+                case 9:
                     Valeur_maxi = 760;
                     Valeur_mini = -200;
                     Position_virgule = 0;
