@@ -764,14 +764,14 @@ namespace SETLINE
             // For Type_entree 0 or 1, the offset is the reading scaled to an integer by the number
             // of decimals chosen in Chx_point_v1 (4 minus its index). It is then negated and
             // rounded. For example, index 2 gives 2 decimals, so a reading of 0.37 becomes -37.
-            if (Chx_type_entree_v1.Text == Type_entree[0] || Chx_type_entree_v1.Text == Type_entree[1])
+            if (Comm_ok && (Chx_type_entree_v1.Text == Type_entree[0] || Chx_type_entree_v1.Text == Type_entree[1]))
             {
                 De_pt_vers_XXXX = (byte)(4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
                 Tempo = Fcts.Replace_valeur_num(Convert.ToString(Math.Round((-Fcts.Decompose_en_float(Tempo) * Math.Pow(10, De_pt_vers_XXXX)), 0)), De_pt_vers_XXXX, 0);
                 Mise_a_jour_Online(Chx_offset_v1, Tempo);
                 Chx_offset_v1.Text = Tempo;
             }
-            else
+            else if (Comm_ok)
             {
                 // For other input types, the decimals come from the resolution list (1 minus its
                 // index). The reading text is reformatted and a minus sign is added in front of
@@ -821,14 +821,14 @@ namespace SETLINE
                 Globale.CommView.Items[Cle_comm_tarage].SubItems[2].Text = "S";
                 Comm_ok = true;
             }//if (Attente_reponse(Cle_comm_tarage))
-            if (Chx_type_entree_v2.Text == Type_entree[0] || Chx_type_entree_v2.Text == Type_entree[1])
+            if (Comm_ok && (Chx_type_entree_v2.Text == Type_entree[0] || Chx_type_entree_v2.Text == Type_entree[1]))
             {
                 De_pt_vers_XXXX = (byte)(4 - Fcts.Recup_index(Chx_point_v2.Text, Point));
                 Tempo = Fcts.Replace_valeur_num(Convert.ToString(Math.Round((-Fcts.Decompose_en_float(Tempo) * Math.Pow(10, De_pt_vers_XXXX)), 0)), De_pt_vers_XXXX, 0);
                 Mise_a_jour_Online(Chx_offset_v2, Tempo);
                 Chx_offset_v2.Text = Tempo;
             }//if ((Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1]))
-            else
+            else if (Comm_ok)
             {
                 De_pt_vers_XXXX = (byte)(1 - Fcts.Recup_index(Chx_resolution_v2.Text, Resolution_pt_tc));
                 Tempo = Fcts.Replace_valeur_num(Tempo, De_pt_vers_XXXX, 1);
