@@ -788,7 +788,6 @@ namespace SETLINE
 
             if (SaveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                Fichier_en_cours = SaveFileDialog.FileName;
                 try
                 {
                     System.IO.StreamWriter Fichier_ecrit;
@@ -853,11 +852,15 @@ namespace SETLINE
                     Fichier_ecrit.Flush();
                     Fichier_ecrit.Close();
                     Fichier_ecrit.Dispose();
+                    Fichier_en_cours = SaveFileDialog.FileName;
 
                     // Show only the part of the path after the last backslash.
                     Lbl_nom_fichier_clair.Text = Fichier_en_cours.Substring(Fichier_en_cours.LastIndexOf("\\") + 1, Fichier_en_cours.Length - Fichier_en_cours.LastIndexOf("\\") - 1);
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
 
             Mise_a_jour_affichage();
