@@ -101,16 +101,16 @@ namespace SETLINE
             {
                 if (Convert.ToInt16(valeur1) < 128)
                 {
-                    return Convert.ToString((Convert.ToInt16(valeur1) * 256 + Convert.ToInt16(valeur2)) * 256 + Convert.ToInt16(valeur3) * 256 + Convert.ToInt16(valeur4));
+                    return Convert.ToString(((Convert.ToInt16(valeur1) * 256 + Convert.ToInt16(valeur2)) * 256 + Convert.ToInt16(valeur3)) * 256 + Convert.ToInt16(valeur4));
                 }
                 else
                 {
-                    return Convert.ToString((Convert.ToInt16(valeur1) * 256 + Convert.ToInt16(valeur2)) * 256 + Convert.ToInt16(valeur3) * 256 + Convert.ToInt16(valeur4) - 16777216);
+                    return Convert.ToString(((Convert.ToInt64(valeur1) * 256 + Convert.ToInt64(valeur2)) * 256 + Convert.ToInt64(valeur3)) * 256 + Convert.ToInt64(valeur4) - 4294967296);
                 }
             }
             else
             {
-                return Convert.ToString((Convert.ToInt16(valeur1) * 256 + Convert.ToInt16(valeur2)) * 256 + Convert.ToInt16(valeur3) * 256 + Convert.ToInt16(valeur4));
+                return Convert.ToString(((Convert.ToInt64(valeur1) * 256 + Convert.ToInt64(valeur2)) * 256 + Convert.ToInt64(valeur3)) * 256 + Convert.ToInt64(valeur4));
             }
         }
 
@@ -128,8 +128,18 @@ namespace SETLINE
             {
                 if (valeur >= 0)
                 {
-                    Nb[0] = Convert.ToByte(Math.Truncate(valeur / 256));
-                    Nb[1] = Convert.ToByte(valeur - Nb[0] * 256);
+                    Nb[0] = Convert.ToByte(Math.Truncate(valeur / (256 * 256 * 256)));
+                    Nb[1] = Convert.ToByte(Math.Truncate(valeur / (256 * 256)) - Nb[0] * 256);
+                    Nb[2] = Convert.ToByte(Math.Truncate(valeur / (256)) - (Nb[0] * (256 * 256) + Nb[1] * 256));
+                    Nb[3] = Convert.ToByte(valeur - (Nb[0] * (256.0 * 256 * 256) + Nb[1] * (256 * 256) + Nb[2] * (256)));
+                }
+                else
+                {
+                    double v = valeur + 4294967296.0;
+                    Nb[0] = Convert.ToByte(Math.Truncate(v / (256 * 256 * 256)));
+                    Nb[1] = Convert.ToByte(Math.Truncate(v / (256 * 256)) - Nb[0] * 256);
+                    Nb[2] = Convert.ToByte(Math.Truncate(v / (256)) - (Nb[0] * (256 * 256) + Nb[1] * 256));
+                    Nb[3] = Convert.ToByte(v - (Nb[0] * (256.0 * 256 * 256) + Nb[1] * (256 * 256) + Nb[2] * (256)));
                 }
             }
             else
@@ -137,9 +147,9 @@ namespace SETLINE
                 if (valeur >= 0)
                 {
                     Nb[0] = Convert.ToByte(Math.Truncate(valeur / (256 * 256 * 256)));
-                    Nb[1] = Convert.ToByte(Math.Truncate(valeur / (256 * 256 - 1)) - Nb[0] * 256 * 256 * 256);
-                    Nb[2] = Convert.ToByte(Math.Truncate(valeur / (256)) - (Nb[0] * (256 * 256 - 1) + Nb[1] * 256));
-                    Nb[3] = Convert.ToByte(valeur - (Nb[0] * (256 * 256 * 256) + Nb[1] * (256 * 256 - 1) + Nb[2] * (256)));
+                    Nb[1] = Convert.ToByte(Math.Truncate(valeur / (256 * 256)) - Nb[0] * 256);
+                    Nb[2] = Convert.ToByte(Math.Truncate(valeur / (256)) - (Nb[0] * (256 * 256) + Nb[1] * 256));
+                    Nb[3] = Convert.ToByte(valeur - (Nb[0] * (256.0 * 256 * 256) + Nb[1] * (256 * 256) + Nb[2] * (256)));
                 }
             }
 
@@ -285,12 +295,23 @@ namespace SETLINE
                 {
 
                     tutu = Source;
-                    // This keeps the mantissa of text like "1.5E+07". The loop then appends one
-                    // zero per unit of the two-digit exponent until the exponent reaches 00.
+                    // This keeps the mantissa of text like "1.5E+07". The loop then moves the
+                    // point one digit right, or appends one zero when no point is left, per unit
+                    // of the two-digit exponent until the exponent reaches 00.
                     Source = tutu.Substring(0, tutu.IndexOf("E+"));
                     do
                     {
-                        Source += "0";
+                        int p = Source.IndexOfAny(new[] { '.', ',' });
+                        if (p >= 0)
+                        {
+                            Source = Source.Remove(p, 1);
+                            if (p + 1 < Source.Length)
+                                Source = Source.Insert(p + 1, ".");
+                            else if (p == Source.Length)
+                                Source += "0";
+                        }
+                        else
+                            Source += "0";
 
                         int z = Convert.ToInt16(tutu.Substring(tutu.Length - 2, 2)) - 1;
                         tutu = tutu.Substring(0, tutu.Length - 2) + string.Format("{0:00}", z);
@@ -559,7 +580,7 @@ namespace SETLINE
                 }
                 else if ((Math.Round(Math.Abs(Valeur), 3) >= Math.Pow(10, 12)) && (Math.Round(Math.Abs(Valeur), 3) < Math.Pow(10, 17)))
                 {
-                    return String.Format("{0:## ##0.000}", Math.Round(Valeur / Math.Pow(10, 15), 3)) + "T";
+                    return String.Format("{0:## ##0.000}", Math.Round(Valeur / Math.Pow(10, 12), 3)) + "T";
                 }
                 else if ((Math.Round(Math.Abs(Valeur), 3) >= Math.Pow(10, 15)))
                 {
