@@ -485,19 +485,19 @@ namespace SETLINE
 					}
 				}
 				//Segments
-				int Debut_seg = 0;
-				int Debut_mapp = 0;
-				for (int j = Numero_ligne; j > 0; j--)
+				int Debut_seg = -1;
+				int Debut_mapp = -1;
+				for (int j = Math.Min(Numero_ligne, Adresses.Length - 1); j >= 0; j--)
 				{
 					if (Adresses[j] == "312")
 					{
 						Debut_seg = j;
-						if (Debut_mapp != 0) { break; }
+						if (Debut_mapp != -1) { break; }
 					}
 					if (Adresses[j] == "11964")
 					{
 						Debut_mapp = j;
-						if (Debut_seg != 0) { break; }
+						if (Debut_seg != -1) { break; }
 					}
 				}
 				Numero_ligne = 0;
@@ -512,8 +512,8 @@ namespace SETLINE
 					catch { }
 					try { Segments[j, 1] = Parametres[Debut_seg + 1 + 2 * j]; }
 					catch { }
-					if (Segments[j, 0] == null || Debut_seg == 0) { Segments[j, 0] = "0"; }
-					if (Segments[j, 1] == null || Debut_seg == 0) { Segments[j, 1] = "0"; }
+					if (Segments[j, 0] == null || Debut_seg < 0) { Segments[j, 0] = "0"; }
+					if (Segments[j, 1] == null || Debut_seg < 0) { Segments[j, 1] = "0"; }
 				}
 				Numero_ligne = 0;
                 // The mapping table is 174 consecutive sorted entries starting at the slot for
@@ -522,7 +522,7 @@ namespace SETLINE
 				{
                     try { Mapping[j] = Parametres[Debut_mapp + j]; }
                     catch { }
-					if (Mapping[j] == null || Debut_mapp == 0) { Mapping[j] = "0"; }
+					if (Mapping[j] == null || Debut_mapp < 0) { Mapping[j] = "0"; }
 				}
 				if (Chx_designation.Text == "") { Chx_designation.Text = "GKD 9400U2"; }
 				// Shows only the file name, everything after the last backslash.
