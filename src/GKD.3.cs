@@ -17,6 +17,7 @@ namespace SETLINE
 		void Mise_a_jour_Online(LinkLabel original,string modifie)
 		{
 			byte[] octet_ecrit;
+			bool accepte=true;
 
 			System.Text.Encoding Encod = System.Text.Encoding.ASCII;			
 			// This must match, character for character, the spaced status text set elsewhere. Any
@@ -146,6 +147,7 @@ namespace SETLINE
 						{
 							Globale.CommView.Items[Cle_comm_ecriture].SubItems[2].Text="S"; 
 						}
+						else accepte=false;
 					}
 					else if(original.Tag.ToString()=="12220")
 					{ 
@@ -162,6 +164,7 @@ namespace SETLINE
 						{
 							Globale.CommView.Items[Cle_comm_ecriture].SubItems[2].Text="S"; 
 						}
+						else accepte=false;
 					}
 					else if(System.Convert.ToInt16(original.Tag) >=11964 && System.Convert.ToInt16(original.Tag) <=12137)
 					{ 
@@ -190,6 +193,7 @@ namespace SETLINE
 						{
 							Globale.CommView.Items[Cle_comm_ecriture].SubItems[2].Text="S"; 
 						}
+						else accepte=false;
 					}
 					else
 					{
@@ -219,8 +223,8 @@ namespace SETLINE
 						}
 					}
 					// This is reached only when the branch did not return early. For the text and
-					// mapping branches, it is reached even if no reply came.
-					original.Text = modifie;
+					// mapping branches, the label changes only if a reply came.
+					if(accepte) original.Text = modifie;
 				}
 				if (this.Chx_online.Checked) 
 				{
