@@ -542,13 +542,17 @@ namespace SETLINE
                     }
                     continue;
                 }
-                // Beyond that, the buffer holds the four tags packed back to back in 20 bytes,
+                // Beyond that, the buffer holds the four tags in 5-byte fields within 20 bytes,
                 // then the comment in 80 bytes. Unused bytes stay zero.
                 Encoding encoding = Encoding.ASCII;
                 byte[] bytes = new byte[20];
-                for (int j = 0; j < ((((this.Chx_tag_1.Text.Length + this.Chx_tag_2.Text.Length) + this.Chx_tag_3.Text.Length) + this.Chx_tag_4.Text.Length)); j++)
+                string[] tags = new string[] { this.Chx_tag_1.Text, this.Chx_tag_2.Text, this.Chx_tag_3.Text, this.Chx_tag_4.Text };
+                for (int t = 0; t < 4; t++)
                 {
-                    encoding.GetBytes(((this.Chx_tag_1.Text + this.Chx_tag_2.Text) + this.Chx_tag_3.Text) + this.Chx_tag_4.Text, j, 1, bytes, j);
+                    for (int j = 0; j < Math.Min(tags[t].Length, 5); j++)
+                    {
+                        encoding.GetBytes(tags[t], j, 1, bytes, (t * 5) + j);
+                    }
                 }
                 for (int n = 0; n < 20; n++)
                 {
@@ -612,8 +616,8 @@ namespace SETLINE
                     byte[] data = new byte[6];
                     data[0] = bytes[0];
                     data[1] = bytes[1];
-                    data[2] = (byte) (Convert.ToInt16(this.Chx_num_serie.Text.Substring(2, this.Chx_num_serie.Text.Length - 2)) / 0x100);
-                    data[3] = (byte) (Convert.ToInt16(this.Chx_num_serie.Text.Substring(2, this.Chx_num_serie.Text.Length - 2)) - (data[4] * 0x100));
+                    data[2] = (byte) (Convert.ToInt32(this.Chx_num_serie.Text.Substring(2, this.Chx_num_serie.Text.Length - 2)) / 0x100);
+                    data[3] = (byte) (Convert.ToInt32(this.Chx_num_serie.Text.Substring(2, this.Chx_num_serie.Text.Length - 2)) - (data[4] * 0x100));
                     data[4] = (byte) this.Fcts.Recup_index(this.Chx_vitesse_modbus.Text, this.Vitesse_modbus);
                     data[5] = Convert.ToByte(this.Fcts.Decompose_en_float(this.Chx_esc_modbus.Text));
                     this.Cle_comm_ecriture = Globale.Ajouter_communication(base.Tag.ToString(), this.Cle_comm_ecriture.ToString(), this.Chx_connexion.Text, this.Chx_peripherique.Text, this.Vitesse_modbus_valide, this.Position_Bus, this.Adresse_modbus_valide, "ecriture adresse vitesse", 0, 0, data, 2, true);
