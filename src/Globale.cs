@@ -423,7 +423,7 @@ namespace SETLINE
             }
             CommView.Items[cle_comm2].SubItems[0].Text = cle_form; // clé form
             CommView.Items[cle_comm2].SubItems[1].Text = cle_comm; // clé pour communication
-            CommView.Items[cle_comm2].SubItems[2].Text = "E";  // etat
+            CommView.Items[cle_comm2].SubItems[2].Text = "0";  // etat
             CommView.Items[cle_comm2].SubItems[3].Text = connexion; // port serie...
             CommView.Items[cle_comm2].SubItems[4].Text = peripherique; // nom du périphérique
             CommView.Items[cle_comm2].SubItems[5].Text = vitesse; // vitesse de communication
@@ -450,9 +450,10 @@ namespace SETLINE
             }
             CommView.Items[cle_comm2].SubItems[i].Text = Convert.ToString(repetition);
             CommView.Items[cle_comm2].SubItems[i + 1].Text = Convert.ToString(mode_reponse_normal);
-            // "F" must be written last. The worker picks up a row in state E only once it finds
-            // this marker, so the row is not run while half written.
+            // "F" is written, then state E last. The worker picks up a row only in state E and
+            // once it finds this marker, so the row is not run while half written.
             CommView.Items[cle_comm2].SubItems[i + 2].Text = "F";  // etat
+            CommView.Items[cle_comm2].SubItems[2].Text = "E";  // etat
             return cle_comm2;
         }
 
@@ -614,9 +615,11 @@ namespace SETLINE
                         else
                         {
                             // ListSerialPortdevices always returns true. Port is set only when the
-                            // name is among the system ports, otherwise it keeps its last value.
+                            // name is among the system ports, otherwise it is left empty.
                             if (ListSerialPortdevices(peripherique))
                             {
+                                if (Port != peripherique)
+                                    return false;
                                 Vitesse_bus[index_periph, 0] = vitesse;
                                 PortSerie_Open();
                                 if (!SP_Port[index_periph].IsOpen)
@@ -716,6 +719,7 @@ namespace SETLINE
         {
             try
             {
+                Port = "";
                 Interfaces_Portserie = SerialPort.GetPortNames();
                 for (int i = 0; i < Interfaces_Portserie.Length; i++)
                 {
@@ -841,7 +845,7 @@ namespace SETLINE
             if (USB_Port[index_periph] == 0)
             {
                 dwFlags = (dwListDescFlags & ~FT_LIST_BY_INDEX);
-                dwFlags = (dwListDescFlags & ~FT_LIST_ALL); // Non utilise
+                dwFlags = (dwFlags & ~FT_LIST_ALL); // Non utilise
                 var ascii = new System.Text.ASCIIEncoding();
                 byte[] icount;
                 icount = ascii.GetBytes(Port);
@@ -1184,9 +1188,9 @@ namespace SETLINE
                     netStream = ETH_Port[index_periph].GetStream();
 
 
-                    ethRead.Start();
-
                     ETH_Write(bus, nombre_octet);
+                    // The reply thread starts once ETH_Write has flushed the old bytes, so that both do not read them.
+                    ethRead.Start();
                     // After ETH_Write the RTU frame sits 6 bytes further on, behind the MBAP
                     // header. The address is therefore at index 6 and the quantity at indexes 10
                     // and 11.
@@ -1270,14 +1274,14 @@ namespace SETLINE
             if (trame_emiss[1] < 15)
             {
                 // bufTimeout estimates in ms how long the frame takes to leave the port. It is
-                // 2000 ms times the bytes, divided by the baud rate. For example, 8 bytes at 9600
-                // baud give 1.67, truncated to 1. Function codes below 15 (the reads) get 1 ms
-                // more, giving 2.
-                bufTimeout = (int)(1 + (2000 * nombre_octet / ((float)Vitesse_bus[index_periph, 0])));
+                // 10000 ms times the bytes (10 bits per byte), divided by the baud rate. For
+                // example, 8 bytes at 9600 baud give 8.33, truncated to 8. Function codes below 15
+                // (the reads) get 1 ms more, giving 9; the others are rounded up.
+                bufTimeout = (int)(1 + (10000 * nombre_octet / ((float)Vitesse_bus[index_periph, 0])));
             }
             else
             {
-                bufTimeout = (int)(2000 * nombre_octet / ((float)Vitesse_bus[index_periph, 0]));
+                bufTimeout = (int)Math.Ceiling(10000 * nombre_octet / ((float)Vitesse_bus[index_periph, 0]));
             }
 
             // DTR is raised only when bus is false. Echange clears it again after the exchange.
@@ -1371,7 +1375,8 @@ namespace SETLINE
 
             do
             {
-                netStream.Flush();
+                if (netStream.DataAvailable)
+                    netStream.Read(Buffer, 0, Buffer.Length);
             }
             while (netStream.DataAvailable);
 
