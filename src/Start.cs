@@ -868,6 +868,11 @@ namespace SETLINE
 				{
 					// Each body line is "key=value". The key and the value are translated
 					// separately, using the first matching term only.
+					if (lignelue.IndexOf('=') < 0)
+					{
+						Trad_finale.WriteLine(lignelue);
+						continue;
+					}
 					gauche = (lignelue).Split('=')[0];
 					droite = (lignelue).Split('=')[1];
 					try{
