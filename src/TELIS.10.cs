@@ -1049,13 +1049,16 @@ namespace SETLINE
             {
                 Mise_a_jour_Online(Chx_offset_v2, "0");
                 // Lecture_Mesure runs after the offset is reset to 0, so Mesures[3, 0] holds the
-                // raw channel 2 value. It is negated by putting "-" in front of its text.
+                // raw channel 2 value. It is negated by adding or removing the "-" in front of its text.
                 Lecture_Mesure();
 
                 pos = (byte)(4 - Fcts.Recup_index(Chx_point_v2.Text, this.Point));
 
-                Mise_a_jour_Online(Chx_offset_v2, Fcts.Replace_valeur_num("-" + this.Mesures[3, 0], pos, 0));
-                Chx_offset_v2.Text = Fcts.Replace_valeur_num("-" + this.Mesures[3, 0], pos, 0);
+                string mesure_v2 = System.Convert.ToString(this.Mesures[3, 0]);
+                string oppose_v2 = mesure_v2.StartsWith("-") ? mesure_v2.Substring(1) : "-" + mesure_v2;
+
+                Mise_a_jour_Online(Chx_offset_v2, Fcts.Replace_valeur_num(oppose_v2, pos, 0));
+                Chx_offset_v2.Text = Fcts.Replace_valeur_num(oppose_v2, pos, 0);
             }
             Btn_offsetauto_v2.Enabled = true;
             Chx_offset_v2.Enabled = true;
