@@ -277,7 +277,7 @@ namespace SETLINE
                     // Searches backward for the entries keyed "312" and "11964", which start the
                     // segment and mapping blocks. Index 0 counts as "not found", so a block sorted
                     // into slot 0 is treated as absent.
-                    for (int index = nb_lignes; index > 0; index--)
+                    for (int index = Math.Min(nb_lignes, cles.Length - 1); index > 0; index--)
                     {
                         if (cles[index] == "312")
                         {
@@ -674,12 +674,13 @@ namespace SETLINE
                 linkLabel.Text = Operation_calcul[Fcts.Recup_index(linkLabel.Text, Designation_calcul)];
                 Retour_chx = Chx_operation_calcul;
             }
+            string ancien_texte = Retour_chx.Text;
             // The device is updated before the field text, when online.
             Mise_a_jour_Online(Retour_chx, linkLabel.Text);
             Retour_chx.Text = linkLabel.Text;
             // Changing the resolution with setting 18 or 19 to its finer option appends a zero to
             // every scaled value, which multiplies each value by ten for the added decimal.
-            if (Retour_chx.Tag.ToString() == "18" || Retour_chx.Tag.ToString() == "19")
+            if ((Retour_chx.Tag.ToString() == "18" || Retour_chx.Tag.ToString() == "19") && ancien_texte != linkLabel.Text)
             {
                 if (Chx_resolution_v1.Text == Resolution_pt_tc[1] || Chx_resolution_v1.Text == Resolution_r[1])
                 {
