@@ -42,6 +42,7 @@ namespace SETLINE
                 }
 
                 byte[] codeserie, data;
+                bool reponse = true;
                 
                 // An unchanged value or an untagged label sends nothing, but still falls through
                 // to the status reset at the end.
@@ -142,10 +143,10 @@ namespace SETLINE
                         data = new byte[20];
                         // The four tag fields are packed into one 20-byte block, so each tag
                         // occupies its own fixed slot within it.
-                        string tags = Chx_tag_1.Text + Chx_tag_2.Text + Chx_tag_3.Text + Chx_tag_4.Text;
-
-                        // If the tags hold more than 20 characters, GetBytes throws.
-                        enc.GetBytes(tags, 0, tags.Length, data, 0);
+                        // Each tag is copied into the slot that starts at its own label tag offset.
+                        // A tag that runs past the end of the block makes GetBytes throw.
+                        foreach (Control champ in new Control[] { Chx_tag_1, Chx_tag_2, Chx_tag_3, Chx_tag_4 })
+                        { enc.GetBytes(champ.Text, 0, champ.Text.Length, data, Convert.ToInt16(champ.Tag) - 12200); }
                         // The edited tag is written over its slot. The offset comes from the label
                         // tag, 12200 to 12219, so the slot starts at byte 0 to 19.
                         enc.GetBytes(modifie, 0, modifie.Length, data, Convert.ToInt16(original.Tag) - 12200);
@@ -156,6 +157,7 @@ namespace SETLINE
                         {
                             Globale.CommView.Items[Cle_comm_ecriture].SubItems[2].Text = "S";
                         }
+                        else { reponse = false; }
                     }
                     else if (original.Tag.ToString() == "12220")
                     {
@@ -173,6 +175,7 @@ namespace SETLINE
                         {
                             Globale.CommView.Items[Cle_comm_ecriture].SubItems[2].Text = "S";
                         }
+                        else { reponse = false; }
                     }
                     else if ((Convert.ToInt16(original.Tag) >= 11964) && (Convert.ToInt16(original.Tag) <= 12137))
                     {
@@ -204,6 +207,7 @@ namespace SETLINE
                         {
                             Globale.CommView.Items[Cle_comm_ecriture].SubItems[2].Text = "S";
                         }
+                        else { reponse = false; }
                     }
                     else
                     {
@@ -231,9 +235,9 @@ namespace SETLINE
                             return;
                         }
                     }
-                    // Reached after every branch except the early returns. The text changes even
-                    // when a tag, description or mapping write got no reply.
-                    original.Text = modifie;
+                    // Reached after every branch except the early returns. The text changes only
+                    // when a tag, description or mapping write got a reply.
+                    if (reponse) { original.Text = modifie; }
 
                     //sous fonction pour updater les Pnls
                     if (Pnl_reference_entree.Visible) //pnl_entree
