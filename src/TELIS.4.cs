@@ -684,7 +684,7 @@ namespace SETLINE
 					Bar_mes_up2.Visible = false;
 				}
 				// This is output 2's gauge, using the same formulas as output 1 on Mesures[10, 0].
-				// The last branch tests Calibre_SA[10].
+				// The last branch tests Calibre_SA[9].
 				if (Nbre_SA > 1)
 				{
 					if (Chx_calibre_SA2.Text == Calibre_SA[0])
@@ -738,7 +738,7 @@ namespace SETLINE
 							+ (Fcts.Decompose_en_float(Chx_arrivee_SA2.Text)) * 57 / (Fcts.Decompose_en_float(Chx_arrivee_SA2.Text) - Fcts.Decompose_en_float(Chx_depart_SA2.Text)));
 						Chx_etat_SA2_unite.Text = "V";
 					}
-					else if (Chx_calibre_SA2.Text == Calibre_SA[10])
+					else if (Chx_calibre_SA2.Text == Calibre_SA[9])
 					{
 						Bar_mes_up2.Height = (int)(Fcts.Decompose_en_float(Mesures[10, 0]) / 10 * (-57f / 20) + 28.5);
 						Chx_etat_SA2_unite.Text = "V";
