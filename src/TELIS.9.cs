@@ -453,6 +453,7 @@ namespace SETLINE
                     {
                         return false;
                     }
+                    Adresse_modbus_valide = "255";
                 }
             }
             // Identity check: read one word at register 5000. The first reply byte must be 0x5E or
@@ -1057,8 +1058,8 @@ namespace SETLINE
                     byte[] Rsp = new byte[6];
                     Rsp[0] = SN[0];
                     Rsp[1] = SN[1];
-                    Rsp[2] = (byte)(System.Convert.ToInt16(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) / 256);
-                    Rsp[3] = (byte)(System.Convert.ToInt16(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) - Rsp[4] * 256);
+                    Rsp[2] = (byte)(System.Convert.ToInt32(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) / 256);
+                    Rsp[3] = (byte)(System.Convert.ToInt32(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) - Rsp[4] * 256);
                     Rsp[4] = (byte)Fcts.Recup_index(Chx_vitesse_modbus.Text, Vitesse_modbus);
                     Rsp[5] = System.Convert.ToByte(Fcts.Decompose_en_float(Chx_esc_modbus.Text));
 
