@@ -53,7 +53,7 @@ namespace SETLINE
                 else if (Chx_type_entree.Text == Type_entree[3])
                 {
                     //Position des points dans la valeur simulée
-                    Configurer(Chx_simul_v2, Lbl_simul_v2.Text, 1, null, Fcts.Decompose_en_float(Fcts.Replace_valeur_num(Chx_debut_affichage_v1.Text, 0, 0)), Fcts.Decompose_en_float(Fcts.Replace_valeur_num(Chx_fin_affichage_v1.Text, 0, 0)), 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
+                    Configurer(Chx_simul_v2, Lbl_simul_v2.Text, 1, null, Fcts.Decompose_en_float(Fcts.Replace_valeur_num(Chx_debut_affichage_v2.Text, 0, 0)), Fcts.Decompose_en_float(Fcts.Replace_valeur_num(Chx_fin_affichage_v2.Text, 0, 0)), 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
                 }
                 else
                 {
