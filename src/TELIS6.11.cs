@@ -273,10 +273,13 @@ namespace SETLINE
             }
             else if (Lbl_mes_2.Text == Affectation_mesures[5])
             {
-                // This branch opens the editor for measurement 3, not measurement 2.
-                Configurer(Chx_mes_3, Lbl_mes_3.Text, 1, null, 0f, 1000f, 3, "");
+                // This branch opens the editor for measurement 2.
+                Configurer(Chx_mes_2, Lbl_mes_2.Text, 1, null, 0f, 1000f, 3, "");
             }
-            Configurer(Chx_mes_2, Lbl_mes_2.Text, 1, null, 4500f, 6500f, 2, "Hz");
+            else
+            {
+                Configurer(Chx_mes_2, Lbl_mes_2.Text, 1, null, 4500f, 6500f, 2, "Hz");
+            }
         }
 
         private void Btn_val_simul3_Click(object sender, EventArgs e)
