@@ -29,12 +29,16 @@ namespace SETLINE
 					if (controle != null)
 					{
 						octets = Mise_a_jour_comm(false, controle, controle.Text, "", "", "");
+						if (octets == null)
+						{
+							return null;
+						}
 						byte type = MAP_modbus_type[Convert.ToInt16(controle.Tag.ToString())];
 						for (int i = 0; i < type; i++)
 						{
 							// The value must come back from Mise_a_jour_comm with at least as many
-							// bytes as MAP_modbus_type gives for it. A null result raises an
-							// exception here, and nothing in this method catches it.
+							// bytes as MAP_modbus_type gives for it. A null result ends the
+							// grouping above and null is returned.
 							donnees[position + i] = octets[i];
 						}
 						position += type;
@@ -301,13 +305,18 @@ namespace SETLINE
 					return false;
 				}
 
+				byte[] donnees = Regroupement_data(adresse, longueur);
+				if (donnees == null)
+				{
+					return false;
+				}
 				if (adresse > 1199)
 				{
-					Cle_comm_ecriture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_ecriture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "ecriture mapping", adresse, longueur, Regroupement_data(adresse, longueur), 3, true);
+					Cle_comm_ecriture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_ecriture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "ecriture mapping", adresse, longueur, donnees, 3, true);
 				}
 				else
 				{
-					Cle_comm_ecriture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_ecriture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "ecriture mot", adresse, longueur, Regroupement_data(adresse, longueur), 3, true);
+					Cle_comm_ecriture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_ecriture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "ecriture mot", adresse, longueur, donnees, 3, true);
 				}
 
 				if (Attente_reponse(Cle_comm_ecriture))
