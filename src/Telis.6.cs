@@ -736,7 +736,7 @@ namespace SETLINE
                 }
                 catch
                 {
-
+                    MessageBox.Show("impossible d'enregistrer ici...");
                 }
             }
             Mise_a_jour_affichage();
