@@ -287,7 +287,7 @@ public partial class WKS
                 // Searches downward from nb_lignes for key "2202". Because the table is sorted,
                 // its index is where the 198 consecutive bus values start. If the key is absent,
                 // position_bus stays 0.
-                for (i = nb_lignes; i > 0; i--)
+                for (i = Math.Min(nb_lignes, tab_mapping.Length - 1); i > 0; i--)
                 {
                     if (tab_mapping[i] == "2202")
                     {
