@@ -191,9 +191,9 @@ namespace SETLINE
 			}
 		else
 			{
-				// Substring(6,1) throws on a designation under seven characters, and the "-MO"
-				// check needs at least three.
-				if(Chx_designation.Text.Substring(6,1) == "P" || Chx_designation.Text.Substring(Chx_designation.Text.Length - 3,3) == "-MO")
+				// Substring(6,1) is only read on a designation of seven characters or more, and the
+				// "-MO" check only on one of at least three.
+				if((Chx_designation.Text.Length > 6 && Chx_designation.Text.Substring(6,1) == "P") || (Chx_designation.Text.Length > 2 && Chx_designation.Text.Substring(Chx_designation.Text.Length - 3,3) == "-MO"))
 					{
 						// Models ending in P or -MO without external transformers cannot keep the
 						// 700V range; the second range is used instead.
@@ -205,7 +205,7 @@ namespace SETLINE
 			}
 
 			//TP off//
-			if(Chx_designation.Text.Substring(6,1) == "P" || Chx_designation.Text.Substring(Chx_designation.Text.Length - 3,3) == "-MO")
+			if((Chx_designation.Text.Length > 6 && Chx_designation.Text.Substring(6,1) == "P") || (Chx_designation.Text.Length > 2 && Chx_designation.Text.Substring(Chx_designation.Text.Length - 3,3) == "-MO"))
 				{
 				// Clearing the entry removes 700V from the choices for these models until the next
 				// call restores it.
