@@ -242,10 +242,9 @@ namespace SETLINE
                     // so the method returns here.
                     return;
                 }
-                // Must run before Retour_chx.Text is set. Mise_a_jour_Online skips the write when
-                // the control text already equals the new value.
+                // Mise_a_jour_Online sets Retour_chx.Text itself and skips the write when the
+                // control text already equals the new value.
                 this.Mise_a_jour_Online(this.Retour_chx, label.Text);
-                this.Retour_chx.Text = label.Text;
                 this.Stop_Configurer();
                 this.Mise_a_jour_affichage();
                 this.Mise_a_jour_scroll();
@@ -367,6 +366,10 @@ namespace SETLINE
                                     return;
                                 }
                             }
+                            else
+                            {
+                                this.Adresse_modbus_valide = modifie;
+                            }
                         }
                         else if (original.Tag.ToString() == "420")
                         {
@@ -407,6 +410,10 @@ namespace SETLINE
                                     this.Cursor = Cursors.Default;
                                     return;
                                 }
+                            }
+                            else
+                            {
+                                this.Vitesse_modbus_valide = modifie;
                             }
                         }
                         else if ((Convert.ToInt16(original.Tag) >= 2002) && (Convert.ToInt16(original.Tag) < 2022))
