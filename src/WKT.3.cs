@@ -374,6 +374,7 @@ namespace SETLINE
                     // The panels stack downward with a 5-pixel gap. Pnl_SN has to be placed before
                     // Pnl_mapping, because the mapping panel's Top is computed from it.
                     Pnl_face_avant.Top = Pnl_infos.Top + Pnl_infos.Height + 5;
+                    if (Pnl_SN.Visible) Pnl_face_avant.Visible = true;
                     Pnl_SN.Top = Pnl_face_avant.Top + Pnl_face_avant.Height + 5;
 
                     Compil_print(Lbl_face_avant.Text, false, "true", 2, ligne);
