@@ -235,7 +235,7 @@ namespace SETLINE
 					// Shows only the file name, the part after the last backslash.
 					Lbl_nom_fichier_clair.Text = Fichier_en_cours.Substring(Fichier_en_cours.LastIndexOf(@"\") + 1, (Fichier_en_cours.Length - Fichier_en_cours.LastIndexOf(@"\")) - 1);
 				}
-				catch { }
+				catch { MessageBox.Show("impossible d'enregistrer ici..."); }
 			}
 			Mise_a_jour_affichage();
 		}
