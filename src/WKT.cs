@@ -418,6 +418,7 @@ namespace SETLINE
 					catch { }
 
 					// On identifie le type de WK et on ajoute les éléments de configuration et mesures propres
+					if (Chx_designation.Text == "") Chx_designation.Text = "WK6000TU";		// Au cas où
 					Aiguillage_reference();
 
 					// On balaye les adresses Modbus connues pour distribuer les valeurs à leur place finale
@@ -501,7 +502,7 @@ namespace SETLINE
 					// 198-value configuration block. Because cntr counts lines and not entries,
 					// the search start is only approximate. Index 0 is never tested, so a block at
 					// slot 0 counts as not found.
-					for (int g = cntr; g > 0; g--)
+					for (int g = Math.Min(cntr, Array_adress.Length - 1); g > 0; g--)
 					{
 						if (Array_adress[g] == "2202")
 						{
