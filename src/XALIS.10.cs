@@ -267,7 +267,7 @@ namespace SETLINE
 						// Index 36 splits thermocouple codes: a raw value above 10 shows entry 11
 						// in obj and puts entry (value - 11) in the thermocouple specification
 						// field; otherwise that field gets the first sensor name.
-						if(index == 36) { if((Convert.ToInt16(valeur1) > 10)) { obj.Text = MAP_modbus_detail[System.Convert.ToInt16(obj.Tag)][11].ToString(); Chx_TC_SPEC_v1.Text = MAP_modbus_detail[Convert.ToInt16(obj.Tag)][Convert.ToInt16(valeur1) - 11].ToString();} else { Chx_TC_SPEC_v1.Text = Capteur_thermocouple[0]; } }
+						if(index == 36) { if((Convert.ToInt16(valeur1) > 10)) { obj.Text = MAP_modbus_detail[System.Convert.ToInt16(obj.Tag)][11].ToString(); Chx_TC_SPEC_v1.Text = MAP_modbus_detail[Convert.ToInt16(obj.Tag)][Convert.ToInt16(valeur1) - 11].ToString();} else { obj.Text = MAP_modbus_detail[Convert.ToInt16(obj.Tag)][Convert.ToInt16(valeur1)].ToString(); Chx_TC_SPEC_v1.Text = Capteur_thermocouple[0]; } }
 						else {
 							// The resolution index 38 uses the list that matches the current input
 							// type, not the detail map.
