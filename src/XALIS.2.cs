@@ -283,7 +283,7 @@ namespace SETLINE
                     // Searches the sorted keys from the top down for the start of the segment
                     // block ("312") and of the mapping block ("11956"). It stops early once both
                     // are found. Index 0 is never checked, so 0 also means "not found".
-                    for (Sophie = Indice; Sophie > 0; Sophie--)
+                    for (Sophie = Math.Min(Indice, Lecture_segment.Length - 1); Sophie > 0; Sophie--)
                     {
                         if (Lecture_segment[Sophie] == "312")
                         {
@@ -758,13 +758,14 @@ namespace SETLINE
             // Retour_chx.
             Mise_a_jour_Online(Retour_chx, LLp.Text);
 
+            bool Valeur_changee = Retour_chx.Text != LLp.Text;
             Retour_chx.Text = LLp.Text;
 
             // Changing the resolution (tag 31) to the value at index 1 appends a zero to every
             // scaled value. This multiplies each by ten so the values keep their meaning with one
             // more implied decimal, for example "25" becomes "250". Nothing divides the values
             // back when the resolution is switched the other way.
-            if (Retour_chx.Tag.ToString() == "31")
+            if (Retour_chx.Tag.ToString() == "31" && Valeur_changee)
             {
                 if (Chx_resolution_v1.Text == Resolution_pt_tc[1] || Chx_resolution_v1.Text == Resolution_r[1])
                 {
