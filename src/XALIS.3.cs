@@ -194,9 +194,9 @@ namespace SETLINE
                         Frame[0] = (byte)(Fcts.Recup_index(Chx_chg_couleur.Text, Flag_OffOn)); //&H4
                         string A = Chx_tag_1.Text;
                         a.GetBytes(A, 0, A.Length, Li_data, 0);
-                        // This second GetBytes writes over the first from index 0. If modifie is
-                        // shorter than Chx_tag_1, the trailing bytes of the old tag text stay in
-                        // the frame. Text longer than 9 characters throws.
+                        // The buffer is cleared before this second GetBytes, so no bytes of the old
+                        // tag text stay in the frame. Text longer than 9 characters throws.
+                        Array.Clear(Li_data, 0, Li_data.Length);
                         a.GetBytes(modifie, 0, modifie.Length, Li_data, 0);
                         for (int i = 1; i < 10; i++)
                             Frame[i] = Li_data[i - 1];
@@ -223,6 +223,7 @@ namespace SETLINE
                         a.GetBytes(A, 0, A.Length, Li_data, 0);
                         // The same overwrite rule applies as for the state text, but the buffer is
                         // only 2 bytes, so text longer than 2 characters throws.
+                        Array.Clear(Li_data, 0, Li_data.Length);
                         a.GetBytes(modifie, 0, modifie.Length, Li_data, 0);
 
                         Cle_comm_ecriture = Globale.Ajouter_communication(
