@@ -614,9 +614,10 @@ namespace SETLINE
             {
                 if (SaveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    // The current file name is set before the write. If the write fails it keeps
-                    // the new name, but the title label below is updated only after a successful
-                    // write.
+                    // The current file name is set before the write. If the write fails the
+                    // previous name is restored, and the title label below is updated only after a
+                    // successful write.
+                    string Ancien_fichier = Fichier_en_cours;
                     Fichier_en_cours = SaveFileDialog.FileName;
                     try
                     {
@@ -695,7 +696,10 @@ namespace SETLINE
                         Lbl_nom_fichier_clair.Text = Fichier_en_cours.Substring(Fichier_en_cours.LastIndexOf("\\") + 1, (Fichier_en_cours.Length - Fichier_en_cours.LastIndexOf("\\") - 1));
                     }
                     catch
-                    { }
+                    {
+                        Fichier_en_cours = Ancien_fichier;
+                        MessageBox.Show("impossible d'enregistrer ici...");
+                    }
                 }
                 Mise_a_jour_affichage();
             }
@@ -857,8 +861,7 @@ namespace SETLINE
                     }
                     catch
                     {
-                        // Unlike Enregistrer_configuration, a failed write here is reported to the
-                        // user.
+                        // A failed write here is reported to the user.
                         MessageBox.Show("impossible d'enregistrer ici...");
                     }
                 }
