@@ -112,8 +112,9 @@ namespace SETLINE
 										// rest of the file.
 										s = InputStream.ReadLine().ToString();
 										string recup2 = s;
-										string[] sep2 = recup2.Split('=');
-										val=sep2[0];
+										sep = recup2.Split('=');
+										val=sep[0];
+										index =1;
 										}
 									// Drops the three-character end marker from the last piece of
 									// the comment.
