@@ -744,6 +744,8 @@ namespace SETLINE
             Bar_update.Value = 0;
             Bar_update.Maximum = 2;
             Bar_update.Visible = true;
+            string Status_avant = Lbl_status.Text;
+            bool Tmr_actif = Tmr_Online.Enabled;
             Lbl_status.Text = "U p d a t i n g";
             Btn_retour_Click(this, null);
             Tmr_Online.Enabled = false;
@@ -792,6 +794,12 @@ namespace SETLINE
                     Chx_peripherique.Enabled = true;
                 }
             }
+            else
+            {
+                Bar_update.Visible = false;
+                Lbl_status.Text = Status_avant;
+                Tmr_Online.Enabled = Tmr_actif;
+            }
             Cursor = Cursors.Default;
         }
 
@@ -838,8 +846,8 @@ namespace SETLINE
                             Boucle = false;
                             return false;
                         }
-                        Application.DoEvents();
                     }
+                    Application.DoEvents();
                     // If the form, its MDI parent or the global Running state (below 2) goes away,
                     // the form closes and returns false. The wait cannot outlive the window.
                     if (IsDisposed)
