@@ -167,10 +167,18 @@ namespace SETLINE
                         {
                             Read[0] = Convert.ToByte(Globale.CommView.Items[Cle_comm_statut].SubItems[10 + 1].Text);
                         }
+                        else
+                        {
+                            Read[0] = 99;
+                        }
                     }
                     while (Read[0] == 4);
                     Globale.CommView.Items[Cle_comm_lecture].SubItems[2].Text = "S";
                     Ret = true;
+                }
+                else
+                {
+                    Ret = false;
                 }
             }
             return Ret;
