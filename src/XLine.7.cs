@@ -221,11 +221,11 @@ namespace SETLINE
                                         if (index == 2386)
                                         {
                                             // The value is split into a quotient and a remainder
-                                            // of 65535. For example, 70000 gives 1 and 4465. Each
+                                            // of 65536. For example, 70000 gives 1 and 4464. Each
                                             // part is encoded as two bytes, and the quotient fills
                                             // the high half of Adresse.
-                                            Byte[] Tableau0 = Fcts.Decompose_le_c2(Fcts.Decompose_en_float(valeur1) / 65535, false);
-                                            Byte[] Tableau1 = Fcts.Decompose_le_c2((Fcts.Decompose_en_float(valeur1) - 65535 * (Int32)(Fcts.Decompose_en_float(valeur1) / 65535)), false);
+                                            Byte[] Tableau0 = Fcts.Decompose_le_c2((Int32)(Fcts.Decompose_en_float(valeur1) / 65536), false);
+                                            Byte[] Tableau1 = Fcts.Decompose_le_c2((Fcts.Decompose_en_float(valeur1) - 65536 * (Int32)(Fcts.Decompose_en_float(valeur1) / 65536)), false);
                                             Adresse = new Byte[4];
                                             Adresse[3] = Tableau0[0];
                                             Adresse[2] = Tableau0[1];
