@@ -136,8 +136,8 @@ namespace SETLINE
 						// tag-12200. The whole block goes out as 10 words at register 12200/2+18 =
 						// 6118.
 						octet_ecrit= new byte[20];
-						string msg = this.Chx_tag_1.Text+this.Chx_tag_2.Text+this.Chx_tag_3.Text+this.Chx_tag_4.Text;
-						Encod.GetBytes(msg,0,msg.Length,octet_ecrit,0);
+						string[] tags = {this.Chx_tag_1.Text,this.Chx_tag_2.Text,this.Chx_tag_3.Text,this.Chx_tag_4.Text};
+						for(int t=0;t<4;t++) Encod.GetBytes(tags[t],0,Math.Min(tags[t].Length,5),octet_ecrit,t*5);
 						// ASCII gives one byte per character. Encoding.GetBytes throws if the text
 						// does not fit in the 20 bytes from that offset.
 						Encod.GetBytes(modifie,0,modifie.Length,octet_ecrit,System.Convert.ToInt16(original.Tag)-12200);
