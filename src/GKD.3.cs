@@ -49,8 +49,8 @@ namespace SETLINE
 						octet_ecrit= new byte[6];
 						octet_ecrit[0]= (byte)adr[0];
 						octet_ecrit[1]= (byte)adr[1];
-						octet_ecrit[2]= (byte)(System.Convert.ToInt16(this.Chx_num_serie.Text.Substring(2,Chx_num_serie.Text.Length-2))/256);
-						octet_ecrit[3]= (byte)(System.Convert.ToInt16(this.Chx_num_serie.Text.Substring(2,Chx_num_serie.Text.Length-2))-octet_ecrit[4]*256);
+						octet_ecrit[2]= (byte)(System.Convert.ToInt32(this.Chx_num_serie.Text.Substring(2,Chx_num_serie.Text.Length-2))/256);
+						octet_ecrit[3]= (byte)(System.Convert.ToInt32(this.Chx_num_serie.Text.Substring(2,Chx_num_serie.Text.Length-2))-octet_ecrit[4]*256);
 						octet_ecrit[4]= (byte)Fcts.Recup_index(this.Chx_vitesse_modbus.Text,this.Vitesse_modbus);
 						octet_ecrit[5]=(System.Convert.ToByte(this.Fcts.Decompose_en_float(modifie)));
 						// The write goes out at the address and speed still cached, because the
@@ -96,8 +96,8 @@ namespace SETLINE
 						octet_ecrit= new byte[6];
 						octet_ecrit[0]= (byte)adr[0];
 						octet_ecrit[1]= (byte)adr[1];
-						octet_ecrit[2]= (byte)(System.Convert.ToInt16(this.Chx_num_serie.Text.Substring(2,Chx_num_serie.Text.Length-2))/256);
-						octet_ecrit[3]= (byte)(System.Convert.ToInt16(this.Chx_num_serie.Text.Substring(2,Chx_num_serie.Text.Length-2))-octet_ecrit[4]*256);
+						octet_ecrit[2]= (byte)(System.Convert.ToInt32(this.Chx_num_serie.Text.Substring(2,Chx_num_serie.Text.Length-2))/256);
+						octet_ecrit[3]= (byte)(System.Convert.ToInt32(this.Chx_num_serie.Text.Substring(2,Chx_num_serie.Text.Length-2))-octet_ecrit[4]*256);
 						octet_ecrit[4]= (byte)Fcts.Recup_index(modifie,this.Vitesse_modbus);
 						octet_ecrit[5]= (System.Convert.ToByte(this.Fcts.Decompose_en_float(this.Chx_esc_modbus.Text)));
 						Cle_comm_ecriture= Globale.Ajouter_communication(this.Tag.ToString(),Cle_comm_ecriture.ToString(),this.Chx_connexion.Text,this.Chx_peripherique.Text,this.Vitesse_modbus_valide,Position_Bus,
