@@ -511,7 +511,6 @@ namespace SETLINE
                 }
 
                 Mise_a_jour_Online(Retour_chx, Valeur_num.Text);
-                Retour_chx.Text = Valeur_num.Text;
             }
 
 
