@@ -337,6 +337,70 @@ namespace SETLINE.Tests
         }
 
         [Fact]
+        public void Fichier_de_1183_lignes_ouvert_avec_segments_et_mapping()
+        {
+            string fichier = Fichier();
+            File.WriteAllLines(fichier, new[] { "2.0", "Lg_FR", "93", "Taille_config=600", "Taille_param=600", "0=AB1234", "312=4" }
+                .Concat(Enumerable.Range(0, 174).Select(j => (11964 + j) + "=" + j))
+                .Concat(Enumerable.Range(20000, 1007).Select(a => a + "=0")));
+            Form principale = Ouvrir();
+            try
+            {
+                GKD f = Fenetre<GKD>(principale, fichier);
+                Assert.Equal("AB1234", T(f, "Chx_num_serie"));
+                Assert.Equal("4", Champ<string[,]>(f, "Segments")[0, 0]);
+                Assert.Equal("173", Champ<string[]>(f, "Mapping")[173]);
+            }
+            finally { principale.Dispose(); File.Delete(fichier); }
+        }
+
+        [Fact]
+        public void Tag_court_de_l_appareil_garde_ses_5_octets_a_l_ecriture()
+        {
+            // Tag 1 "AB" padded with zero bytes, as the device holds a short tag.
+            Form principale = Ouvrir();
+            int[] tags = Lire(6118, 10);
+            try
+            {
+                Ecrire(6118, 0x4142, 0x0000, tags[2] % 256, tags[3], tags[4], tags[5], tags[6], tags[7], tags[8], tags[9]);
+                GKD f = Fenetre<GKD>(principale, En_ligne);
+                Assert.Equal("AB", T(f, "Chx_tag_1"));
+                Lien(f, "Chx_tag_3");
+                Saisir(f, "XY");
+                Assert.Equal(new[] { 0x4142, 0x0000, tags[2] % 256, tags[3], tags[4], 0x5859, 0x2020, 0x2000 + tags[7] % 256, tags[8], tags[9] }, Lire(6118, 10));
+
+                Clic(f, "Btn_offline");
+                using (new Dialogues())
+                    Clic(f, "Btn_ecriture");
+                Assert.Equal(new[] { 0x4142, 0x0000, tags[2] % 256, tags[3], tags[4], 0x5859, 0x2020, 0x2000 + tags[7] % 256, tags[8], tags[9] }, Lire(6118, 10));
+            }
+            finally { Ecrire(6118, tags); principale.Dispose(); }
+        }
+
+        [Fact]
+        public void Numero_de_serie_au_dela_de_32767_adresse_et_vitesse_forcees()
+        {
+            Form principale = Ouvrir();
+            try
+            {
+                Ecrire(19, 40000);
+                GKD f = Fenetre<GKD>(principale, En_ligne);
+                Assert.Equal("AB40000", T(f, "Chx_num_serie"));
+                Clic(f, "Chx_vitesse_modbus");
+                Choisir(f, "19200");
+                Assert.Equal("19200", T(f, "Chx_vitesse_modbus"));
+
+                Clic(f, "Btn_offline");
+                using (Dialogues d = new Dialogues())
+                {
+                    Clic(f, "Btn_ecriture");
+                    Assert.Contains(d.Messages, m => m.StartsWith("Voulez vous forcer cet appareil"));
+                }
+            }
+            finally { Ecrire(19, 0x04D2); principale.Dispose(); }
+        }
+
+        [Fact]
         public void Produit_d_un_autre_code_refuse()
         {
             Form principale = Ouvrir();
