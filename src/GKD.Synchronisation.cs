@@ -224,7 +224,7 @@ namespace SETLINE
         /// </summary>
         private bool Validation_produit(bool lecture)
         {
-            bool flag = false;
+            bool valide = false;
             ASCIIEncoding encoding = new ASCIIEncoding();
             byte[] bytes = new byte[10];
             this.Bar_update.Maximum = 2;
@@ -271,7 +271,7 @@ namespace SETLINE
             this.Cle_comm_lecture = Globale.Ajouter_communication(base.Tag.ToString(), this.Cle_comm_lecture.ToString(), this.Chx_connexion.Text, this.Chx_peripherique.Text, this.Vitesse_modbus_valide, this.Position_Bus, this.Adresse_modbus_valide, "lecture mot", 0x1388, 1, bytes, 2, true);
             if (this.Attente_reponse(this.Cle_comm_lecture))
             {
-                string str;
+                string firmware;
                 bytes[0] = Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[11].Text);
                 // The first word read must equal 0x5D, or this page refuses the device.
                 if (bytes[0] != 0x5d)
@@ -280,7 +280,7 @@ namespace SETLINE
                     return false;
                 }
                 Globale.CommView.Items[this.Cle_comm_lecture].SubItems[2].Text = "S";
-                flag = true;
+                valide = true;
                 this.Bar_update.Value++;
                 this.Cle_comm_lecture = Globale.Ajouter_communication(base.Tag.ToString(), this.Cle_comm_lecture.ToString(), this.Chx_connexion.Text, this.Chx_peripherique.Text, this.Vitesse_modbus_valide, this.Position_Bus, this.Adresse_modbus_valide, "lecture", 0x120, 10, bytes, 2, true);
                 if (this.Attente_reponse(this.Cle_comm_lecture))
@@ -293,14 +293,14 @@ namespace SETLINE
                     }
                     // The serial number is two ASCII characters followed by a big-endian 16-bit
                     // number. For example, bytes 'A','B',0x01,0x2C give "AB300".
-                    string str2 = encoding.GetString(bytes, 0, 1) + encoding.GetString(bytes, 1, 1) + Convert.ToString((int) ((bytes[2] * 0x100) + bytes[3]));
-                    string str3 = "TELIS ";
+                    string num_serie = encoding.GetString(bytes, 0, 1) + encoding.GetString(bytes, 1, 1) + Convert.ToString((int) ((bytes[2] * 0x100) + bytes[3]));
+                    string designation = "TELIS ";
                     // Bytes 4 and 5 form a big-endian number, so 0x00,0x64 gives "TELIS 100".
-                    str3 = str3 + Convert.ToString((int) ((bytes[4] * 0x100) + bytes[5]));
-                    str3 = str3 + "D";
+                    designation = designation + Convert.ToString((int) ((bytes[4] * 0x100) + bytes[5]));
+                    designation = designation + "D";
                     // Only the low two bits of byte 6 go into the designation, so the appended
                     // digit is always 0 to 3.
-                    str3 = str3 + Convert.ToString((int) (bytes[6] & 3));
+                    designation = designation + Convert.ToString((int) (bytes[6] & 3));
                     if (bytes[8] != 0)
                     {
                         byte[] suffixe = new byte[2];
@@ -312,30 +312,30 @@ namespace SETLINE
                         // the second letter is appended. For example, 0x05 gives "-F".
                         if (suffixe[0] == 0x40)
                         {
-                            str3 = string.Concat(new object[] { str3, "-", encoding.GetString(suffixe, 1, 1) });
+                            designation = string.Concat(new object[] { designation, "-", encoding.GetString(suffixe, 1, 1) });
                         }
                         else
                         {
-                            str3 = string.Concat(new object[] { str3, "-", encoding.GetString(suffixe, 0, 2) });
+                            designation = string.Concat(new object[] { designation, "-", encoding.GetString(suffixe, 0, 2) });
                         }
                     }
                     if (bytes[9] != 0)
                     {
-                        str3 = str3 + encoding.GetString(bytes, 9, 1);
+                        designation = designation + encoding.GetString(bytes, 9, 1);
                         MessageBox.Show("Ce produit est une version speciale non définie sur ce logiciel.\r\nIl sera traité comme un produit standard", "Version speciale", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     // Byte 7 is split into decimal digits. For example, 123 gives 1, 2 and 3,
                     // which become "1.23". The float divisions are truncated by the int casts.
-                    int num2 = (int) (bytes[7] / 100f);
-                    int num3 = (int) ((bytes[7] / 10f) - (num2 * 10));
-                    int num4 = (bytes[7] - (num2 * 100)) - (num3 * 10);
-                    str = (num2.ToString() + "." + num3.ToString()) + num4.ToString();
+                    int centaines = (int) (bytes[7] / 100f);
+                    int dizaines = (int) ((bytes[7] / 10f) - (centaines * 10));
+                    int unites = (bytes[7] - (centaines * 100)) - (dizaines * 10);
+                    firmware = (centaines.ToString() + "." + dizaines.ToString()) + unites.ToString();
                     // A mismatch in serial, designation or firmware against the screen asks before
                     // overwriting. The only exception is the first exchange, where it is accepted
                     // silently through premiere_comm.
-                    if (((str2 != this.Chx_num_serie.Text) || (str3 != this.Chx_designation.Text)) || (str != this.Chx_firmware.Text))
+                    if (((num_serie != this.Chx_num_serie.Text) || (designation != this.Chx_designation.Text)) || (firmware != this.Chx_firmware.Text))
                     {
-                        if (flag)
+                        if (valide)
                         {
                             if (this.premiere_comm)
                             {
@@ -352,9 +352,9 @@ namespace SETLINE
                                 Globale.CommView.Items[this.Cle_comm_lecture].SubItems[2].Text = "S";
                                 return false;
                             }
-                            this.Chx_num_serie.Text = str2;
-                            this.Chx_designation.Text = str3;
-                            this.Chx_firmware.Text = str;
+                            this.Chx_num_serie.Text = num_serie;
+                            this.Chx_designation.Text = designation;
+                            this.Chx_firmware.Text = firmware;
                             this.premiere_comm = false;
                         }
                     }
@@ -371,10 +371,10 @@ namespace SETLINE
                     }
                     this.Aiguillage_reference();
                     Globale.CommView.Items[this.Cle_comm_lecture].SubItems[2].Text = "S";
-                    flag = true;
+                    valide = true;
                 }
             }
-            return flag;
+            return valide;
         }
 
         private void Aiguillage_reference()
@@ -611,8 +611,8 @@ namespace SETLINE
                 DialogResult result = MessageBox.Show(("Voulez vous forcer cet appareil en adresse " + this.Chx_esc_modbus.Text) + " et vitesse " + this.Chx_vitesse_modbus.Text + " ?", "Setline", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
                 if (result == DialogResult.Yes)
                 {
-                    Encoding aSCII = Encoding.ASCII;
-                    byte[] bytes = aSCII.GetBytes(this.Chx_num_serie.Text);
+                    Encoding ascii = Encoding.ASCII;
+                    byte[] bytes = ascii.GetBytes(this.Chx_num_serie.Text);
                     byte[] data = new byte[6];
                     data[0] = bytes[0];
                     data[1] = bytes[1];
