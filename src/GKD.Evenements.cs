@@ -1036,7 +1036,7 @@ void Btn_retour_Click(object sender, System.EventArgs e)
             ScrollBar.Visible = false;
             Btn_total_mini.Enabled = false;
             Btn_retour.Visible=false;
-            Height=305;
+            Height=Constantes.Basse_hauteur;
             Pnl_taille.Top=Height-Pnl_retour.Height-6;
             Rangement_pages_mesures();
             // Page 5 is set before the next-page handler is called, so the page shown is the one
@@ -1074,7 +1074,7 @@ void Btn_retour_Click(object sender, System.EventArgs e)
             Btn_total_mini.Enabled = false;
             Btn_retour.Visible=false;
             Pnl_start.Visible	= true;
-            Height=305;
+            Height=Constantes.Basse_hauteur;
             Pnl_taille.Top=Height-Pnl_retour.Height-6;
         }
         //---------------------------------------

@@ -362,24 +362,24 @@ namespace SETLINE
      do
      {this.Height -= 40;
       Application.DoEvents();
-     }while(this.Height > 345);
+     }while(this.Height > Constantes.Hauteur_reduite);
      Pnl_infos.Visible = false;
      Pnl_parametres.Visible = false;
      Pnl_SN.Visible = false;
      Pnl_mapping.Visible = false;
      ScrollBar.Visible = false;
-     this.Height = 305;
+     this.Height = Constantes.Basse_hauteur;
     }
    if(Pnl_simulation.Visible)
     {
      do
      {this.Height -= 40;
       Application.DoEvents();
-     }while(this.Height > 345);
+     }while(this.Height > Constantes.Hauteur_reduite);
      Pnl_GK.Visible = false;
      Pnl_simulation.Visible = false;
      ScrollBar.Visible = false;
-     this.Height = 305;
+     this.Height = Constantes.Basse_hauteur;
     }
     // This test stands apart from the two above: the configuration page closes if it was open,
     // otherwise it opens.
@@ -388,7 +388,7 @@ namespace SETLINE
      do
      {this.Height -= 40;
       Application.DoEvents();
-     }while(this.Height > 345);
+     }while(this.Height > Constantes.Hauteur_reduite);
      Pnl_GK.Visible = false;
      Pnl_SA1.Visible = false;
      Pnl_SA2.Visible = false;
@@ -397,7 +397,7 @@ namespace SETLINE
      Pnl_RL3.Visible = false;
      Pnl_RL4.Visible = false;
      ScrollBar.Visible = false;
-     this.Height = 305;
+     this.Height = Constantes.Basse_hauteur;
     }
     else
     {
@@ -548,7 +548,7 @@ namespace SETLINE
      do
      {this.Height -= 40;
       Application.DoEvents();
-     }while(this.Height > 345);
+     }while(this.Height > Constantes.Hauteur_reduite);
      Pnl_GK.Visible = false;
      Pnl_SA1.Visible = false;
      Pnl_SA2.Visible = false;
@@ -557,31 +557,31 @@ namespace SETLINE
      Pnl_RL3.Visible = false;
      Pnl_RL4.Visible = false;
      ScrollBar.Visible = false;
-     this.Height = 305;
+     this.Height = Constantes.Basse_hauteur;
     }
    if(Pnl_simulation.Visible)
     {
      do
      {this.Height -= 40;
       Application.DoEvents();
-     }while(this.Height > 345);
+     }while(this.Height > Constantes.Hauteur_reduite);
      Pnl_GK.Visible = false;
      Pnl_simulation.Visible = false;
      ScrollBar.Visible = false;
-     this.Height = 305;
+     this.Height = Constantes.Basse_hauteur;
     }
    if(Pnl_infos.Visible)
     {
      do
      {this.Height -= 40;
       Application.DoEvents();
-     }while(this.Height > 345);
+     }while(this.Height > Constantes.Hauteur_reduite);
      Pnl_infos.Visible = false;
      Pnl_parametres.Visible = false;
      Pnl_SN.Visible = false;
      Pnl_mapping.Visible = false;
      ScrollBar.Visible = false;
-     this.Height = 305;
+     this.Height = Constantes.Basse_hauteur;
     }
     else
     {
@@ -647,7 +647,7 @@ namespace SETLINE
      do
      {this.Height -= 40;
       Application.DoEvents();
-     }while(this.Height > 345);
+     }while(this.Height > Constantes.Hauteur_reduite);
      Pnl_GK.Visible = false;
      Pnl_SA1.Visible = false;
      Pnl_SA2.Visible = false;
@@ -656,31 +656,31 @@ namespace SETLINE
      Pnl_RL3.Visible = false;
      Pnl_RL4.Visible = false;
      ScrollBar.Visible = false;
-     this.Height = 305;
+     this.Height = Constantes.Basse_hauteur;
     }
      if(Pnl_infos.Visible)
     {
      do
      {this.Height -= 40;
       Application.DoEvents();
-     }while(this.Height > 345);
+     }while(this.Height > Constantes.Hauteur_reduite);
      Pnl_infos.Visible = false;
      Pnl_parametres.Visible = false;
      Pnl_SN.Visible = false;
      Pnl_mapping.Visible = false;
      ScrollBar.Visible = false;
-     this.Height = 305;
+     this.Height = Constantes.Basse_hauteur;
     }
    if(Pnl_simulation.Visible)
     {
      do
      {this.Height -= 40;
       Application.DoEvents();
-     }while(this.Height > 345);
+     }while(this.Height > Constantes.Hauteur_reduite);
      Pnl_GK.Visible = false;
      Pnl_simulation.Visible = false;
      ScrollBar.Visible = false;
-     this.Height = 305;
+     this.Height = Constantes.Basse_hauteur;
     }
     else
     {

@@ -122,7 +122,7 @@ namespace SETLINE
 			{
 				// The window never gets shorter than 305 pixels; it grows only while the scroll
 				// bar is active, but may always shrink.
-				if (Height + MouseEvent.Y - evolution_taille >= 305)
+				if (Height + MouseEvent.Y - evolution_taille >= Constantes.Basse_hauteur)
 				{
 					if (ScrollBar.Enabled || MouseEvent.Y - evolution_taille < 0) //je descend beaucoup trop bas et autre cas inverse
 					{
@@ -131,7 +131,7 @@ namespace SETLINE
 				}
 				else
 				{
-					Height = 305;
+					Height = Constantes.Basse_hauteur;
 					return;
 				}
 				// The chosen height is kept per page so it comes back when the page is shown
@@ -184,7 +184,7 @@ namespace SETLINE
             Pic_SA1.Width = Lbl_parametres0.Height;
             Pic_SN.Width = Lbl_parametres0.Height;
 			Width = 250;
-			Height = 305;
+			Height = Constantes.Basse_hauteur;
 
             //une fois pour l'initialisation, mais elle doit evoluer en permanence en fonction de la taille de l'écran
             Taille_config = MdiParent.Height - 100;
