@@ -47,8 +47,8 @@ namespace SETLINE
 					{
 						byte[] adr = Encod.GetBytes(this.Chx_num_serie.Text);
 						octet_ecrit= new byte[6];
-						octet_ecrit[0]= (byte)adr[0];
-						octet_ecrit[1]= (byte)adr[1];
+						octet_ecrit[0]= adr[0];
+						octet_ecrit[1]= adr[1];
 						octet_ecrit[2]= (byte)(System.Convert.ToInt32(this.Chx_num_serie.Text.Substring(2,Chx_num_serie.Text.Length-2))/256);
 						octet_ecrit[3]= (byte)(System.Convert.ToInt32(this.Chx_num_serie.Text.Substring(2,Chx_num_serie.Text.Length-2))-octet_ecrit[4]*256);
 						octet_ecrit[4]= (byte)Fcts.Recup_index(this.Chx_vitesse_modbus.Text,this.Vitesse_modbus);
@@ -94,8 +94,8 @@ namespace SETLINE
 						// current field.
 						byte[] adr = Encod.GetBytes(this.Chx_num_serie.Text);
 						octet_ecrit= new byte[6];
-						octet_ecrit[0]= (byte)adr[0];
-						octet_ecrit[1]= (byte)adr[1];
+						octet_ecrit[0]= adr[0];
+						octet_ecrit[1]= adr[1];
 						octet_ecrit[2]= (byte)(System.Convert.ToInt32(this.Chx_num_serie.Text.Substring(2,Chx_num_serie.Text.Length-2))/256);
 						octet_ecrit[3]= (byte)(System.Convert.ToInt32(this.Chx_num_serie.Text.Substring(2,Chx_num_serie.Text.Length-2))-octet_ecrit[4]*256);
 						octet_ecrit[4]= (byte)Fcts.Recup_index(modifie,this.Vitesse_modbus);

@@ -293,21 +293,21 @@ namespace SETLINE
                     }
                     // The serial number is two ASCII characters followed by a big-endian 16-bit
                     // number. For example, bytes 'A','B',0x01,0x2C give "AB300".
-                    string num_serie = encoding.GetString(bytes, 0, 1) + encoding.GetString(bytes, 1, 1) + Convert.ToString((int) ((bytes[2] * 0x100) + bytes[3]));
+                    string num_serie = encoding.GetString(bytes, 0, 1) + encoding.GetString(bytes, 1, 1) + Convert.ToString((bytes[2] * 0x100) + bytes[3]);
                     string designation = "TELIS ";
                     // Bytes 4 and 5 form a big-endian number, so 0x00,0x64 gives "TELIS 100".
-                    designation = designation + Convert.ToString((int) ((bytes[4] * 0x100) + bytes[5]));
+                    designation = designation + Convert.ToString((bytes[4] * 0x100) + bytes[5]);
                     designation = designation + "D";
                     // Only the low two bits of byte 6 go into the designation, so the appended
                     // digit is always 0 to 3.
-                    designation = designation + Convert.ToString((int) (bytes[6] & 3));
+                    designation = designation + Convert.ToString(bytes[6] & 3);
                     if (bytes[8] != 0)
                     {
                         byte[] suffixe = new byte[2];
                         // Byte 8 packs two letters. The top 3 bits are added to 0x40 and the low 5
                         // bits to 0x41. For example, 0x25 gives 0x41,0x46, which is "-AF".
-                        suffixe[0] = Convert.ToByte((int) (((bytes[8] & 0xe0) >> 5) + 0x40));
-                        suffixe[1] = Convert.ToByte((int) ((bytes[8] & 0x1f) + 0x41));
+                        suffixe[0] = Convert.ToByte(((bytes[8] & 0xe0) >> 5) + 0x40);
+                        suffixe[1] = Convert.ToByte((bytes[8] & 0x1f) + 0x41);
                         // When the top 3 bits are zero, the first character would be 0x40, so only
                         // the second letter is appended. For example, 0x05 gives "-F".
                         if (suffixe[0] == 0x40)
