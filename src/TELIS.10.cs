@@ -997,20 +997,20 @@ namespace SETLINE
             else if (Chx_type_entree.Text == Type_entree[3])
             {
                 // The resistance type and the other types keep the decimal reading. The resolution
-                // index sets the decimals, and a "-" is put in front as text.
+                // index sets the decimals, and the "-" in front of the text is added or removed.
                 pos = (byte)(1 - Fcts.Recup_index(Chx_resolution_v1.Text, this.Resolution_r));
-                valeur = Fcts.Replace_valeur_num(valeur, pos, 1);
+                valeur = Fcts.Replace_valeur_num(valeur.StartsWith("-") ? valeur.Substring(1) : "-" + valeur, pos, 1);
 
-                Mise_a_jour_Online(Chx_offset_v1, "-" + valeur);
-                Chx_offset_v1.Text = "-" + valeur;
+                Mise_a_jour_Online(Chx_offset_v1, valeur);
+                Chx_offset_v1.Text = valeur;
             }
             else
             {
                 pos = (byte)(1 - Fcts.Recup_index(Chx_resolution_v1.Text, this.Resolution_pt_tc));
-                valeur = Fcts.Replace_valeur_num(valeur, pos, 1);
+                valeur = Fcts.Replace_valeur_num(valeur.StartsWith("-") ? valeur.Substring(1) : "-" + valeur, pos, 1);
 
-                Mise_a_jour_Online(Chx_offset_v1, "-" + valeur);
-                Chx_offset_v1.Text = "-" + valeur;
+                Mise_a_jour_Online(Chx_offset_v1, valeur);
+                Chx_offset_v1.Text = valeur;
             }
 
 
