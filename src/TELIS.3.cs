@@ -51,15 +51,15 @@ namespace SETLINE
                     if (original.Tag.ToString() == "10")
                     {
                         // The serial number field must hold two ASCII characters followed by a
-                        // number that fits Int16, or the lines below throw.
+                        // number up to 65535, or the lines below throw.
                         codeserie = enc.GetBytes(Chx_num_serie.Text);
                         data = new byte[6];
                         data[0] = codeserie[0];//hh; 
                         data[1] = codeserie[1];//nn; 
                         // The numeric part is split into high and low bytes, for example 1234
                         // gives 4 and 210.
-                        data[2] = (byte)(Convert.ToInt16(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) / 256);
-                        data[3] = (byte)(Convert.ToInt16(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) - data[2] * 256);
+                        data[2] = (byte)(Convert.ToInt32(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) / 256);
+                        data[3] = (byte)(Convert.ToInt32(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) - data[2] * 256);
                         data[4] = (byte)Fcts.Recup_index(Chx_vitesse_modbus.Text, Vitesse_modbus);
                         data[5] = Convert.ToByte(Fcts.Decompose_en_float(modifie));
                                                                                 
@@ -103,8 +103,8 @@ namespace SETLINE
                         data = new byte[6];
                         data[0] = codeserie[0];//hh; 
                         data[1] = codeserie[1];//nn; 
-                        data[2] = (byte)(Convert.ToInt16(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) / 256);
-                        data[3] = (byte)(Convert.ToInt16(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) - data[2] * 256);
+                        data[2] = (byte)(Convert.ToInt32(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) / 256);
+                        data[3] = (byte)(Convert.ToInt32(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) - data[2] * 256);
                         // The speed write sends the new speed index. The address byte keeps the
                         // current address.
                         data[4] = (byte)Fcts.Recup_index(modifie, Vitesse_modbus);
