@@ -981,13 +981,13 @@ namespace SETLINE
                 }
                 else
                 {
-                    // Layout at the start of the buffer: 20 bytes for the four tag texts joined
-                    // together, then 80 bytes of comment, padded with zeros.
+                    // Layout at the start of the buffer: 20 bytes for the four tag texts, each in
+                    // its own 5-byte slot, then 80 bytes of comment, padded with zeros.
                     Encoding enc = System.Text.Encoding.ASCII;
                     byte[] db = new byte[20];
-                    for (int k = 0; k < Chx_tag_1.Text.Length + Chx_tag_2.Text.Length + Chx_tag_3.Text.Length + Chx_tag_4.Text.Length; k++)
+                    foreach (Control champ in new Control[] { Chx_tag_1, Chx_tag_2, Chx_tag_3, Chx_tag_4 })
                     {
-                        enc.GetBytes(Chx_tag_1.Text + Chx_tag_2.Text + Chx_tag_3.Text + Chx_tag_4.Text, k, 1, db, k);
+                        enc.GetBytes(champ.Text, 0, champ.Text.Length, db, System.Convert.ToInt16(champ.Tag) - 12200);
                     }
                     for (int k = 0; k < 20; k++)
                     {
