@@ -137,7 +137,7 @@ namespace SETLINE
                 //attention .text
                 Mise_a_jour_Online(Retour_chx, Valeur_num.Text);
                 //en offline:
-                Retour_chx.Text = Valeur_num.Text;
+                if (Lbl_status.Text == "O f f l i n e") { Retour_chx.Text = Valeur_num.Text; }
             }
             // Refreshes the display before closing the editor, so the new value is shown for both
             // the online and the offline path.
