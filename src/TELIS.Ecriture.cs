@@ -463,7 +463,7 @@ namespace SETLINE
             {
                 // 0x5e ou 0x62 pour validation
 
-                First[0] = (byte)System.Convert.ToByte(Globale.CommView.Items[(int)Cle_comm_lecture].SubItems[11].Text);
+                First[0] = System.Convert.ToByte(Globale.CommView.Items[Cle_comm_lecture].SubItems[11].Text);
                 if (First[0] != 0x5E && First[0] != 0x62)
                 {
                     MessageBox.Show("La réference du produit est incompatible avec cette page\nIl est impossible de mettre à jour", "Mise à jour", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
@@ -488,7 +488,7 @@ namespace SETLINE
                 {
                     for (int i = 0; i < 12; i++)
                     {
-                        First[i] = (byte)System.Convert.ToByte(Globale.CommView.Items[Cle_comm_lecture].SubItems[11 + i].Text);
+                        First[i] = System.Convert.ToByte(Globale.CommView.Items[Cle_comm_lecture].SubItems[11 + i].Text);
                     }
 
 
@@ -577,9 +577,9 @@ namespace SETLINE
 
                     // Byte 7 holds the firmware version as a decimal number of hundredths. For
                     // example, 123 gives "1.23" and 105 gives "1.05".
-                    int Cent = (int)System.Convert.ToInt16(First[7] / 100);
-                    int Diz = (int)System.Convert.ToInt16(First[7] / 10) - Cent * 10;
-                    int Unit = System.Convert.ToInt16(First[7]) - Cent * 100 - Diz * 10;
+                    int Cent = First[7] / 100;
+                    int Diz = First[7] / 10 - Cent * 10;
+                    int Unit = First[7] - Cent * 100 - Diz * 10;
                     string firmware = Cent.ToString() + "." + Diz.ToString() + Unit.ToString();
 
                     // If the identity differs from what the form holds, it is accepted silently
@@ -928,13 +928,13 @@ namespace SETLINE
                         // then skips past them. A byte with no field is left at 0.
                         donnees_int = Mise_a_jour_comm(false, ctrl, ctrl.Text, "", "", "");
 
-                        for (int n = 0; n < MAP_modbus_type[(int)System.Convert.ToInt16(ctrl.Tag.ToString())]; n++)
+                        for (int n = 0; n < MAP_modbus_type[System.Convert.ToInt16(ctrl.Tag.ToString())]; n++)
                         {
                             donnees[j + n] = donnees_int[n];
                         }
 
-                        j += MAP_modbus_type[(int)System.Convert.ToInt16(ctrl.Tag.ToString())];
-                        i += (MAP_modbus_type[(int)System.Convert.ToInt16(ctrl.Tag.ToString())]) - 1;
+                        j += MAP_modbus_type[System.Convert.ToInt16(ctrl.Tag.ToString())];
+                        i += (MAP_modbus_type[System.Convert.ToInt16(ctrl.Tag.ToString())]) - 1;
 
                     }
                     else
@@ -958,13 +958,13 @@ namespace SETLINE
                         donnees_int = Mise_a_jour_comm(false, ctrl, Segments[(i - 0x138) / 8, 1], "", "", "");
                     }
 
-                    for (int n = 0; n < MAP_modbus_type[(int)System.Convert.ToInt16(ctrl.Tag.ToString())]; n++)
+                    for (int n = 0; n < MAP_modbus_type[System.Convert.ToInt16(ctrl.Tag.ToString())]; n++)
                     {
                         donnees[j + n] = donnees_int[n];
                     }
 
-                    j += MAP_modbus_type[(int)System.Convert.ToInt16(ctrl.Tag.ToString())];
-                    i += (MAP_modbus_type[(int)System.Convert.ToInt16(ctrl.Tag.ToString())]) - 1;
+                    j += MAP_modbus_type[System.Convert.ToInt16(ctrl.Tag.ToString())];
+                    i += (MAP_modbus_type[System.Convert.ToInt16(ctrl.Tag.ToString())]) - 1;
                 }
                 else if (i < 12200)
                 {

@@ -1054,7 +1054,7 @@ namespace SETLINE
 
                 pos = (byte)(4 - Fcts.Recup_index(Chx_point_v2.Text, this.Point));
 
-                string mesure_v2 = System.Convert.ToString(this.Mesures[3, 0]);
+                string mesure_v2 = this.Mesures[3, 0];
                 string oppose_v2 = mesure_v2.StartsWith("-") ? mesure_v2.Substring(1) : "-" + mesure_v2;
 
                 Mise_a_jour_Online(Chx_offset_v2, Fcts.Replace_valeur_num(oppose_v2, pos, 0));

@@ -116,7 +116,7 @@ namespace SETLINE
 				{
 					// In three-channel mode channel 2 borrows channel 1's decimal count instead of
 					// reading its own point setting.
-					index_formatage_v2 = (byte)(index_formatage_v1);
+					index_formatage_v2 = index_formatage_v1;
 				}
 				else
 				{
@@ -125,7 +125,7 @@ namespace SETLINE
 					// outside three-channel mode.
 					if (Chx_type_entree.Text == Type_entree[4])
 					{
-						index_formatage_v2 = (byte)(index_formatage_v1);
+						index_formatage_v2 = index_formatage_v1;
 					}
 				}
 

@@ -156,7 +156,7 @@ namespace SETLINE
             {
                 // Limits are in tenths scaled by the last argument, which is the number of
                 // decimals. For example, -2200..2200 with 2 decimals allows -22.00 to 22.00 mA.
-                Configurer(Chx_fin_entree_v1, System.Convert.ToString(Lbl_entree_v1.Text), 1, null, -2200, 2200, 2, "mA");
+                Configurer(Chx_fin_entree_v1, Lbl_entree_v1.Text, 1, null, -2200, 2200, 2, "mA");
             }
             else
             {
@@ -166,28 +166,28 @@ namespace SETLINE
                     // Only calibres 16, 17 and 18 have an end-of-scale range. For any other
                     // calibre no editor opens.
                     if (Chx_calibre_tension_v1.Text == Calibre_tension[16])
-                    { Configurer(Chx_fin_entree_v1, System.Convert.ToString(Lbl_entree_v1.Text), 1, null, -1100, 1100, 1, "mV"); }
+                    { Configurer(Chx_fin_entree_v1, Lbl_entree_v1.Text, 1, null, -1100, 1100, 1, "mV"); }
 
                     if (Chx_calibre_tension_v1.Text == Calibre_tension[17])
-                    { Configurer(Chx_fin_entree_v1, System.Convert.ToString(Lbl_entree_v1.Text), 1, null, -200, 1100, 2, "V"); }
+                    { Configurer(Chx_fin_entree_v1, Lbl_entree_v1.Text, 1, null, -200, 1100, 2, "V"); }
 
                     if (Chx_calibre_tension_v1.Text == Calibre_tension[18])
-                    { Configurer(Chx_fin_entree_v1, System.Convert.ToString(Lbl_entree_v1.Text), 1, null, -19999, 22000, 2, "V"); }
+                    { Configurer(Chx_fin_entree_v1, Lbl_entree_v1.Text, 1, null, -19999, 22000, 2, "V"); }
                 }
 
                 else if (Chx_type_entree.Text == Type_entree[2])  // Potentiometre
                 {
-                    Configurer(Chx_fin_entree_v1, System.Convert.ToString(Lbl_entree_v1.Text), 1, null, 0, 1100, 1, "%");
+                    Configurer(Chx_fin_entree_v1, Lbl_entree_v1.Text, 1, null, 0, 1100, 1, "%");
                 }
 
                 //on aurait pu mettre -19990  mais cela est retenu comme 0
                 else if (Chx_type_entree.Text == Type_entree[4])  // RTD
                 {
-                    Configurer(Chx_fin_entree_v1, System.Convert.ToString(Lbl_entree_v1.Text), 1, null, -19999, 99999, 1, "°");
+                    Configurer(Chx_fin_entree_v1, Lbl_entree_v1.Text, 1, null, -19999, 99999, 1, "°");
                 }
                 else if (Chx_type_entree.Text == Type_entree[5])   // TC
                 {
-                    Configurer(Chx_fin_entree_v1, System.Convert.ToString(Lbl_entree_v1.Text), 1, null, -19999, 99999, 1, "°");
+                    Configurer(Chx_fin_entree_v1, Lbl_entree_v1.Text, 1, null, -19999, 99999, 1, "°");
                 }
             }
 
@@ -197,13 +197,13 @@ namespace SETLINE
         private void Chx_fonction_Click(object sender, System.EventArgs e)
         {
 
-            Configurer(Chx_fonction, System.Convert.ToString(Lbl_fonction.Text), 0, Fonction, 0, 0, 0, "");
+            Configurer(Chx_fonction, Lbl_fonction.Text, 0, Fonction, 0, 0, 0, "");
         }
         //###############################################################################################
         private void Chx_affichage_Click(object sender, System.EventArgs e)
         {
 
-            Configurer(Chx_affichage, System.Convert.ToString(Lbl_affichage.Text), 0, Affichage, 0, 0, 0, "");
+            Configurer(Chx_affichage, Lbl_affichage.Text, 0, Affichage, 0, 0, 0, "");
 
         }
         //###############################################################################################
@@ -216,12 +216,12 @@ namespace SETLINE
         //###############################################################################################
         private void Chx_acces_prog_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_acces_prog, System.Convert.ToString(Lbl_acces.Text), 0, Acces_prog, 0, 0, 0, "");
+            Configurer(Chx_acces_prog, Lbl_acces.Text, 0, Acces_prog, 0, 0, 0, "");
         }
         //###############################################################################################
         private void Chx_type_prog_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_type_prog, System.Convert.ToString(Lbl_acces.Text), 0, Type_prog, 0, 0, 0, "");
+            Configurer(Chx_type_prog, Lbl_acces.Text, 0, Type_prog, 0, 0, 0, "");
         }
         //###############################################################################################
 
@@ -252,7 +252,7 @@ namespace SETLINE
             // click opens nothing.
             if ((Chx_calibre_SA1.Text == Calibre_SA[7]))
             {
-                Configurer(Chx_depart_SA1, System.Convert.ToString(Lbl_sortie_SA1.Text), 1, null, 0, 200, 1, "mA");
+                Configurer(Chx_depart_SA1, Lbl_sortie_SA1.Text, 1, null, 0, 200, 1, "mA");
             }
             else if (Chx_calibre_SA1.Text == Calibre_SA[8])
             {
@@ -260,11 +260,11 @@ namespace SETLINE
                 // Models 9150 and 9300 get a range with no negative voltage.
                 if (Chx_designation.Text.Substring(6, 4).ToString() != "9150" && Chx_designation.Text.Substring(6, 4).ToString() != "9300")
                 {
-                    Configurer(Chx_depart_SA1, System.Convert.ToString(Lbl_sortie_SA1.Text), 1, null, -100, 100, 1, "V");
+                    Configurer(Chx_depart_SA1, Lbl_sortie_SA1.Text, 1, null, -100, 100, 1, "V");
                 }
                 else
                 {
-                    Configurer(Chx_depart_SA1, System.Convert.ToString(Lbl_sortie_SA1.Text), 1, null, 0, 100, 1, "V");
+                    Configurer(Chx_depart_SA1, Lbl_sortie_SA1.Text, 1, null, 0, 100, 1, "V");
                 }
             }
 
@@ -276,17 +276,17 @@ namespace SETLINE
             // share one range.
             if ((Chx_calibre_SA1.Text == Calibre_SA[7]))
             {
-                Configurer(Chx_arrivee_SA1, System.Convert.ToString(Lbl_sortie_SA1.Text), 1, null, 0, 200, 1, "mA");
+                Configurer(Chx_arrivee_SA1, Lbl_sortie_SA1.Text, 1, null, 0, 200, 1, "mA");
             }
             else if (Chx_calibre_SA1.Text == Calibre_SA[8])
             {
                 if (Chx_designation.Text.Substring(6, 4).ToString() != "9150" && Chx_designation.Text.Substring(6, 4).ToString() != "9300")
                 {
-                    Configurer(Chx_arrivee_SA1, System.Convert.ToString(Lbl_sortie_SA1.Text), 1, null, -100, 100, 1, "V");
+                    Configurer(Chx_arrivee_SA1, Lbl_sortie_SA1.Text, 1, null, -100, 100, 1, "V");
                 }
                 else
                 {
-                    Configurer(Chx_arrivee_SA1, System.Convert.ToString(Lbl_sortie_SA1.Text), 1, null, 0, 100, 1, "V");
+                    Configurer(Chx_arrivee_SA1, Lbl_sortie_SA1.Text, 1, null, 0, 100, 1, "V");
                 }
             }
 
@@ -303,17 +303,17 @@ namespace SETLINE
                 if ((Chx_type_entree.Text == Type_entree[0]) || (Chx_type_entree.Text == Type_entree[1]) || (Chx_type_entree.Text == Type_entree[2]))
                 {
                     //c'est le point position comme en entrée
-                    Configurer(Chx_debut_echelle_SA1, System.Convert.ToString(Lbl_echelle_SA1.Text), 1, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
+                    Configurer(Chx_debut_echelle_SA1, Lbl_echelle_SA1.Text, 1, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
                 }
                 else if (Chx_type_entree.Text == Type_entree[3])
                 {
                     //RTD
-                    Configurer(Chx_debut_echelle_SA1, System.Convert.ToString(Lbl_echelle_SA1.Text), 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
+                    Configurer(Chx_debut_echelle_SA1, Lbl_echelle_SA1.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
                 }
                 else
                 {
                     //thermocouple
-                    Configurer(Chx_debut_echelle_SA1, System.Convert.ToString(Lbl_echelle_SA1.Text), 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
+                    Configurer(Chx_debut_echelle_SA1, Lbl_echelle_SA1.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
                 }
             }
 
@@ -321,7 +321,7 @@ namespace SETLINE
             {
                 //10/04/2017 point radical de la valeur et est placé dans le tag de l'entrée v2
                 //debut echelle de la sortie en fonction du point de l'entrée v2
-                Configurer(Chx_debut_echelle_SA1, System.Convert.ToString(Lbl_echelle_SA1.Text), 1, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v2.Text, Point), "");
+                Configurer(Chx_debut_echelle_SA1, Lbl_echelle_SA1.Text, 1, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v2.Text, Point), "");
             }
 
 
@@ -337,23 +337,23 @@ namespace SETLINE
                 if ((Chx_type_entree.Text == Type_entree[0]) || (Chx_type_entree.Text == Type_entree[1]) || (Chx_type_entree.Text == Type_entree[2]))
                 {
                     //c'est le point position comme en entrée
-                    Configurer(Chx_fin_echelle_SA1, System.Convert.ToString(Lbl_echelle_SA1.Text), 1, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
+                    Configurer(Chx_fin_echelle_SA1, Lbl_echelle_SA1.Text, 1, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
                 }
                 else if (Chx_type_entree.Text == Type_entree[3])
                 {
                     //RTD
-                    Configurer(Chx_fin_echelle_SA1, System.Convert.ToString(Lbl_echelle_SA1.Text), 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
+                    Configurer(Chx_fin_echelle_SA1, Lbl_echelle_SA1.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_r), "");
                 }
                 else
                 {
                     //thermocouple
-                    Configurer(Chx_fin_echelle_SA1, System.Convert.ToString(Lbl_echelle_SA1.Text), 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
+                    Configurer(Chx_fin_echelle_SA1, Lbl_echelle_SA1.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
                 }
             }
             else if (Chx_affectation_SA1.Text == Affectation[1])
             {
                 //fin echelle de la sortie en fonction du point de l'entrée v2
-                Configurer(Chx_fin_echelle_SA1, System.Convert.ToString(Lbl_echelle_SA1.Text), 1, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v2.Text, Point), "");
+                Configurer(Chx_fin_echelle_SA1, Lbl_echelle_SA1.Text, 1, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v2.Text, Point), "");
             }
 
         }//********************************************************************************
@@ -365,29 +365,29 @@ namespace SETLINE
             // models 9150 and 9300.
             if ((Chx_calibre_SA1.Text == Calibre_SA[0]) || (Chx_calibre_SA1.Text == Calibre_SA[1]) || (Chx_calibre_SA1.Text == Calibre_SA[7]))
             {
-                Configurer(Chx_securite_SA1, System.Convert.ToString(Lbl_securite_SA1.Text), 1, null, 0, 210, 1, "mA");
+                Configurer(Chx_securite_SA1, Lbl_securite_SA1.Text, 1, null, 0, 210, 1, "mA");
             }
             else if (Chx_calibre_SA1.Text == Calibre_SA[2])
             {
-                Configurer(Chx_securite_SA1, System.Convert.ToString(Lbl_securite_SA1.Text), 1, null, 0, 110, 1, "mA");
+                Configurer(Chx_securite_SA1, Lbl_securite_SA1.Text, 1, null, 0, 110, 1, "mA");
             }
             else if ((Chx_calibre_SA1.Text == Calibre_SA[3]) || (Chx_calibre_SA1.Text == Calibre_SA[4]))
             {
-                Configurer(Chx_securite_SA1, System.Convert.ToString(Lbl_securite_SA1.Text), 1, null, 0, 55, 1, "V");
+                Configurer(Chx_securite_SA1, Lbl_securite_SA1.Text, 1, null, 0, 55, 1, "V");
             }
             else if ((Chx_calibre_SA1.Text == Calibre_SA[5]) || (Chx_calibre_SA1.Text == Calibre_SA[6]))
             {
-                Configurer(Chx_securite_SA1, System.Convert.ToString(Lbl_securite_SA1.Text), 1, null, 0, 110, 1, "V");
+                Configurer(Chx_securite_SA1, Lbl_securite_SA1.Text, 1, null, 0, 110, 1, "V");
             }
             else
             {
                 if (Chx_designation.Text.Substring(6, 4).ToString() != "9150" && Chx_designation.Text.Substring(6, 4).ToString() != "9300")
                 {
-                    Configurer(Chx_securite_SA1, System.Convert.ToString(Lbl_securite_SA1.Text), 1, null, -110, 110, 1, "V");
+                    Configurer(Chx_securite_SA1, Lbl_securite_SA1.Text, 1, null, -110, 110, 1, "V");
                 }
                 else
                 {
-                    Configurer(Chx_securite_SA1, System.Convert.ToString(Lbl_securite_SA1.Text), 1, null, 0, 110, 1, "V");
+                    Configurer(Chx_securite_SA1, Lbl_securite_SA1.Text, 1, null, 0, 110, 1, "V");
                 }
             }
         }//********************************************************************************
@@ -402,7 +402,7 @@ namespace SETLINE
         //################################################################################################
         private void Chx_vitesse_modbus_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_vitesse_modbus, System.Convert.ToString(Lbl_vitesse_modbus.Text), 0, Vitesse_modbus, 0, 0, 0, "");
+            Configurer(Chx_vitesse_modbus, Lbl_vitesse_modbus.Text, 0, Vitesse_modbus, 0, 0, 0, "");
         }
 
         //################################################################################################
@@ -410,7 +410,7 @@ namespace SETLINE
         {
             // Opens the editor on Chx_esc_modbus, not on the clicked control. The accepted address
             // range is 1 to 254 with no decimals.
-            Configurer(Chx_esc_modbus, System.Convert.ToString(Lbl_esc_modbus.Text), 1, null, 1, 254, 0, "");
+            Configurer(Chx_esc_modbus, Lbl_esc_modbus.Text, 1, null, 1, 254, 0, "");
         }
         #endregion
 
@@ -594,7 +594,7 @@ namespace SETLINE
         {
             // The list choices come from MAP_modbus_detail, indexed by this control's Tag, so the
             // Tag must be a valid integer index.
-            Configurer(Chx_mode_entree, System.Convert.ToString(Lbl_mode_entree.Text), 0, MAP_modbus_detail[Convert.ToInt16(Chx_mode_entree.Tag)], 0, 0, 0, "");
+            Configurer(Chx_mode_entree, Lbl_mode_entree.Text, 0, MAP_modbus_detail[Convert.ToInt16(Chx_mode_entree.Tag)], 0, 0, 0, "");
         }
         #endregion
 
@@ -637,7 +637,7 @@ namespace SETLINE
                     {
                         if (c1.Tag.ToString() == "linklabel")
                         {
-                            LinkLbl = (Control)c1;
+                            LinkLbl = c1;
                             Encore = true;
                             break;
                         }
@@ -778,7 +778,7 @@ namespace SETLINE
                     {
                         if (c1.Tag.ToString() == "linklabel")
                         {
-                            LinkLbl = (Control)c1;
+                            LinkLbl = c1;
                             Encore = true;
                             break;
                         }
@@ -941,39 +941,39 @@ namespace SETLINE
         //###############################################################################################
         private void Chx_capteur_RTD_v1_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_capteur_RTD_v1, System.Convert.ToString(Lbl_capteur_RTD_v1.Text), 0, Capteur_RTD, 0, 0, 0, "");
+            Configurer(Chx_capteur_RTD_v1, Lbl_capteur_RTD_v1.Text, 0, Capteur_RTD, 0, 0, 0, "");
         }
         //###############################################################################################
         private void Chx_capteur_TC_v1_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_capteur_TC_v1, System.Convert.ToString(Lbl_capteur_TC_v1.Text), 0, Capteur_thermocouple, 0, 0, 0, "");
+            Configurer(Chx_capteur_TC_v1, Lbl_capteur_TC_v1.Text, 0, Capteur_thermocouple, 0, 0, 0, "");
         }
         //###############################################################################################
         private void Chx_calibre_tension_v1_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_calibre_tension_v1, System.Convert.ToString(Lbl_calibre_tension_v1.Text), 0, Calibre_tension, 0, 0, 0, "");
+            Configurer(Chx_calibre_tension_v1, Lbl_calibre_tension_v1.Text, 0, Calibre_tension, 0, 0, 0, "");
         }
         //###############################################################################################
         private void Chx_calibre_courant_v1_Click(object sender, System.EventArgs e)
         {
             if (Chx_mode_entree.Text == Mode_entree[0])
             {
-                Configurer(Chx_calibre_courant_v1, System.Convert.ToString(Lbl_calibre_courant_v1.Text), 0, Calibre_courant, 0, 0, 0, "");
+                Configurer(Chx_calibre_courant_v1, Lbl_calibre_courant_v1.Text, 0, Calibre_courant, 0, 0, 0, "");
             }
             else
             {
-                Configurer(Chx_calibre_courant_v1, System.Convert.ToString(Lbl_calibre_courant_v1.Text), 0, Calibre_courant_v2, 0, 0, 0, "");
+                Configurer(Chx_calibre_courant_v1, Lbl_calibre_courant_v1.Text, 0, Calibre_courant_v2, 0, 0, 0, "");
             }
         }
         //###############################################################################################
         private void Chx_capteur_resistance_v1_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_capteur_resistance_v1, System.Convert.ToString(Lbl_capteur_resistance_v1.Text), 0, Capteur_resistance, 0, 0, 0, "");
+            Configurer(Chx_capteur_resistance_v1, Lbl_capteur_resistance_v1.Text, 0, Capteur_resistance, 0, 0, 0, "");
         }
         //###############################################################################################
         private void Chx_point_v1_Click(object sender, System.EventArgs e)
         {
-            Configurer(Chx_point_v1, System.Convert.ToString(Lbl_point_v1.Text), 0, Point, 0, 0, 0, "");
+            Configurer(Chx_point_v1, Lbl_point_v1.Text, 0, Point, 0, 0, 0, "");
         }
         //###############################################################################################
         private void Chx_debut_affichage_v1_Click(object sender, System.EventArgs e)
@@ -984,12 +984,12 @@ namespace SETLINE
             if ((Chx_type_entree.Text == Type_entree[0]) || (Chx_type_entree.Text == Type_entree[1]) || (Chx_type_entree.Text == Type_entree[2]))
             {
                 //c'est le point position comme en entrée
-                Configurer(Chx_debut_affichage_v1, System.Convert.ToString(Lbl_affichage_v1.Text), 1, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
+                Configurer(Chx_debut_affichage_v1, Lbl_affichage_v1.Text, 1, null, -19999, 99999, 4 - Fcts.Recup_index(Chx_point_v1.Text, Point), "");
             }
             else
             {
                 //RTD
-                Configurer(Chx_debut_affichage_v1, System.Convert.ToString(Lbl_affichage_v1.Text), 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
+                Configurer(Chx_debut_affichage_v1, Lbl_affichage_v1.Text, 1, null, -19999, 99999, 1 - Fcts.Recup_index(Chx_resolution_v1.Text, Resolution_pt_tc), "");
             }
 
 

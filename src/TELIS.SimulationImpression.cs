@@ -204,7 +204,7 @@ namespace SETLINE
                 //Demander de rappeler la fonction pour l'impression de la page suivante
                 if (Chx_fonction.Text==Fonction[2]) //Si on affiche le segment
                 {
-                    Page_count += (byte)1;
+                    Page_count += 1;
                     ev.HasMorePages = true;
                 }
                 else //Si on affiche pas le segment

@@ -205,7 +205,7 @@ namespace SETLINE
 							// arrived.
 							Globale.CommView.Items[Cle_comm_ecriture].SubItems[2].Text = "S";
 							// The progress bar advances by the register count of the write.
-							if(visible) this.Bar_update.Value += (int) longueur;
+							if(visible) this.Bar_update.Value += longueur;
 							// The write counts as accepted only when SubItems[9] reads "16" or
 							// "56". Any other code returns false even though a response arrived.
 							if(Globale.CommView.Items[Cle_comm_ecriture].SubItems[9].Text == "16" || Globale.CommView.Items[Cle_comm_ecriture].SubItems[9].Text == "56")
@@ -493,7 +493,7 @@ namespace SETLINE
 									obj.Text = Fcts.Replace_valeur_num(Convert.ToString(Convert.ToInt16(valeur1)), Div_tempos, 0);
 									// sinon écriture on multiplie
 								else
-									Byteret[0] = Convert.ToByte(Fcts.Decompose_en_float(valeur1) * Math.Pow(10, (float) Div_tempos));
+									Byteret[0] = Convert.ToByte(Fcts.Decompose_en_float(valeur1) * Math.Pow(10, Div_tempos));
 								// A write result above 255 makes Convert.ToByte throw, so the
 								// method returns null.
 								break;
