@@ -265,8 +265,7 @@ public partial class TELIS : Form
   }
   
   private void Chx_pt_segment_entree_Click(object sender, EventArgs e) {
-    LinkLabel lnk = new LinkLabel() ;
-    lnk = (LinkLabel)sender ;
+    LinkLabel lnk = (LinkLabel)sender ;
     // The first entry point (tag 312) has no previous point, so its lower bound is 0.
     if ( lnk.Tag.ToString() == "312" ) Configurer( (LinkLabel)sender , Lbl_pt_entree_segment.Text , 1 , null , 0 , 10000 , 2 , "%" ) ;
     else {

@@ -545,20 +545,20 @@ namespace SETLINE
                     Designation = Designation + (First[6] & 0x03);
                     if (First[8] != 0)
                     {
-                        byte[] mon_tableau = new byte[2];
+                        byte[] suffixe = new byte[2];
                         // Byte 8 packs two letters. Bits 7-5 are added to 0x40 and bits 4-0 to
                         // 'A'. When the upper field is 0 it gives 0x40 and is dropped, so only one
                         // letter follows the dash. For example, 0x22 gives "-AC" and 0x02 gives
                         // "-C".
-                        mon_tableau[0] = System.Convert.ToByte(((First[8] & 0xE0) >> 5) + 0x40);
-                        mon_tableau[1] = System.Convert.ToByte((First[8] & 0x1F) + 65);
-                        if (mon_tableau[0] == 0x40)
+                        suffixe[0] = System.Convert.ToByte(((First[8] & 0xE0) >> 5) + 0x40);
+                        suffixe[1] = System.Convert.ToByte((First[8] & 0x1F) + 65);
+                        if (suffixe[0] == 0x40)
                         {
-                            Designation = Designation + "-" + encoding.GetString(mon_tableau, 1, 1);
+                            Designation = Designation + "-" + encoding.GetString(suffixe, 1, 1);
                         }
                         else
                         {
-                            Designation = Designation + "-" + encoding.GetString(mon_tableau, 0, 2);
+                            Designation = Designation + "-" + encoding.GetString(suffixe, 0, 2);
                         }
                     }
 

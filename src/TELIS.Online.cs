@@ -163,14 +163,14 @@ namespace SETLINE
                     {
 
                         //ECRITURE DES TAGS  (PREMPLACEMENT DU MOT 18  )                        
-                        byte[] _descr = new byte[80];
+                        byte[] description = new byte[80];
                         // Characters are copied one at a time into an 80-byte buffer. Unused bytes
                         // stay zero, and a description over 80 characters throws.
                         for (var i = 0; i < modifie.Length; i++)
-                        { enc.GetBytes(modifie, i, 1, _descr, i); }
+                        { enc.GetBytes(modifie, i, 1, description, i); }
 
                         // The register count is half the byte count, 40 words.
-                        Cle_comm_ecriture = Globale.Ajouter_communication(Tag.ToString(), Cle_comm_ecriture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "ecriture mot", Convert.ToInt16(original.Tag) / 2 + 18, (byte)(_descr.Length >> 1), _descr, 3, true);
+                        Cle_comm_ecriture = Globale.Ajouter_communication(Tag.ToString(), Cle_comm_ecriture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "ecriture mot", Convert.ToInt16(original.Tag) / 2 + 18, (byte)(description.Length >> 1), description, 3, true);
                         if (Attente_reponse(Cle_comm_ecriture) == true)
                         {
                             Globale.CommView.Items[Cle_comm_ecriture].SubItems[2].Text = "S";
@@ -183,20 +183,19 @@ namespace SETLINE
                         // with its neighbour from Mapping, so the other half is preserved.
                         data = new byte[2];
 
-                        int taggz = Convert.ToInt16(original.Tag);
                         // Even offsets are the first byte of a register and odd offsets the
                         // second. For example, tag 11967 gives offset 3, so Mapping[2] is byte 0
                         // and the new value is byte 1.
-                        int pair = taggz - 11964;
-                        int pair2 = (pair / 2) * 2;
-                        if (pair2 == pair)
+                        int decalage = Convert.ToInt16(original.Tag) - 11964;
+                        int decalage_pair = (decalage / 2) * 2;
+                        if (decalage_pair == decalage)
                         {
                             data[0] = Convert.ToByte(Fcts.Decompose_en_float(modifie));
-                            data[1] = Convert.ToByte(Fcts.Decompose_en_float(Mapping[pair2 + 1]));
+                            data[1] = Convert.ToByte(Fcts.Decompose_en_float(Mapping[decalage_pair + 1]));
                         }
                         else
                         {
-                            data[0] = Convert.ToByte(Fcts.Decompose_en_float(Mapping[pair2]));
+                            data[0] = Convert.ToByte(Fcts.Decompose_en_float(Mapping[decalage_pair]));
                             data[1] = Convert.ToByte(Fcts.Decompose_en_float(modifie));
                         }
 
