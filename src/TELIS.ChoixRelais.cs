@@ -376,10 +376,10 @@ public partial class TELIS : Form
         ScrollBar.Enabled = false ;
         ScrollBar.Value = 0 ;
         Pnl_entree.Top = Pnl_retour.Height ;
-        if ( Fin - Pnl_entree.Top > 305 - Pnl_retour.Height - 31 ) {
+        if ( Fin - Pnl_entree.Top > Constantes.Basse_hauteur - Pnl_retour.Height - 31 ) {
           Height = Fin - Pnl_entree.Top + Pnl_retour.Height + 31 ;
         }
-        else Height = 305 ;
+        else Height = Constantes.Basse_hauteur ;
         Mise_a_jour_affichage() ;
       }
     }
@@ -393,10 +393,10 @@ public partial class TELIS : Form
         ScrollBar.Enabled = false ;
         ScrollBar.Value = 0 ;
         Pnl_infos.Top = Pnl_retour.Height ;
-        if ( Fin - Pnl_infos.Top > 305 - Pnl_retour.Height - 31 ) {
+        if ( Fin - Pnl_infos.Top > Constantes.Basse_hauteur - Pnl_retour.Height - 31 ) {
           Height = Fin - Pnl_infos.Top + Pnl_retour.Height + 31 ;
         }
-        else Height = 305 ;
+        else Height = Constantes.Basse_hauteur ;
         Mise_a_jour_affichage() ;
       }
     }

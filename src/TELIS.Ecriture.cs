@@ -49,7 +49,7 @@ namespace SETLINE
                     Btn_retour.Visible = false;
                     // The window shrinks back to the start-menu height, and the size bar follows
                     // the new bottom edge.
-                    this.Height = 305;
+                    this.Height = Constantes.Basse_hauteur;
                     Pnl_taille.Top = this.Height - Pnl_retour.Height - 6;
                     Rangement_pages_mesures();
                     Page_mesure = 5;
@@ -83,7 +83,7 @@ namespace SETLINE
                     Btn_total_mini.Enabled = false;
                     Btn_retour.Visible = false;
                     Pnl_start.Visible = true;
-                    this.Height = 305;
+                    this.Height = Constantes.Basse_hauteur;
                     Pnl_taille.Top = this.Height - Pnl_retour.Height - 6;
                 }
 

@@ -300,14 +300,14 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_infos.Visible = false;
                 Pnl_parametres.Visible = false;
                 Pnl_SN.Visible = false;
                 Pnl_mapping.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
 
             if (Pnl_simulation.Visible)
@@ -317,12 +317,12 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_entree.Visible = false;
                 Pnl_simulation.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
 
             // This button toggles: if the configuration panels were open, they stay closed.
@@ -334,7 +334,7 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_entree.Visible = false;
                 Pnl_reference_entree.Visible = false;
@@ -347,7 +347,7 @@ namespace SETLINE
                 Pnl_RL3.Visible = false;
                 Pnl_RL4.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             else
             {
@@ -537,7 +537,7 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_entree.Visible = false;
                 Pnl_reference_entree.Visible = false;
@@ -550,7 +550,7 @@ namespace SETLINE
                 Pnl_RL3.Visible = false;
                 Pnl_RL4.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
 
             if (Pnl_simulation.Visible)
@@ -560,12 +560,12 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_entree.Visible = false;
                 Pnl_simulation.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
 
             if (Pnl_infos.Visible)
@@ -575,14 +575,14 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_infos.Visible = false;
                 Pnl_parametres.Visible = false;
                 Pnl_SN.Visible = false;
                 Pnl_mapping.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             else
             {
@@ -669,7 +669,7 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_entree.Visible = false;
                 Pnl_reference_entree.Visible = false;
@@ -682,7 +682,7 @@ namespace SETLINE
                 Pnl_RL3.Visible = false;
                 Pnl_RL4.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
 
             if (Pnl_infos.Visible)
@@ -692,14 +692,14 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_infos.Visible = false;
                 Pnl_parametres.Visible = false;
                 Pnl_SN.Visible = false;
                 Pnl_mapping.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
 
             if (Pnl_simulation.Visible)
@@ -709,12 +709,12 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_entree.Visible = false;
                 Pnl_simulation.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             else
             {

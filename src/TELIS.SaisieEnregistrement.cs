@@ -503,7 +503,7 @@ namespace SETLINE
             Btn_total_mini.Enabled = false;
             // A fixed height together with the disabled minimise button keeps the form at the size
             // of the segment page.
-            this.Height = 305;
+            this.Height = Constantes.Basse_hauteur;
 
             // on met à jour les segments qui sont affichés(dans la boucle)
             Mise_a_jour_affichage();

@@ -1191,7 +1191,7 @@ namespace SETLINE
             {
                 // The window never gets shorter than 305 pixels. A drag below that snaps to 305
                 // and skips the rest of the update.
-                if (Height + MouseEvent.Y - evolution_taille >= 305)
+                if (Height + MouseEvent.Y - evolution_taille >= Constantes.Basse_hauteur)
                 {//limitation incrementation            
                     // The window can grow only while the scroll bar is enabled. It can always
                     // shrink, because a negative delta passes the test.
@@ -1204,7 +1204,7 @@ namespace SETLINE
                 }
                 else
                 {
-                    Height = 305;
+                    Height = Constantes.Basse_hauteur;
                     return;
                 }
                 //sauvegarde appareil precedent
@@ -1272,7 +1272,7 @@ namespace SETLINE
             Pic_SA1.Width = Lbl_parametres0.Height;
             Pic_SN.Width = Lbl_parametres0.Height;
             Width = 250;//valeur arbitraire
-            Height = 305;
+            Height = Constantes.Basse_hauteur;
             // Both stored heights depend on the MDI parent, so this form must be opened as an MDI
             // child or this line throws.
             Taille_config = MdiParent.Height - 100;
