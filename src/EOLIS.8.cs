@@ -70,9 +70,6 @@ namespace SETLINE
                 {
                     if (SaveFileDialog.ShowDialog() == DialogResult.OK)
                     {
-                        // Fichier_en_cours changes as soon as the dialog is confirmed, before the
-                        // write is attempted. If the write fails, it still holds the new path.
-                        Fichier_en_cours = SaveFileDialog.FileName;
                         try
                         {
                             // The file is overwritten (append is false) and written as UTF-8. The
@@ -206,6 +203,7 @@ namespace SETLINE
                             sw.Flush();
                             sw.Close();
                             sw.Dispose();
+                            Fichier_en_cours = SaveFileDialog.FileName;
                             // The label is given the file name without its folder, taken after the
                             // last backslash. With no backslash, LastIndexOf returns -1 and the
                             // whole path is kept.
