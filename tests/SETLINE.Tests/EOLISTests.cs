@@ -123,6 +123,20 @@ namespace SETLINE.Tests
         }
 
         [Fact]
+        public void P2_fichier_de_plus_de_1182_lignes_ouvert()
+        {
+            string fichier = Path.Combine(Path.GetTempPath(), "eolis_long.jmc");
+            var lignes = new List<string> { "2.0", "Lg_Français", "95", "Taille_config=924", "Taille_param=924", "4=EOLIS 3400P2" };
+            for (int i = 0; i < 1200; i++) lignes.Add((11964 + i % 174) + "=" + (i % 174 == 0 ? "42" : "0"));
+            File.WriteAllLines(fichier, lignes);
+            Avec(fichier, (p, f) =>
+            {
+                Assert.Equal("42", Champ<string[]>(f, "Mapping")[0]);
+                Assert.EndsWith("eolis_long.jmc", Texte(f, "Lbl_nom_fichier_clair"));
+            });
+        }
+
+        [Fact]
         public void P3_liste_et_nombre_valides_ou_refuses()
         {
             Avec("", (p, f) =>
