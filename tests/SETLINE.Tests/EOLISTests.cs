@@ -333,6 +333,34 @@ namespace SETLINE.Tests
         }
 
         [Fact]
+        public void P10_volets_des_sorties_suivent_la_designation_relue()
+        {
+            using (new Dialogues())
+                Avec(En_ligne.Replace("false;255", "true;1"), (p, f) =>     // at its own address the link panel keeps Ethernet
+                {
+                    Assert.True(Attendre(() => Texte(f, "Chx_num_serie") == "AB1234", 60000));
+                    Cliquer(f, "Btn_configuration");
+                    try
+                    {
+                        foreach (int mot in new[] { 0x017B, 0x007B, 0x027B })     // EOLIS 3400P1, P0, then P2 again
+                        {
+                            Cliquer(f, "Lbl_status");
+                            Cliquer(f, "Btn_offline");
+                            Ecrire(21, mot);
+                            Cliquer(f, "Lbl_status");
+                            Cliquer(f, "Btn_lecture");
+                            Assert.Equal(mot >> 8, Champ<byte>(f, "Nbre_SA"));
+                            Assert.Equal(new[] { mot >= 0x0100, mot >= 0x0200 }, new[] { Visible(f, "Pnl_SA1"), Visible(f, "Pnl_SA2") });
+                        }
+                    }
+                    finally { Ecrire(21, 0x027B); }
+                    Cliquer(f, "Btn_retour");
+                    Cliquer(f, "Lbl_status");
+                    Assert.False(Visible(f, "Pnl_SA1") || Visible(f, "Pnl_SA2"));
+                });
+        }
+
+        [Fact]
         public void P10_volets_bandeau_et_pages()
         {
             Avec(null, (p, f) =>
