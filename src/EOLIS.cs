@@ -689,7 +689,7 @@ namespace SETLINE
         private System.Windows.Forms.Label Lbl_mode_pilote;
         #endregion
 
-#if false // EOLIS.cs copy of the constructor, EOLIS_Load and its Initialisation_tableaux; the copy built is EOLIS.2.cs's
+#if false // EOLIS.cs copy of the constructor, EOLIS_Load and its Initialisation_tableaux; the copy built is EOLIS.Load.cs's
         /// <summary>
         /// Runs once per window. InitializeComponent must come first because every step below
         /// touches controls that the designer code creates.
@@ -951,7 +951,7 @@ namespace SETLINE
             Exposant = new string[] { " ", "k", "M", "G" };
 #endif
 
-#if false // EOLIS.cs copy's map tables; the map built is EOLIS.2.cs's Load_MAP, its arrays allocated in the EOLIS.2.cs constructor
+#if false // EOLIS.cs copy's map tables; the map built is EOLIS.Load.cs's Load_MAP, its arrays allocated in the EOLIS.Load.cs constructor
             // Four slots, but only the first two are allocated here. Slots 2 and 3 stay null until
             // assigned elsewhere.
             MAP_modbus_detail = new string[4][];
