@@ -936,7 +936,7 @@ namespace SETLINE
             Hysteresis = new string[] { "% range", "EU", "Absolute"};
 
             //communication Link
-#if false // EOLIS.cs copy's link list; the built pieces (EOLIS.Online.cs, EOLIS.10.cs, Globale) name the links as below
+#if false // EOLIS.cs copy's link list; the built pieces (EOLIS.Online.cs, EOLIS.Mise_a_jour_comm.cs, Globale) name the links as below
             connexion = new string[] { "RS485","Bluetooth" };//2018-04-02
 #else
             connexion = new string[] { "Port série", "Ethernet TCPIP", "USB", null };
