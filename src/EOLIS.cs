@@ -944,7 +944,7 @@ namespace SETLINE
             Branchement = new string[] { "2 wire", "3 wire" };
             // Virgule and Exposant are parallel lists for the mantissa/decimal/exponent inputs.
             Virgule = new string[] { "0", "0.0", "0.00", "0.000" };
-#if false // EOLIS.cs copy's exponent list; the built pieces (EOLIS.SA.cs, EOLIS.Relais.cs, EOLIS.12.cs) take 4 one-letter prefixes, as TELIS6 and WKS
+#if false // EOLIS.cs copy's exponent list; the built pieces (EOLIS.SA.cs, EOLIS.Relais.cs, EOLIS.Virgules_exposants.cs) take 4 one-letter prefixes, as TELIS6 and WKS
             // Exponent position 3 is "0", so a scale of 10^0 is the middle entry.
             Exposant = new string[] { "-3", "-2", "-1", "0", "1", "2", "3" };
 #else
