@@ -673,9 +673,9 @@ namespace SETLINE
 					}
 					else
 					{
-						float y = 0f;
-						float z = 0f;
-						float nm = 0f;
+						float Debut_affichage = 0f;
+						float Fin_affichage = 0f;
+						float Valeur_aiguille = 0f;
 
 						Lbl_alarmes.Visible = true;
 						Chx_AL1.Visible = true;
@@ -725,16 +725,16 @@ namespace SETLINE
 						// Positionnement mesure actuelle & calcul ref...
 						if (Chx_affectation_RL1.Text == Affectation[0])
 						{
-							y = Fcts.Decompose_en_float(Chx_debut_affichage_v1.Text);
-							z = Fcts.Decompose_en_float(Chx_fin_affichage_v1.Text);
+							Debut_affichage = Fcts.Decompose_en_float(Chx_debut_affichage_v1.Text);
+							Fin_affichage = Fcts.Decompose_en_float(Chx_fin_affichage_v1.Text);
 
 							// Test si Rupt...
 							if (Chx_mes_v1_format.Text == "-Rupt-")
 							{
 								// Open circuit puts the needle past the scale end. Needle x =
-								// 139/(z−y) × (nm−y) + 3 = 142 + 3 = 145 px. Example: y = 0 and z
-								// = 100 give nm ≈ 102.16.
-								nm = ((142f * (z - y)) / 139f) + y;
+								// 139/(Fin_affichage−Debut_affichage) × (Valeur_aiguille−Debut_affichage) + 3 = 142 + 3
+								// = 145 px. Example: Debut_affichage = 0 and Fin_affichage = 100 give Valeur_aiguille ≈ 102.16.
+								Valeur_aiguille = ((142f * (Fin_affichage - Debut_affichage)) / 139f) + Debut_affichage;
 							}
 							else
 							{
@@ -743,18 +743,18 @@ namespace SETLINE
 								{
 									// Over range pins the needle to the display end and under
 									// range to the display start.
-									nm = z;
+									Valeur_aiguille = Fin_affichage;
 								}
 								else
 								{
 									// Test si Overload Mini affiché dans le bon sens => début
 									if (Chx_mes_v1_format.Text == "Mini")
 									{
-										nm = y;
+										Valeur_aiguille = Debut_affichage;
 									}
 									else
 									{
-										nm = Fcts.Decompose_en_float(Chx_mes_v1_format.Text);
+										Valeur_aiguille = Fcts.Decompose_en_float(Chx_mes_v1_format.Text);
 									}
 								}
 							}
@@ -763,31 +763,31 @@ namespace SETLINE
 						{
 							if (Chx_affectation_RL1.Text == Affectation[1])
 							{
-								y = Fcts.Decompose_en_float(Chx_debut_affichage_v2.Text);
-								z = Fcts.Decompose_en_float(Chx_fin_affichage_v2.Text);
+								Debut_affichage = Fcts.Decompose_en_float(Chx_debut_affichage_v2.Text);
+								Fin_affichage = Fcts.Decompose_en_float(Chx_fin_affichage_v2.Text);
 
 								// Test si Rupt...
 								if (Chx_mes_v2_format.Text == "-Rupt-")
 								{
-									nm = ((142f * (z - y)) / 139f) + y;
+									Valeur_aiguille = ((142f * (Fin_affichage - Debut_affichage)) / 139f) + Debut_affichage;
 								}
 								else
 								{
 									// Test si Overload Maxi affiché dans le bon sens => fin
 									if (Chx_mes_v2_format.Text == "Maxi")
 									{
-										nm = z;
+										Valeur_aiguille = Fin_affichage;
 									}
 									else
 									{
 										// Test si Overload Mini affiché dans le bon sens => début
 										if (Chx_mes_v2_format.Text == "Mini")
 										{
-											nm = y;
+											Valeur_aiguille = Debut_affichage;
 										}
 										else
 										{
-											nm = Fcts.Decompose_en_float(Chx_mes_v2_format.Text);
+											Valeur_aiguille = Fcts.Decompose_en_float(Chx_mes_v2_format.Text);
 										}
 									}
 								}
@@ -796,31 +796,31 @@ namespace SETLINE
 							{
 								if (Chx_affectation_RL1.Text == Affectation[2])
 								{
-									y = Fcts.Decompose_en_float(Chx_debut_affichage_v3.Text);
-									z = Fcts.Decompose_en_float(Chx_fin_affichage_v3.Text);
+									Debut_affichage = Fcts.Decompose_en_float(Chx_debut_affichage_v3.Text);
+									Fin_affichage = Fcts.Decompose_en_float(Chx_fin_affichage_v3.Text);
 
 									// Test si Rupt...
 									if (Chx_mes_v3_format.Text == "-Rupt-")
 									{
-										nm = ((142f * (z - y)) / 139f) + y;
+										Valeur_aiguille = ((142f * (Fin_affichage - Debut_affichage)) / 139f) + Debut_affichage;
 									}
 									else
 									{
 										// Test si Overload Maxi affiché dans le bon sens => fin
 										if (Chx_mes_v3_format.Text == "Maxi")
 										{
-											nm = z;
+											Valeur_aiguille = Fin_affichage;
 										}
 										else
 										{
 											// Test si Overload Mini affiché dans le bon sens => début
 											if (Chx_mes_v3_format.Text == "Mini")
 											{
-												nm = y;
+												Valeur_aiguille = Debut_affichage;
 											}
 											else
 											{
-												nm = Fcts.Decompose_en_float(Chx_mes_v3_format.Text);
+												Valeur_aiguille = Fcts.Decompose_en_float(Chx_mes_v3_format.Text);
 											}
 										}
 									}
@@ -833,15 +833,15 @@ namespace SETLINE
 						{
 							Bar_upper_AL1.Visible = true;
 							Lbl_mes_seuil2_AL1.Visible = true;
-							// The scale spans 139 px from y to z. Example: y = 0, z = 100,
-							// threshold 25 gives 34.75, truncated to 34, plus 1 = 35 px. If z
-							// equals y, the division has no finite result.
-							Bar_under_AL1.Width = (int)((139f / (z - y)) * (Fcts.Decompose_en_float(Chx_seuil1_RL1.Text) - y)) + 1;
+							// The scale spans 139 px from Debut_affichage to Fin_affichage. Example: Debut_affichage = 0,
+							// Fin_affichage = 100, threshold 25 gives 34.75, truncated to 34, plus 1 = 35 px. If Fin_affichage
+							// equals Debut_affichage, the division has no finite result.
+							Bar_under_AL1.Width = (int)((139f / (Fin_affichage - Debut_affichage)) * (Fcts.Decompose_en_float(Chx_seuil1_RL1.Text) - Debut_affichage)) + 1;
 							Bar_AL1.Left = Bar_under_AL1.Left + Bar_under_AL1.Width - 1;
-							// The middle band maps the pixels left up to 142 over z − threshold 1,
+							// The middle band maps the pixels left up to 142 over Fin_affichage − threshold 1,
 							// then takes the share up to threshold 2. The bars overlap by one
 							// pixel at each join.
-							Bar_AL1.Width = (int)(((142 - Bar_AL1.Left) / (z - Fcts.Decompose_en_float(Chx_seuil1_RL1.Text))) * (Fcts.Decompose_en_float(Chx_seuil2_RL1.Text) - Fcts.Decompose_en_float(Chx_seuil1_RL1.Text))) - 1;
+							Bar_AL1.Width = (int)(((142 - Bar_AL1.Left) / (Fin_affichage - Fcts.Decompose_en_float(Chx_seuil1_RL1.Text))) * (Fcts.Decompose_en_float(Chx_seuil2_RL1.Text) - Fcts.Decompose_en_float(Chx_seuil1_RL1.Text))) - 1;
 							Bar_upper_AL1.Left = Bar_AL1.Left + Bar_AL1.Width - 1;
 							Bar_upper_AL1.Width = 142 - Bar_upper_AL1.Left;
 
@@ -866,7 +866,7 @@ namespace SETLINE
 							Bar_upper_AL1.Visible = false;
 							Lbl_mes_seuil2_AL1.Visible = false;
 
-							Bar_under_AL1.Width = (int)((139f / (z - y)) * (Fcts.Decompose_en_float(Chx_seuil1_RL1.Text) - y)) + 1;
+							Bar_under_AL1.Width = (int)((139f / (Fin_affichage - Debut_affichage)) * (Fcts.Decompose_en_float(Chx_seuil1_RL1.Text) - Debut_affichage)) + 1;
 							Bar_AL1.Left = Bar_under_AL1.Left + Bar_under_AL1.Width - 1;
 							Bar_AL1.Width = 142 - Bar_AL1.Left;
 
@@ -885,7 +885,7 @@ namespace SETLINE
 						}
 
 						// Positionnement de l'aiguille mesures...
-						Lbl_affect_AL1.Left = (int)((139f / (z - y)) * (nm - y)) + 3;
+						Lbl_affect_AL1.Left = (int)((139f / (Fin_affichage - Debut_affichage)) * (Valeur_aiguille - Debut_affichage)) + 3;
 
 						// Mise à jour des alarmes 2, 3 & 4
 						if (Nbre_REL > 1)
@@ -935,31 +935,31 @@ namespace SETLINE
 							// Positionnement mesure actuelle & calcul ref...
 							if (Chx_affectation_RL2.Text == Affectation[0])
 							{
-								y = Fcts.Decompose_en_float(Chx_debut_affichage_v1.Text);
-								z = Fcts.Decompose_en_float(Chx_fin_affichage_v1.Text);
+								Debut_affichage = Fcts.Decompose_en_float(Chx_debut_affichage_v1.Text);
+								Fin_affichage = Fcts.Decompose_en_float(Chx_fin_affichage_v1.Text);
 
 								// Test si Rupt...
 								if (Chx_mes_v1_format.Text == "-Rupt-")
 								{
-									nm = ((142f * (z - y)) / 139f) + y;
+									Valeur_aiguille = ((142f * (Fin_affichage - Debut_affichage)) / 139f) + Debut_affichage;
 								}
 								else
 								{
 									// Test si Overload Maxi affiché dans le bon sens => fin
 									if (Chx_mes_v1_format.Text == "Maxi")
 									{
-										nm = z;
+										Valeur_aiguille = Fin_affichage;
 									}
 									else
 									{
 										// Test si Overload Mini affiché dans le bon sens => début
 										if (Chx_mes_v1_format.Text == "Mini")
 										{
-											nm = y;
+											Valeur_aiguille = Debut_affichage;
 										}
 										else
 										{
-											nm = Fcts.Decompose_en_float(Chx_mes_v1_format.Text);
+											Valeur_aiguille = Fcts.Decompose_en_float(Chx_mes_v1_format.Text);
 										}
 									}
 								}
@@ -968,31 +968,31 @@ namespace SETLINE
 							{
 								if (Chx_affectation_RL2.Text == Affectation[1])
 								{
-									y = Fcts.Decompose_en_float(Chx_debut_affichage_v2.Text);
-									z = Fcts.Decompose_en_float(Chx_fin_affichage_v2.Text);
+									Debut_affichage = Fcts.Decompose_en_float(Chx_debut_affichage_v2.Text);
+									Fin_affichage = Fcts.Decompose_en_float(Chx_fin_affichage_v2.Text);
 
 									// Test si Rupt...
 									if (Chx_mes_v2_format.Text == "-Rupt-")
 									{
-										nm = ((142f * (z - y)) / 139f) + y;
+										Valeur_aiguille = ((142f * (Fin_affichage - Debut_affichage)) / 139f) + Debut_affichage;
 									}
 									else
 									{
 										// Test si Overload Maxi affiché dans le bon sens => fin
 										if (Chx_mes_v2_format.Text == "Maxi")
 										{
-											nm = z;
+											Valeur_aiguille = Fin_affichage;
 										}
 										else
 										{
 											// Test si Overload Mini affiché dans le bon sens => début
 											if (Chx_mes_v2_format.Text == "Mini")
 											{
-												nm = y;
+												Valeur_aiguille = Debut_affichage;
 											}
 											else
 											{
-												nm = Fcts.Decompose_en_float(Chx_mes_v2_format.Text);
+												Valeur_aiguille = Fcts.Decompose_en_float(Chx_mes_v2_format.Text);
 											}
 										}
 									}
@@ -1001,31 +1001,31 @@ namespace SETLINE
 								{
 									if (Chx_affectation_RL2.Text == Affectation[2])
 									{
-										y = Fcts.Decompose_en_float(Chx_debut_affichage_v3.Text);
-										z = Fcts.Decompose_en_float(Chx_fin_affichage_v3.Text);
+										Debut_affichage = Fcts.Decompose_en_float(Chx_debut_affichage_v3.Text);
+										Fin_affichage = Fcts.Decompose_en_float(Chx_fin_affichage_v3.Text);
 
 										// Test si Rupt...
 										if (Chx_mes_v3_format.Text == "-Rupt-")
 										{
-											nm = ((142f * (z - y)) / 139f) + y;
+											Valeur_aiguille = ((142f * (Fin_affichage - Debut_affichage)) / 139f) + Debut_affichage;
 										}
 										else
 										{
 											// Test si Overload Maxi affiché dans le bon sens => fin
 											if (Chx_mes_v3_format.Text == "Maxi")
 											{
-												nm = z;
+												Valeur_aiguille = Fin_affichage;
 											}
 											else
 											{
 												// Test si Overload Mini affiché dans le bon sens => début
 												if (Chx_mes_v3_format.Text == "Mini")
 												{
-													nm = y;
+													Valeur_aiguille = Debut_affichage;
 												}
 												else
 												{
-													nm = Fcts.Decompose_en_float(Chx_mes_v3_format.Text);
+													Valeur_aiguille = Fcts.Decompose_en_float(Chx_mes_v3_format.Text);
 												}
 											}
 										}
@@ -1038,9 +1038,9 @@ namespace SETLINE
 							{
 								Bar_upper_AL2.Visible = true;
 								Lbl_mes_seuil2_AL2.Visible = true;
-								Bar_under_AL2.Width = (int)((139f / (z - y)) * (Fcts.Decompose_en_float(Chx_seuil1_RL2.Text) - y)) + 1;
+								Bar_under_AL2.Width = (int)((139f / (Fin_affichage - Debut_affichage)) * (Fcts.Decompose_en_float(Chx_seuil1_RL2.Text) - Debut_affichage)) + 1;
 								Bar_AL2.Left = Bar_under_AL2.Left + Bar_under_AL2.Width - 1;
-								Bar_AL2.Width = (int)(((142 - Bar_AL2.Left) / (z - Fcts.Decompose_en_float(Chx_seuil1_RL2.Text))) * (Fcts.Decompose_en_float(Chx_seuil2_RL2.Text) - Fcts.Decompose_en_float(Chx_seuil1_RL2.Text))) - 1;
+								Bar_AL2.Width = (int)(((142 - Bar_AL2.Left) / (Fin_affichage - Fcts.Decompose_en_float(Chx_seuil1_RL2.Text))) * (Fcts.Decompose_en_float(Chx_seuil2_RL2.Text) - Fcts.Decompose_en_float(Chx_seuil1_RL2.Text))) - 1;
 								Bar_upper_AL2.Left = Bar_AL2.Left + Bar_AL2.Width - 1;
 								Bar_upper_AL2.Width = 142 - Bar_upper_AL2.Left;
 
@@ -1063,7 +1063,7 @@ namespace SETLINE
 								Bar_upper_AL2.Visible = false;
 								Lbl_mes_seuil2_AL2.Visible = false;
 
-								Bar_under_AL2.Width = (int)((139f / (z - y)) * (Fcts.Decompose_en_float(Chx_seuil1_RL2.Text) - y)) + 1;
+								Bar_under_AL2.Width = (int)((139f / (Fin_affichage - Debut_affichage)) * (Fcts.Decompose_en_float(Chx_seuil1_RL2.Text) - Debut_affichage)) + 1;
 								Bar_AL2.Left = Bar_under_AL2.Left + Bar_under_AL2.Width - 1;
 								Bar_AL2.Width = 142 - Bar_AL2.Left;
 
@@ -1082,7 +1082,7 @@ namespace SETLINE
 							}
 
 							// Positionnement de l'aiguille mesures...
-							Lbl_affect_AL2.Left = (int)((139f / (z - y)) * (nm - y)) + 3;
+							Lbl_affect_AL2.Left = (int)((139f / (Fin_affichage - Debut_affichage)) * (Valeur_aiguille - Debut_affichage)) + 3;
 						}
 						else
 						{
@@ -1142,31 +1142,31 @@ namespace SETLINE
 							// Positionnement mesure actuelle & calcul ref...
 							if (Chx_affectation_RL3.Text == Affectation[0])
 							{
-								y = Fcts.Decompose_en_float(Chx_debut_affichage_v1.Text);
-								z = Fcts.Decompose_en_float(Chx_fin_affichage_v1.Text);
+								Debut_affichage = Fcts.Decompose_en_float(Chx_debut_affichage_v1.Text);
+								Fin_affichage = Fcts.Decompose_en_float(Chx_fin_affichage_v1.Text);
 
 								// Test si Rupt...
 								if (Chx_mes_v1_format.Text == "-Rupt-")
 								{
-									nm = ((142f * (z - y)) / 139f) + y;
+									Valeur_aiguille = ((142f * (Fin_affichage - Debut_affichage)) / 139f) + Debut_affichage;
 								}
 								else
 								{
 									// Test si Overload Maxi affiché dans le bon sens => fin
 									if (Chx_mes_v1_format.Text == "Maxi")
 									{
-										nm = z;
+										Valeur_aiguille = Fin_affichage;
 									}
 									else
 									{
 										// Test si Overload Mini affiché dans le bon sens => début
 										if (Chx_mes_v1_format.Text == "Mini")
 										{
-											nm = y;
+											Valeur_aiguille = Debut_affichage;
 										}
 										else
 										{
-											nm = Fcts.Decompose_en_float(Chx_mes_v1_format.Text);
+											Valeur_aiguille = Fcts.Decompose_en_float(Chx_mes_v1_format.Text);
 										}
 									}
 								}
@@ -1175,31 +1175,31 @@ namespace SETLINE
 							{
 								if (Chx_affectation_RL3.Text == Affectation[1])
 								{
-									y = Fcts.Decompose_en_float(Chx_debut_affichage_v2.Text);
-									z = Fcts.Decompose_en_float(Chx_fin_affichage_v2.Text);
+									Debut_affichage = Fcts.Decompose_en_float(Chx_debut_affichage_v2.Text);
+									Fin_affichage = Fcts.Decompose_en_float(Chx_fin_affichage_v2.Text);
 
 									// Test si Rupt...
 									if (Chx_mes_v2_format.Text == "-Rupt-")
 									{
-										nm = ((142f * (z - y)) / 139f) + y;
+										Valeur_aiguille = ((142f * (Fin_affichage - Debut_affichage)) / 139f) + Debut_affichage;
 									}
 									else
 									{
 										// Test si Overload Maxi affiché dans le bon sens => fin
 										if (Chx_mes_v2_format.Text == "Maxi")
 										{
-											nm = z;
+											Valeur_aiguille = Fin_affichage;
 										}
 										else
 										{
 											// Test si Overload Mini affiché dans le bon sens => début
 											if (Chx_mes_v2_format.Text == "Mini")
 											{
-												nm = y;
+												Valeur_aiguille = Debut_affichage;
 											}
 											else
 											{
-												nm = Fcts.Decompose_en_float(Chx_mes_v2_format.Text);
+												Valeur_aiguille = Fcts.Decompose_en_float(Chx_mes_v2_format.Text);
 											}
 										}
 									}
@@ -1208,31 +1208,31 @@ namespace SETLINE
 								{
 									if (Chx_affectation_RL3.Text == Affectation[2])
 									{
-										y = Fcts.Decompose_en_float(Chx_debut_affichage_v3.Text);
-										z = Fcts.Decompose_en_float(Chx_fin_affichage_v3.Text);
+										Debut_affichage = Fcts.Decompose_en_float(Chx_debut_affichage_v3.Text);
+										Fin_affichage = Fcts.Decompose_en_float(Chx_fin_affichage_v3.Text);
 
 										// Test si Rupt...
 										if (Chx_mes_v3_format.Text == "-Rupt-")
 										{
-											nm = ((142f * (z - y)) / 139f) + y;
+											Valeur_aiguille = ((142f * (Fin_affichage - Debut_affichage)) / 139f) + Debut_affichage;
 										}
 										else
 										{
 											// Test si Overload Maxi affiché dans le bon sens => fin
 											if (Chx_mes_v3_format.Text == "Maxi")
 											{
-												nm = z;
+												Valeur_aiguille = Fin_affichage;
 											}
 											else
 											{
 												// Test si Overload Mini affiché dans le bon sens => début
 												if (Chx_mes_v3_format.Text == "Mini")
 												{
-													nm = y;
+													Valeur_aiguille = Debut_affichage;
 												}
 												else
 												{
-													nm = Fcts.Decompose_en_float(Chx_mes_v3_format.Text);
+													Valeur_aiguille = Fcts.Decompose_en_float(Chx_mes_v3_format.Text);
 												}
 											}
 										}
@@ -1245,9 +1245,9 @@ namespace SETLINE
 							{
 								Bar_upper_AL3.Visible = true;
 								Lbl_mes_seuil2_AL3.Visible = true;
-								Bar_under_AL3.Width = (int)((139f / (z - y)) * (Fcts.Decompose_en_float(Chx_seuil1_RL3.Text) - y)) + 1;
+								Bar_under_AL3.Width = (int)((139f / (Fin_affichage - Debut_affichage)) * (Fcts.Decompose_en_float(Chx_seuil1_RL3.Text) - Debut_affichage)) + 1;
 								Bar_AL3.Left = Bar_under_AL3.Left + Bar_under_AL3.Width - 1;
-								Bar_AL3.Width = (int)(((142 - Bar_AL3.Left) / (z - Fcts.Decompose_en_float(Chx_seuil1_RL3.Text))) * (Fcts.Decompose_en_float(Chx_seuil2_RL3.Text) - Fcts.Decompose_en_float(Chx_seuil1_RL3.Text))) - 1;
+								Bar_AL3.Width = (int)(((142 - Bar_AL3.Left) / (Fin_affichage - Fcts.Decompose_en_float(Chx_seuil1_RL3.Text))) * (Fcts.Decompose_en_float(Chx_seuil2_RL3.Text) - Fcts.Decompose_en_float(Chx_seuil1_RL3.Text))) - 1;
 								Bar_upper_AL3.Left = Bar_AL3.Left + Bar_AL3.Width - 1;
 								Bar_upper_AL3.Width = 142 - Bar_upper_AL3.Left;
 
@@ -1270,7 +1270,7 @@ namespace SETLINE
 								Bar_upper_AL3.Visible = false;
 								Lbl_mes_seuil2_AL3.Visible = false;
 
-								Bar_under_AL3.Width = (int)((139f / (z - y)) * (Fcts.Decompose_en_float(Chx_seuil1_RL3.Text) - y)) + 1;
+								Bar_under_AL3.Width = (int)((139f / (Fin_affichage - Debut_affichage)) * (Fcts.Decompose_en_float(Chx_seuil1_RL3.Text) - Debut_affichage)) + 1;
 								Bar_AL3.Left = Bar_under_AL3.Left + Bar_under_AL3.Width - 1;
 								Bar_AL3.Width = 142 - Bar_AL3.Left;
 
@@ -1289,7 +1289,7 @@ namespace SETLINE
 							}
 
 							// Positionnement de l'aiguille mesures...
-							Lbl_affect_AL3.Left = (int)((139f / (z - y)) * (nm - y)) + 3;
+							Lbl_affect_AL3.Left = (int)((139f / (Fin_affichage - Debut_affichage)) * (Valeur_aiguille - Debut_affichage)) + 3;
 						}
 						else
 						{
@@ -1346,31 +1346,31 @@ namespace SETLINE
 							// Positionnement mesure actuelle & calcul ref...
 							if (Chx_affectation_RL4.Text == Affectation[0])
 							{
-								y = Fcts.Decompose_en_float(Chx_debut_affichage_v1.Text);
-								z = Fcts.Decompose_en_float(Chx_fin_affichage_v1.Text);
+								Debut_affichage = Fcts.Decompose_en_float(Chx_debut_affichage_v1.Text);
+								Fin_affichage = Fcts.Decompose_en_float(Chx_fin_affichage_v1.Text);
 
 								// Test si Rupt...
 								if (Chx_mes_v1_format.Text == "-Rupt-")
 								{
-									nm = ((142f * (z - y)) / 139f) + y;
+									Valeur_aiguille = ((142f * (Fin_affichage - Debut_affichage)) / 139f) + Debut_affichage;
 								}
 								else
 								{
 									// Test si Overload Maxi affiché dans le bon sens => fin
 									if (Chx_mes_v1_format.Text == "Maxi")
 									{
-										nm = z;
+										Valeur_aiguille = Fin_affichage;
 									}
 									else
 									{
 										// Test si Overload Mini affiché dans le bon sens => début
 										if (Chx_mes_v1_format.Text == "Mini")
 										{
-											nm = y;
+											Valeur_aiguille = Debut_affichage;
 										}
 										else
 										{
-											nm = Fcts.Decompose_en_float(Chx_mes_v1_format.Text);
+											Valeur_aiguille = Fcts.Decompose_en_float(Chx_mes_v1_format.Text);
 										}
 									}
 								}
@@ -1379,31 +1379,31 @@ namespace SETLINE
 							{
 								if (Chx_affectation_RL4.Text == Affectation[1])
 								{
-									y = Fcts.Decompose_en_float(Chx_debut_affichage_v2.Text);
-									z = Fcts.Decompose_en_float(Chx_fin_affichage_v2.Text);
+									Debut_affichage = Fcts.Decompose_en_float(Chx_debut_affichage_v2.Text);
+									Fin_affichage = Fcts.Decompose_en_float(Chx_fin_affichage_v2.Text);
 
 									// Test si Rupt...
 									if (Chx_mes_v2_format.Text == "-Rupt-")
 									{
-										nm = ((142f * (z - y)) / 139f) + y;
+										Valeur_aiguille = ((142f * (Fin_affichage - Debut_affichage)) / 139f) + Debut_affichage;
 									}
 									else
 									{
 										// Test si Overload Maxi affiché dans le bon sens => fin
 										if (Chx_mes_v2_format.Text == "Maxi")
 										{
-											nm = z;
+											Valeur_aiguille = Fin_affichage;
 										}
 										else
 										{
 											// Test si Overload Mini affiché dans le bon sens => début
 											if (Chx_mes_v2_format.Text == "Mini")
 											{
-												nm = y;
+												Valeur_aiguille = Debut_affichage;
 											}
 											else
 											{
-												nm = Fcts.Decompose_en_float(Chx_mes_v2_format.Text);
+												Valeur_aiguille = Fcts.Decompose_en_float(Chx_mes_v2_format.Text);
 											}
 										}
 									}
@@ -1412,31 +1412,31 @@ namespace SETLINE
 								{
 									if (Chx_affectation_RL4.Text == Affectation[2])
 									{
-										y = Fcts.Decompose_en_float(Chx_debut_affichage_v3.Text);
-										z = Fcts.Decompose_en_float(Chx_fin_affichage_v3.Text);
+										Debut_affichage = Fcts.Decompose_en_float(Chx_debut_affichage_v3.Text);
+										Fin_affichage = Fcts.Decompose_en_float(Chx_fin_affichage_v3.Text);
 
 										// Test si Rupt...
 										if (Chx_mes_v3_format.Text == "-Rupt-")
 										{
-											nm = ((142f * (z - y)) / 139f) + y;
+											Valeur_aiguille = ((142f * (Fin_affichage - Debut_affichage)) / 139f) + Debut_affichage;
 										}
 										else
 										{
 											// Test si Overload Maxi affiché dans le bon sens => fin
 											if (Chx_mes_v3_format.Text == "Maxi")
 											{
-												nm = z;
+												Valeur_aiguille = Fin_affichage;
 											}
 											else
 											{
 												// Test si Overload Mini affiché dans le bon sens => début
 												if (Chx_mes_v3_format.Text == "Mini")
 												{
-													nm = y;
+													Valeur_aiguille = Debut_affichage;
 												}
 												else
 												{
-													nm = Fcts.Decompose_en_float(Chx_mes_v3_format.Text);
+													Valeur_aiguille = Fcts.Decompose_en_float(Chx_mes_v3_format.Text);
 												}
 											}
 										}
@@ -1449,9 +1449,9 @@ namespace SETLINE
 							{
 								Bar_upper_AL4.Visible = true;
 								Lbl_mes_seuil2_AL4.Visible = true;
-								Bar_under_AL4.Width = (int)((139f / (z - y)) * (Fcts.Decompose_en_float(Chx_seuil1_RL4.Text) - y)) + 1;
+								Bar_under_AL4.Width = (int)((139f / (Fin_affichage - Debut_affichage)) * (Fcts.Decompose_en_float(Chx_seuil1_RL4.Text) - Debut_affichage)) + 1;
 								Bar_AL4.Left = Bar_under_AL4.Left + Bar_under_AL4.Width - 1;
-								Bar_AL4.Width = (int)(((142 - Bar_AL4.Left) / (z - Fcts.Decompose_en_float(Chx_seuil1_RL4.Text))) * (Fcts.Decompose_en_float(Chx_seuil2_RL4.Text) - Fcts.Decompose_en_float(Chx_seuil1_RL4.Text))) - 1;
+								Bar_AL4.Width = (int)(((142 - Bar_AL4.Left) / (Fin_affichage - Fcts.Decompose_en_float(Chx_seuil1_RL4.Text))) * (Fcts.Decompose_en_float(Chx_seuil2_RL4.Text) - Fcts.Decompose_en_float(Chx_seuil1_RL4.Text))) - 1;
 								Bar_upper_AL4.Left = Bar_AL4.Left + Bar_AL4.Width - 1;
 								Bar_upper_AL4.Width = 142 - Bar_upper_AL4.Left;
 
@@ -1474,7 +1474,7 @@ namespace SETLINE
 								Bar_upper_AL4.Visible = false;
 								Lbl_mes_seuil2_AL4.Visible = false;
 
-								Bar_under_AL4.Width = (int)((139f / (z - y)) * (Fcts.Decompose_en_float(Chx_seuil1_RL4.Text) - y)) + 1;
+								Bar_under_AL4.Width = (int)((139f / (Fin_affichage - Debut_affichage)) * (Fcts.Decompose_en_float(Chx_seuil1_RL4.Text) - Debut_affichage)) + 1;
 								Bar_AL4.Left = Bar_under_AL4.Left + Bar_under_AL4.Width - 1;
 								Bar_AL4.Width = 142 - Bar_AL4.Left;
 
@@ -1493,7 +1493,7 @@ namespace SETLINE
 							}
 
 							// Positionnement de l'aiguille mesures...
-							Lbl_affect_AL4.Left = (int)((139f / (z - y)) * (nm - y)) + 3;
+							Lbl_affect_AL4.Left = (int)((139f / (Fin_affichage - Debut_affichage)) * (Valeur_aiguille - Debut_affichage)) + 3;
 						}
 						else
 						{
