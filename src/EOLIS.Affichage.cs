@@ -423,7 +423,7 @@ namespace SETLINE
         {
             // A designation of at least 11 characters with an "S" at position 10, or a
             // "-VW" or "-ZS" suffix, selects the current-only calibre list.
-            if (Chx_designation.Text.Length > 10 && Chx_designation.Text.Substring(10, 1).ToString() == "S")
+            if (Chx_designation.Text.Length > 10 && Chx_designation.Text.Substring(10, 1) == "S")
             {
                 Configurer(Chx_calibre_SA1, Lbl_calibre_SA1.Text, 0, Calibre_SA_courant, 0, 0, 0, "");
             }
@@ -447,7 +447,7 @@ namespace SETLINE
             {
                 // Models "9150" and "9300" (characters 6 to 9 of the designation) limit the
                 // voltage start to 0 and above. Other models allow negative values.
-                if (Chx_designation.Text.Length >= 10 && ((Chx_designation.Text.Substring(6, 4).ToString() == "9150") || (Chx_designation.Text.Substring(6, 4).ToString() == "9300")))
+                if (Chx_designation.Text.Length >= 10 && ((Chx_designation.Text.Substring(6, 4) == "9150") || (Chx_designation.Text.Substring(6, 4) == "9300")))
                 {
                     Configurer(Chx_depart_SA1, Lbl_sortie_SA1.Text, 1, null, 0, 100, 1, "V");
                 }
@@ -466,7 +466,7 @@ namespace SETLINE
             }
             else if (Chx_calibre_SA1.Text == Calibre_SA[8])
             {
-                if (Chx_designation.Text.Length >= 10 && ((Chx_designation.Text.Substring(6, 4).ToString() == "9150") || (Chx_designation.Text.Substring(6, 4).ToString() == "9300")))
+                if (Chx_designation.Text.Length >= 10 && ((Chx_designation.Text.Substring(6, 4) == "9150") || (Chx_designation.Text.Substring(6, 4) == "9300")))
                 {
                     Configurer(Chx_arrivee_SA1, Lbl_sortie_SA1.Text, 1, null, 0, 100, 1, "V");
                 }
@@ -562,7 +562,7 @@ namespace SETLINE
             {
                 // Any calibre not listed above falls back to the voltage safety range. Models 9150
                 // and 9300 again exclude negative values.
-                if (Chx_designation.Text.Length >= 10 && ((Chx_designation.Text.Substring(6, 4).ToString() == "9150") || (Chx_designation.Text.Substring(6, 4).ToString() == "9300")))
+                if (Chx_designation.Text.Length >= 10 && ((Chx_designation.Text.Substring(6, 4) == "9150") || (Chx_designation.Text.Substring(6, 4) == "9300")))
                 {
                     Configurer(Chx_securite_SA1, Lbl_securite_SA1.Text, 1, null, 0, 110, 1, "V");
                 }

@@ -484,8 +484,8 @@ namespace SETLINE
             {
                 Configurer(Chx_limite_basse_SA1, Lbl_limite_SA1.Text, 1, null, 0, 110, 1, "V");
             }
-            else if (Chx_designation.Text.Length < 10 || (Chx_designation.Text.Substring(6, 4).ToString() != "9150"
-            && Chx_designation.Text.Substring(6, 4).ToString() != "9300"))
+            else if (Chx_designation.Text.Length < 10 || (Chx_designation.Text.Substring(6, 4) != "9150"
+            && Chx_designation.Text.Substring(6, 4) != "9300"))
             {
                 Configurer(Chx_limite_basse_SA1, Lbl_limite_SA1.Text, 1, null, -110, 110, 1, "V");
             }
@@ -515,8 +515,8 @@ namespace SETLINE
             {
                 Configurer(Chx_limite_haute_SA1, Lbl_limite_SA1.Text, 1, null, 0, 110, 1, "V");
             }
-            else if (Chx_designation.Text.Length < 10 || (Chx_designation.Text.Substring(6, 4).ToString() != "9150"
-            && Chx_designation.Text.Substring(6, 4).ToString() != "9300"))
+            else if (Chx_designation.Text.Length < 10 || (Chx_designation.Text.Substring(6, 4) != "9150"
+            && Chx_designation.Text.Substring(6, 4) != "9300"))
             {
                 Configurer(Chx_limite_haute_SA1, Lbl_limite_SA1.Text, 1, null, -110, 110, 1, "V");
             }
