@@ -1196,7 +1196,7 @@ namespace SETLINE
                             taille_virgule = (byte)(4 - Fcts.Recup_index((i < 1104) ? Chx_point_v1.Text : Chx_point_v2.Text, Point)); 
                             multiplicateur = (float)Math.Pow(10.0, taille_virgule); 
                         } 
-                        donnees_int = BitConverter.GetBytes((float)Math.Round((double)(Fcts.Decompose_en_float(Fcts.Replace_valeur_num(Valeur, taille_virgule, 0)) * multiplicateur), 4)); 
+                        donnees_int = BitConverter.GetBytes((float)Math.Round(Fcts.Decompose_en_float(Fcts.Replace_valeur_num(Valeur, taille_virgule, 0)) * multiplicateur, 4)); 
                         Array.Reverse(donnees_int); 
                     } 
                     int Largeur = (i < 312) ? MAP_modbus_type[i] : 4; 
