@@ -849,7 +849,7 @@ namespace SETLINE
             if (SETLINE.Globals.Devicetype == 8) // if the code detects a EOLIS analog module
                 k = 21;
             //Active ou non des liaisons affectations_comm
-            Affectation_settings = new string[16, k];//#37: here must be the same size as Goup1[] table in Affectation[] class 
+            Affectation_settings = new string[16, k];//here must be the same size as Goup1[] table in Affectation[] class 
             settings[] Objet_setting;
             Objet_setting = new settings[11];
 
@@ -897,7 +897,7 @@ namespace SETLINE
 													"Voltage","Current","TOR","TOR HIGH-SPEED","Period","Frequency",
 													"Thermocouple R","Thermocouple B","Thermocouple S","Thermocouple J",
 													"Thermocouple T","Thermocouple E","Thermocouple K","Thermocouple N",
-													"RTD PT100","RTD Ni120","RTD PT1000","JPt100","Segments Mapping"				//#7															  
+													"RTD PT100","RTD Ni120","RTD PT1000","JPt100","Segments Mapping"
 													};
             // Translation case 34 rewrites positions 0 to 2 only, so "Points" at position 3 keeps
             // this text.
@@ -922,7 +922,7 @@ namespace SETLINE
             Fonction = new string[] { "Linear", "Square root", "Log10(x)", "1-(x-100)", "1/(x-100)", "1/(100-x)", "1000/(x-100)", 
 				"-1000/(x-100)", "-1000/(100-x)", "Temperature PT100-JPt100", "Custom"};
             Resolution_pt_tc = new string[] { "1°", "0.1°" };
-            Unite = new string[] { "°C", "°F","TF"}; //#66
+            Unite = new string[] { "°C", "°F","TF"};
             Operation_calcul = new string[] { "( v1 + v2 ) / 2", "v1 - v2", "v1 + v2", "Minimum(v1, v2)", "Maximum( v1, v2 )", "( v1 * v2 ) / 2" };
             Designation_calcul = new string[] { "Process variable 1", "Process variable 2", "Calculation on V1 and V2","Forced Value" };
             Affectation = new string[] { "Off", "OUT1/OUT2", "OUT1", "OUT2" };
@@ -930,9 +930,9 @@ namespace SETLINE
             // Initialisation_graphisme uses the same positions to choose the wiring picture.
             Calibre_SA = new string[] { "-10/10V", "0/10V", "0/5V", "1/5V", "0/20mA", "4/20mA", null, null, null, null };
             Calibre_SA_courant = new string[] { "0/20mA", "4/20mA" };
-            Mode_RL = new string[] { "Alarm", "Non-latched", "Logic", "Bar 1", "Bar 2", "Bar 3", "Event", "Local command" }; //#46
+            Mode_RL = new string[] { "Alarm", "Non-latched", "Logic", "Bar 1", "Bar 2", "Bar 3", "Event", "Local command" };
             Visu_alarme = new string[] { "Not visible", "Visible" };
-            Relais_alarme = new string[] { "Non-latched", "Latched" };//#41 Word latched instead of Autoholding
+            Relais_alarme = new string[] { "Non-latched", "Latched" };//Word latched instead of Autoholding
             Hysteresis = new string[] { "% range", "EU", "Absolute"};
 
             //communication Link
@@ -980,7 +980,7 @@ namespace SETLINE
             MAP_config_suppl[2][1] = "SA2:Off 1:One.Analog.Voltage 2:One.Analog.Current";
             MAP_config_suppl[2][2] = "SA3:Off 1:One.Analog.Voltage 2:One.Analog.Current";
             MAP_config_suppl[2][3] = "SA4:Off 1:One.Analog.Voltage 2:One.Analog.Current";
-            MAP_config_suppl[2][4] = "R1:Off 1:High capacity Relay 2:High Speed Digital";//#47
+            MAP_config_suppl[2][4] = "R1:Off 1:High capacity Relay 2:High Speed Digital";
             MAP_config_suppl[2][5] = "R2:Off 1:High capacity Relay 2:High Speed Digital";
             MAP_config_suppl[2][6] = "R3:Off 1:High capacity Relay 2:High Speed Digital";
             MAP_config_suppl[2][7] = "R4:Off 1:High capacity Relay 2:High Speed Digital";
@@ -1009,7 +1009,6 @@ namespace SETLINE
             Pnl_parametres.Show();
         }
         //Langue sélectionnée mise à jour des Forms
-        //#59
         private void Langage_select(string[] lignes_code)
         {
 
@@ -1403,7 +1402,7 @@ namespace SETLINE
                                 Lbl_adresse_modbus[3].Text = lignes[12]; //PVAL_v2
                                 Lbl_adresse_modbus[4].Text = lignes[13]; //UNITE_v2
                                 Lbl_adresse_modbus[5].Text = lignes[14]; //POINT_v2
-                                //#62 now using 15 and 16
+                                //now using 15 and 16
                                 Lbl_adresse_modbus[6].Text = lignes[15]; //RESALAR_v2 "   2 points --> C/F"  
                                 Lbl_adresse_modbus[7].Text = lignes[16]; //DATE_v2
                                 break;
@@ -1614,7 +1613,7 @@ namespace SETLINE
                                 Mode_entree[15] = lignes[16];
                                 Mode_entree[16] = lignes[17];
                                 Mode_entree[17] = lignes[18];
-                                Mode_entree[18] = lignes[19];//#7
+                                Mode_entree[18] = lignes[19];
                                 break;
                         }
                         break;
@@ -1742,7 +1741,7 @@ namespace SETLINE
                                 Designation_calcul[0] = lignes[1];
                                 Designation_calcul[1] = lignes[2];
                                 Designation_calcul[2] = lignes[3];
-                                Designation_calcul[3] = lignes[4];//#8
+                                Designation_calcul[3] = lignes[4];
                                 break;
                         }
                         break;
@@ -1789,8 +1788,8 @@ namespace SETLINE
                                 Mode_RL[3] = lignes[4];
                                 Mode_RL[4] = lignes[5];
                                 Mode_RL[5] = lignes[6];
-                                Mode_RL[6] = lignes[7];//#46
-                                Mode_RL[7] = lignes[8];//#52
+                                Mode_RL[6] = lignes[7];
+                                Mode_RL[7] = lignes[8];
                                 break;
                         }
                         break;
@@ -2430,7 +2429,7 @@ namespace SETLINE
         /// Only Entree_choisi 16, 17 or 18 changes the panel, and both channel values do the same
         /// thing. Every Label child of pnl is shown, and other control types are left as they are.
         /// </summary>
-        private void Change_label_graphic2(Panel pnl, byte Voie_choisi, byte Entree_choisi)//#14,
+        private void Change_label_graphic2(Panel pnl, byte Voie_choisi, byte Entree_choisi)
         {
             switch (Voie_choisi)
             {
