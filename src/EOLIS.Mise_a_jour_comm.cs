@@ -663,7 +663,7 @@ namespace SETLINE
         //////////////////////////////////
         private void Tmr_Online_Tick(object sender, System.EventArgs e)
         {
-         Boolean st;
+         Boolean Relecture_config;
 
          if (!IsDisposed)
          {
@@ -742,16 +742,16 @@ namespace SETLINE
               if (Mise_a_jour_mesures == true && Mise_a_jour_continue == true && Pnl_configure.Visible == false)
               {
                Compteur_Online++;
-               st = false ;
+               Relecture_config = false ;
                if (Demande_mise_a_jour == true)
                {
-                st = true ;
+                Relecture_config = true ;
                 Compteur_Online= 0;
                }
                //////////////////////////////////
                //// Mise a jour de la configuaration
                //////////////////////////////////
-               if (st )
+               if (Relecture_config )
                {
                 Lbl_status.Text = "U p d a t e" ;
                 // Clearing this flag while the full read runs keeps the measurement branch from
