@@ -816,9 +816,9 @@ namespace SETLINE
             if (Validation_produit(false) == true) 
             { 
                 Ecriture_Totale(true);                 
-                foreach (Control aa in this.Controls) 
+                foreach (Control control in this.Controls) 
                 { 
-                    aa.Enabled = true; 
+                    control.Enabled = true; 
                 } 
                 Bar_update.Visible = false; 
 
@@ -904,9 +904,9 @@ namespace SETLINE
             { 
                 Lecture_Mesure(); 
                 Lecture_Totale(true); 
-                foreach (Control aa in this.Controls) 
+                foreach (Control control in this.Controls) 
                 { 
-                    aa.Enabled = true; 
+                    control.Enabled = true; 
                 } 
                 Bar_update.Visible = false; 
 
