@@ -657,7 +657,7 @@ namespace SETLINE
 
             Btn_total_mini.Enabled = false;
 
-            this.Height = 305;
+            this.Height = Constantes.Basse_hauteur;
             Mise_a_jour_affichage();
         }
 

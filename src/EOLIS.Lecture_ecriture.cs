@@ -247,7 +247,7 @@ namespace SETLINE
                     if (Y - Pnl_entree.Top > 305 - Pnl_retour.Height - 31) 
                     { this.Height = Y - Pnl_entree.Top + Pnl_retour.Height + 31; } 
                     else 
-                    { this.Height = 305; } 
+                    { this.Height = Constantes.Basse_hauteur; } 
                     Mise_a_jour_affichage(); 
                 } 
             } 
@@ -268,7 +268,7 @@ namespace SETLINE
                     if (Y - Pnl_infos.Top > 305 - Pnl_retour.Height - 31) 
                     { this.Height = Y - Pnl_infos.Top + Pnl_retour.Height + 31; } 
                     else 
-                    { this.Height = 305; } 
+                    { this.Height = Constantes.Basse_hauteur; } 
                     Mise_a_jour_affichage(); 
                 } 
             } 
@@ -385,7 +385,7 @@ namespace SETLINE
                     ScrollBar.Visible = false; 
                     Btn_total_mini.Enabled = false; 
                     Btn_retour.Visible = false; 
-                    this.Height = 305; 
+                    this.Height = Constantes.Basse_hauteur; 
                     Pnl_taille.Top = this.Height - Pnl_retour.Height - 6; 
                     Rangement_pages_mesures(); 
                     // Page 5 is set and then advanced once, so the measure pages restart from the
@@ -414,7 +414,7 @@ namespace SETLINE
                     Btn_total_mini.Enabled = false; 
                     Btn_retour.Visible = false; 
                     Pnl_start.Visible = true; 
-                    this.Height = 305; 
+                    this.Height = Constantes.Basse_hauteur; 
                     Pnl_taille.Top = this.Height - Pnl_retour.Height - 6; 
                 } 
                 if (Pnl_simulation.Visible == true) 

@@ -357,7 +357,7 @@ namespace SETLINE
 
         this.Width = 250;
  
-        this.Height = 305;
+        this.Height = Constantes.Basse_hauteur;
         // Both remembered heights start at 100 pixels less than the parent window, so this
         // requires the form to be opened as an MDI child; with no parent MdiParent is null and
         // this throws.

@@ -101,7 +101,7 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
                 Pnl_infos.Visible = false;
                 Pnl_parametres.Visible = false;
                 Pnl_SN.Visible = false;
@@ -109,7 +109,7 @@ namespace SETLINE
                 ScrollBar.Visible = false;
                 // 305 is the closed height of the form. The loop above stops just above 345, then
                 // the form jumps straight to this value.
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             // Each open panel group is closed in turn, so a click here always closes the other
             // groups first. Only the last if has an else, so configuration opens whenever
@@ -122,11 +122,11 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
                 Pnl_entree.Visible = false;
                 Pnl_simulation.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             // If configuration itself is open, the button acts as a toggle and only closes it.
             if (Pnl_reference_entree.Visible)
@@ -136,7 +136,7 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
                 Pnl_entree.Visible = false;
                 Pnl_reference_entree.Visible = false;
                 Pnl_voie2.Visible = false;
@@ -148,7 +148,7 @@ namespace SETLINE
                 Pnl_RL3.Visible = false;
                 Pnl_RL4.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             else//si le panel est ferme
             {
@@ -343,7 +343,7 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
                 Pnl_entree.Visible = false;
                 Pnl_reference_entree.Visible = false;
                 Pnl_voie2.Visible = false;
@@ -355,7 +355,7 @@ namespace SETLINE
                 Pnl_RL3.Visible = false;
                 Pnl_RL4.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             if (Pnl_simulation.Visible)
             {
@@ -364,11 +364,11 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
                 Pnl_entree.Visible = false;
                 Pnl_simulation.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             if (Pnl_infos.Visible)
             {
@@ -377,13 +377,13 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
                 Pnl_infos.Visible = false;
                 Pnl_parametres.Visible = false;
                 Pnl_SN.Visible = false;
                 Pnl_mapping.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             else//si le panel est ferme
             {
@@ -456,7 +456,7 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
                 Pnl_entree.Visible = false;
                 Pnl_reference_entree.Visible = false;
                 Pnl_voie2.Visible = false;
@@ -468,7 +468,7 @@ namespace SETLINE
                 Pnl_RL3.Visible = false;
                 Pnl_RL4.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             if (Pnl_infos.Visible)
             {
@@ -477,13 +477,13 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
                 Pnl_infos.Visible = false;
                 Pnl_parametres.Visible = false;
                 Pnl_SN.Visible = false;
                 Pnl_mapping.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
 
             if (Pnl_simulation.Visible)
@@ -493,11 +493,11 @@ namespace SETLINE
                     this.Height -= 40;
                     Application.DoEvents();
                 }
-                while (this.Height > 345);
+                while (this.Height > Constantes.Hauteur_reduite);
                 Pnl_entree.Visible = false;
                 Pnl_simulation.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
 
             else//si le panel est ferme
