@@ -17,8 +17,7 @@ namespace SETLINE
             // Mapping instead.
             bool ctrl_trouve = false;
             System.Windows.Forms.Control ctrl_a_suppr = null;
-            byte[] donnee_lue0 = new byte[1];
-            byte[] donnee_lue = donnee_lue0;
+            byte[] donnee_lue = new byte[1];
             // Mapping fields run from 0 to 11 and segment fields only from 0 to 9. Any segment
             // control that does not exist at a given index is skipped by the empty catch.
             for (int cpt = 0; cpt < 12; cpt++)
