@@ -290,6 +290,7 @@ namespace SETLINE
                 else Chx_branchement.Text = Branchement[0];
                 Chx_esc_modbus.Text = Infos_connexion[5];
                 Btn_lecture_Click(this, null);
+                if (Chx_designation.Text == "") Chx_designation.Text = "WK6000TU";		// Au cas où
                 return;
             }
             else
