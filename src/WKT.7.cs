@@ -284,11 +284,12 @@ namespace SETLINE
                     Encoding ascii = Encoding.ASCII;
                     byte[] byteArray = new byte[20];
 
-                    // The four tags are packed one after another into 20 bytes, zero padded. Text
+                    // The four tags fill 20 bytes, each zero padded to its 5-byte slot. Text
                     // longer than 20 characters would not fit.
-                    for (int k = 0; k < (Chx_tag_1.Text.Length + Chx_tag_2.Text.Length + Chx_tag_3.Text.Length + Chx_tag_4.Text.Length); k++)
+                    string tags = Chx_tag_1.Text.PadRight(5, '\0') + Chx_tag_2.Text.PadRight(5, '\0') + Chx_tag_3.Text.PadRight(5, '\0') + Chx_tag_4.Text.PadRight(5, '\0');
+                    for (int k = 0; k < tags.Length; k++)
                     {
-                        ascii.GetBytes(Chx_tag_1.Text + Chx_tag_2.Text + Chx_tag_3.Text + Chx_tag_4.Text, k, 1, byteArray, k);
+                        ascii.GetBytes(tags, k, 1, byteArray, k);
                     }
                     for (int k = 0; k < 20; k++)
                     {
