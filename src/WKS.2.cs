@@ -791,7 +791,7 @@ namespace SETLINE
 
 
 	// MO ou P
-			if(Chx_designation.Text.Substring(6,1) == "P")
+			if(Chx_designation.Text.Length > 6 && Chx_designation.Text.Substring(6,1) == "P")
 			{
 				// Setting an entry to null rather than removing it keeps the indexes of the
 				// remaining entries aligned with the register values they stand for.
@@ -799,7 +799,7 @@ namespace SETLINE
 				Calibre_tension[3] = null;
 			}
 			
-			if(Chx_designation.Text.Substring(Chx_designation.Text.Length - 3,3) == "-MO")
+			if(Chx_designation.Text.Length > 2 && Chx_designation.Text.Substring(Chx_designation.Text.Length - 3,3) == "-MO")
 			{
 				Btn_applications.Visible = false;
 				Lbl_applis.Visible = false;
