@@ -399,6 +399,7 @@ namespace SETLINE
 				}
 				catch
 				{
+					MessageBox.Show("impossible d'enregistrer ici...");
 				}
 			}
 			Mise_a_jour_affichage();
