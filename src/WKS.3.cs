@@ -871,10 +871,9 @@ public partial class WKS
             }
             else
             {
-                // The new value is passed on for the online update before the label text changes,
-                // and the display is then refreshed from the new value.
+                // Mise_a_jour_Online sets the label text itself, and only when the device took the
+                // value; the display is then refreshed.
                 Mise_a_jour_Online(Retour_chx, provenance.Text);
-                Retour_chx.Text = provenance.Text;
                 Stop_Configurer();
                 Mise_a_jour_affichage();
                 Mise_a_jour_scroll();
