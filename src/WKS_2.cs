@@ -86,6 +86,8 @@ namespace SETLINE
                 return;
               }
             }
+            else
+              Adresse_modbus_valide = modifie;
           }
           else if (original.Tag.ToString()=="420")
           {
@@ -131,6 +133,8 @@ namespace SETLINE
                 return;
               }
             }
+            else
+              Vitesse_modbus_valide = modifie;
           }
           else if (original.Tag.ToString()=="2002")
           {
