@@ -340,5 +340,85 @@ namespace SETLINE.Tests
             }
             finally { principale.Dispose(); }
         }
+
+        [Fact]
+        public void Sans_designation_fichier_ou_produit_refuse_la_fenetre_prend_le_WK6000TU()
+        {
+            string a = Path.Combine(Path.GetTempPath(), "wkt_sans_designation.jmc");
+            File.Delete(a);
+            Form principale = Ouvrir();
+            try
+            {
+                WKT f = En_ligne_lu(principale);
+                using (new Dialogues(a))
+                    Clique(f, "Btn_save");
+                f.Dispose();
+                File.WriteAllLines(a, File.ReadAllLines(a).Where(l => !l.StartsWith("419=")));
+                WKT sans = Fenetre<WKT>(principale, a);
+                Assert.Equal("WK6000TU", Texte(sans, "Chx_designation"));
+                Assert.Equal("POSTE", Texte(sans, "Chx_tag_1"));
+                sans.Dispose();
+
+                Ecrire(5000, 0x4100);
+                try
+                {
+                    using (new Dialogues())
+                    {
+                        WKT refuse = Fenetre<WKT>(principale, En_ligne);
+                        Assert.Equal("WK6000TU", Texte(refuse, "Chx_designation"));
+                        Clique(refuse, "Btn_page_mesure_suiv");
+                        Assert.Equal("Page 1 / 12", Texte(refuse, "Lbl_page_mes"));
+                    }
+                }
+                finally { Ecrire(5000, 0x4300); }
+            }
+            finally { principale.Dispose(); }
+        }
+
+        [Fact]
+        public void Fichier_de_plus_de_1182_lignes_s_ouvre()
+        {
+            string a = Path.Combine(Path.GetTempPath(), "wkt_1183_lignes.jmc");
+            File.Delete(a);
+            Form principale = Ouvrir();
+            try
+            {
+                WKT f = En_ligne_lu(principale);
+                using (new Dialogues(a))
+                    Clique(f, "Btn_save");
+                f.Dispose();
+                string[] lignes = File.ReadAllLines(a);
+                File.WriteAllLines(a, lignes.Concat(Enumerable.Range(3000, 5 + 1183 - lignes.Length).Select(r => r + "=0")));   // 1183 lines after the header
+                WKT longue = Fenetre<WKT>(principale, a);
+                Assert.Equal("POSTE", Texte(longue, "Chx_tag_1"));
+                Assert.Equal("203", Champ<string[]>(longue, "Mapping")[196]);
+            }
+            finally { principale.Dispose(); }
+        }
+
+        [Fact]
+        public void Tag_court_du_produit_garde_sa_place_de_5_octets_a_l_ecriture()
+        {
+            Form principale = Ouvrir();
+            int[] tags = Lire(1100, 10);
+            Ecrire(1102, 0x4541, 0x4200, 0);                                      // tag 2 "AB", zero padded
+            int[] attendu = { 0x5152, 0x5354, 0x5541, 0x4200, 0, tags[5], tags[6], tags[7], tags[8], tags[9] };   // "QRSTU" "AB"
+            try
+            {
+                WKT f = En_ligne_lu(principale);
+                Assert.Equal("AB", Texte(f, "Chx_tag_2"));
+                Clique(f, "Btn_parametres");
+                Clique(f, "Chx_tag_1");
+                Assert.True(Saisir(f, "QRSTU"));
+                Assert.Equal(attendu, Lire(1100, 10));
+
+                Ecrire(1100, tags);
+                Clique(f, "Btn_offline");
+                using (new Dialogues())
+                    Clique(f, "Btn_ecriture");
+                Assert.Equal(attendu, Lire(1100, 10));
+            }
+            finally { Ecrire(1100, tags); principale.Dispose(); }
+        }
     }
 }
