@@ -370,5 +370,26 @@ namespace SETLINE.Tests
             }
             finally { Ecrire(308, 0x0100); principale.Dispose(); }
         }
+
+        [Fact]
+        public void Fichier_de_plus_de_1182_lignes_s_ouvre()
+        {
+            string a = Path.Combine(Path.GetTempPath(), "wks_1183_lignes.jmc");
+            File.Delete(a);
+            Form principale = Ouvrir();
+            try
+            {
+                WKS f = En_ligne_lu(principale);
+                using (new Dialogues(a))
+                    Clique(f, "Btn_save");
+                f.Dispose();
+                string[] lignes = File.ReadAllLines(a);
+                File.WriteAllLines(a, lignes.Concat(Enumerable.Range(3000, 5 + 1183 - lignes.Length).Select(r => r + "=0")));   // 1183 lines after the header
+                WKS longue = Fenetre<WKS>(principale, a);
+                Assert.Equal("WKS-TEST", Texte(longue, "Chx_nom"));
+                Assert.Equal("104", Champ<string[]>(longue, "Mapping")[4]);
+            }
+            finally { principale.Dispose(); }
+        }
     }
 }
