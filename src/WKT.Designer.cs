@@ -248,7 +248,7 @@ namespace  SETLINE
 		private Label Lbl_relais_alarme;
 		private LinkLabel Chx_filtre_SA;
 		private Label Lbl_filtre_SA;
-#if false // duplicate: BRALELOR/WKT.cs declares Mesures_persos (with its array), that copy is built
+#if false // duplicate: WKT.Load.cs declares Mesures_persos (with its array), that copy is built
 		private Byte[] Mesures_persos;
 #endif
 		private byte Compteur_Online;
@@ -389,7 +389,7 @@ namespace  SETLINE
 		
 		private Boolean Taille;
 		private int evolution_taille;
-#if false // duplicates: BRALELOR/WKT.cs declares Page_print and Ligne_print (with their arrays), that copy is built
+#if false // duplicates: WKT.Load.cs declares Page_print and Ligne_print (with their arrays), that copy is built
 		private string[ , , ] Page_print;
         private byte[] Ligne_print;        
 #endif
