@@ -20,8 +20,8 @@ namespace SETLINE
                 string[] configure = new string[0x15];
                 configure[0] = this.Affectation[0];
                 int cpt = 0;
-                string text = label.Text;
-                if (text == "Tensions")
+                string famille = label.Text;
+                if (famille == "Tensions")
                 {
                     // The voltage family is Affectation[1..8] plus Affectation[14] in slot 9. The
                     // network-type checks below then blank the entries that type does not offer.
@@ -47,7 +47,7 @@ namespace SETLINE
                         configure[8] = null;
                     }
                 }
-                else if (text == "Courants")
+                else if (famille == "Courants")
                 {
                     for (cpt = 1; cpt < 6; cpt++)
                     {
@@ -70,7 +70,7 @@ namespace SETLINE
                         configure[5] = null;
                     }
                 }
-                else if (text == "Déphasages")
+                else if (famille == "Déphasages")
                 {
                     for (cpt = 1; cpt < 7; cpt++)
                     {
@@ -88,7 +88,7 @@ namespace SETLINE
                         configure[6] = null;
                     }
                 }
-                else if (text == "Puissances actives")
+                else if (famille == "Puissances actives")
                 {
                     for (cpt = 1; cpt < 9; cpt++)
                     {
@@ -100,7 +100,7 @@ namespace SETLINE
                         configure[4] = null;
                     }
                 }
-                else if (text == "Puissances réactives")
+                else if (famille == "Puissances réactives")
                 {
                     for (cpt = 1; cpt < 7; cpt++)
                     {
@@ -112,7 +112,7 @@ namespace SETLINE
                         configure[4] = null;
                     }
                 }
-                else if (text == "Puissances apparentes")
+                else if (famille == "Puissances apparentes")
                 {
                     for (cpt = 1; cpt < 5; cpt++)
                     {
@@ -124,7 +124,7 @@ namespace SETLINE
                         configure[4] = null;
                     }
                 }
-                else if (text == "Energies")
+                else if (famille == "Energies")
                 {
                     for (cpt = 1; cpt < 7; cpt++)
                     {
@@ -134,52 +134,52 @@ namespace SETLINE
                 // Closes the list now shown before Configurer opens the second-level list on the
                 // same control.
                 this.Stop_Configurer();
-                string str2 = this.Retour_chx.Tag.ToString();
-                if (str2 == "505-1")
+                string tag_retour = this.Retour_chx.Tag.ToString();
+                if (tag_retour == "505-1")
                 {
                     this.Configurer(this.Chx_affectation_SA1, this.Lbl_affectation_SA1.Text, 0, configure, 0f, 0f, 0, "");
                 }
-                else if (str2 == "515-1")
+                else if (tag_retour == "515-1")
                 {
                     this.Configurer(this.Chx_affectation_SA2, this.Lbl_affectation_SA2.Text, 0, configure, 0f, 0f, 0, "");
                 }
-                else if (str2 == "525-1")
+                else if (tag_retour == "525-1")
                 {
                     this.Configurer(this.Chx_affectation_SA3, this.Lbl_affectation_SA3.Text, 0, configure, 0f, 0f, 0, "");
                 }
-                else if (str2 == "534-1")
+                else if (tag_retour == "534-1")
                 {
                     this.Configurer(this.Chx_affectation_SI1, this.Lbl_affectation_SI1.Text, 0, configure, 0f, 0f, 0, "");
                 }
-                else if (str2 == "540-1")
+                else if (tag_retour == "540-1")
                 {
                     this.Configurer(this.Chx_affectation_SI2, this.Lbl_affectation_SI2.Text, 0, configure, 0f, 0f, 0, "");
                 }
-                else if (str2 == "446-1")
+                else if (tag_retour == "446-1")
                 {
                     this.Configurer(this.Chx_affectation_RL1, this.Lbl_affectation_RL1.Text, 0, configure, 0f, 0f, 0, "");
                 }
-                else if (str2 == "466-1")
+                else if (tag_retour == "466-1")
                 {
                     this.Configurer(this.Chx_affectation_RL2, this.Lbl_affectation_RL2.Text, 0, configure, 0f, 0f, 0, "");
                 }
-                else if (str2 == "mes perso 1-1")
+                else if (tag_retour == "mes perso 1-1")
                 {
                     this.Configurer(this.Chx_mes_1, "Mesure personnalisée", 0, configure, 0f, 0f, 0, "");
                 }
-                else if (str2 == "mes perso 2-1")
+                else if (tag_retour == "mes perso 2-1")
                 {
                     this.Configurer(this.Chx_mes_2, "Mesure personnalisée", 0, configure, 0f, 0f, 0, "");
                 }
-                else if (str2 == "mes perso 3-1")
+                else if (tag_retour == "mes perso 3-1")
                 {
                     this.Configurer(this.Chx_mes_3, "Mesure personnalisée", 0, configure, 0f, 0f, 0, "");
                 }
-                else if (str2 == "mes perso 4-1")
+                else if (tag_retour == "mes perso 4-1")
                 {
                     this.Configurer(this.Chx_mes_4, "Mesure personnalisée", 0, configure, 0f, 0f, 0, "");
                 }
-                else if (str2 == "mes perso 5-1")
+                else if (tag_retour == "mes perso 5-1")
                 {
                     this.Configurer(this.Chx_mes_5, "Mesure personnalisée", 0, configure, 0f, 0f, 0, "");
                 }
@@ -319,7 +319,6 @@ namespace SETLINE
                     if (original.Tag.ToString() != "RAZ")
                     {
                         byte[] numero;
-                        byte[] vitesse;
                         if (original.Tag.ToString() == "421")
                         {
                             numero = encoding.GetBytes(this.Chx_num_serie.Text);
@@ -373,10 +372,10 @@ namespace SETLINE
                         }
                         else if (original.Tag.ToString() == "420")
                         {
-                            vitesse = encoding.GetBytes(this.Chx_num_serie.Text);
+                            numero = encoding.GetBytes(this.Chx_num_serie.Text);
                             data = new byte[6];
-                            data[0] = vitesse[0];
-                            data[1] = vitesse[1];
+                            data[0] = numero[0];
+                            data[1] = numero[1];
                             data[2] = (byte) (Convert.ToInt16(this.Chx_num_serie.Text.Substring(2, this.Chx_num_serie.Text.Length - 2)) / 0x100);
                             data[3] = (byte) (Convert.ToInt16(this.Chx_num_serie.Text.Substring(2, this.Chx_num_serie.Text.Length - 2)) - (data[4] * 0x100));
                             data[4] = (byte) this.Fcts.Recup_index(modifie, this.Vitesse_modbus);
@@ -586,8 +585,7 @@ namespace SETLINE
                         {
                             Convert.ToByte(ipSplit[j]);
                         }
-                        LinkLabel chx_peripherique = this.Chx_peripherique;
-                        chx_peripherique.Text = string.Concat(new object[] { Convert.ToString(Convert.ToByte(ipSplit[0])), ".", Convert.ToString(Convert.ToByte(ipSplit[1])), ".", Convert.ToString(Convert.ToByte(ipSplit[2])), ".", Convert.ToString(Convert.ToByte(ipSplit[3])) });
+                        this.Chx_peripherique.Text = string.Concat(new object[] { Convert.ToString(Convert.ToByte(ipSplit[0])), ".", Convert.ToString(Convert.ToByte(ipSplit[1])), ".", Convert.ToString(Convert.ToByte(ipSplit[2])), ".", Convert.ToString(Convert.ToByte(ipSplit[3])) });
                     }
                     catch
                     {
