@@ -332,7 +332,7 @@ public partial class WKS
                             {
                                 try
                                 {
-                                    bool foo = (contenu.Tag.ToString() == "");
+                                    bool tag_vide = (contenu.Tag.ToString() == "");
                                     if (contenu.Text == "")
                                     {
                                         contenu.Text = "?";
@@ -547,7 +547,7 @@ public partial class WKS
     /// </summary>
     private void Stop_Configurer()
     {
-        int remember;
+        int largeur_initiale;
         // lorsqu'on clique sur le panel configurer
         // ou bien lorsqu'on clique sur un LinkLabel
         // on restaure l'état normal du panel
@@ -589,7 +589,7 @@ public partial class WKS
         Mise_a_jour_scroll();
 
         // adaptation du panel en fonction du nombre d'entrée(s) du contenu
-        remember = Pnl_configure.Width;
+        largeur_initiale = Pnl_configure.Width;
 
         // Closing animation, the mirror of the opening one: it shrinks by 12 pixels per step until
         // the width is 12 or less.
@@ -597,7 +597,7 @@ public partial class WKS
         {
             Pnl_configure.Left = Pnl_configure.Left + 6;
             Pnl_configure.Width = Pnl_configure.Width - 12;
-            Pnl_configure.Height = Pnl_configure.Height - (remember / ((Titre.Width + Pic_retour_config.Width) / 12));
+            Pnl_configure.Height = Pnl_configure.Height - (largeur_initiale / ((Titre.Width + Pic_retour_config.Width) / 12));
 
         } while (Pnl_configure.Width > 12);
 
