@@ -184,16 +184,16 @@ namespace SETLINE
 
 		private void Chx_virgule_deb_SA1_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			string[] vad = new string[4];
+			string[] choix = new string[4];
 			int i;
 
-			Virgule.CopyTo(vad, 0);
+			Virgule.CopyTo(choix, 0);
 			for (i = 0; i < 4; i++) {
 				if (Affectation_settings[Fcts.Recup_index(Chx_affectation_SA1.Text, Affectation),3].Substring(i, 1) == "0") {
-					vad[i] = null;
+					choix[i] = null;
 				}
 			}
-			Configurer(Chx_virgule_deb_SA1, Lbl_debut_echelle_SA1.Text, 0, vad, 0, 0.0F, 0, "");
+			Configurer(Chx_virgule_deb_SA1, Lbl_debut_echelle_SA1.Text, 0, choix, 0, 0.0F, 0, "");
 		}
 
 		private void Chx_valeur_deb_SA1_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -203,19 +203,19 @@ namespace SETLINE
 
 		private void Chx_expo_deb_SA1_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			string[] vad = new string[4];
+			string[] choix = new string[4];
 			int i;
 
-			Exposant.CopyTo(vad, 0);
+			Exposant.CopyTo(choix, 0);
 			for (i = 0; i < 4; i++) {
 				if (Affectation_settings[Fcts.Recup_index(Chx_affectation_SA1.Text, Affectation),2].Substring(i, 1) == "0") {
-					vad[i] = null;
+					choix[i] = null;
 				}
 				else{
-					vad[i] = vad[i] + Affectation_settings[Fcts.Recup_index(Chx_affectation_SA1.Text, Affectation),5];
+					choix[i] = choix[i] + Affectation_settings[Fcts.Recup_index(Chx_affectation_SA1.Text, Affectation),5];
 				}
 			}
-			Configurer(Chx_expo_deb_SA1, Lbl_debut_echelle_SA1.Text, 0, vad, 0, 0.0F, 0, "");
+			Configurer(Chx_expo_deb_SA1, Lbl_debut_echelle_SA1.Text, 0, choix, 0, 0.0F, 0, "");
 		}
 
 		private void Chx_LC_deb_SA1_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -225,16 +225,16 @@ namespace SETLINE
 
 		private void Chx_virgule_fin_SA1_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			string[] vfi = new string[4];
+			string[] choix = new string[4];
 			int i;
 
-			Virgule.CopyTo(vfi, 0);
+			Virgule.CopyTo(choix, 0);
 			for (i = 0; i < 4; i++) {
 				if (Affectation_settings[Fcts.Recup_index(Chx_affectation_SA1.Text, Affectation),3].Substring(i, 1) == "0") {
-					vfi[i] = null;
+					choix[i] = null;
 				}
 			}
-			Configurer(Chx_virgule_fin_SA1, Lbl_fin_echelle_SA1.Text, 0, vfi, 0, 0.0F, 0, "");
+			Configurer(Chx_virgule_fin_SA1, Lbl_fin_echelle_SA1.Text, 0, choix, 0, 0.0F, 0, "");
 		}
 
 		private void Chx_valeur_fin_SA1_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -244,19 +244,19 @@ namespace SETLINE
 
 		private void Chx_expo_fin_SA1_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			string[] vfi = new string[4];
+			string[] choix = new string[4];
 			int i;
 
-			Exposant.CopyTo(vfi, 0);
+			Exposant.CopyTo(choix, 0);
 			for (i = 0; i < 4; i++) {
 				if (Affectation_settings[Fcts.Recup_index(Chx_affectation_SA1.Text, Affectation),2].Substring(i, 1) == "0") {
-					vfi[i] = null;
+					choix[i] = null;
 				}
 				else{
-					vfi[i] = vfi[i] + Affectation_settings[Fcts.Recup_index(Chx_affectation_SA1.Text, Affectation),5];
+					choix[i] = choix[i] + Affectation_settings[Fcts.Recup_index(Chx_affectation_SA1.Text, Affectation),5];
 				}
 			}
-			Configurer(Chx_expo_fin_SA1, Lbl_fin_echelle_SA1.Text, 0, vfi, 0, 0.0F, 0, "");
+			Configurer(Chx_expo_fin_SA1, Lbl_fin_echelle_SA1.Text, 0, choix, 0, 0.0F, 0, "");
 		}
 
 		private void Chx_LC_fin_SA1_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -360,30 +360,30 @@ namespace SETLINE
 
 		private void Chx_virgule_deb_SA2_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			string[] vad = new string[4];
+			string[] choix = new string[4];
 			int i;
 
-			Virgule.CopyTo(vad, 0);
+			Virgule.CopyTo(choix, 0);
 			for (i = 0; i < 4; i++) {
 				if (Affectation_settings[Fcts.Recup_index(Chx_affectation_SA2.Text, Affectation),3].Substring(i, 1) == "0") {
-					vad[i] = null;
+					choix[i] = null;
 				}
 			}
-			Configurer(Chx_virgule_deb_SA2, Lbl_debut_echelle_SA2.Text, 0, vad, 0, 0.0F, 0, "");
+			Configurer(Chx_virgule_deb_SA2, Lbl_debut_echelle_SA2.Text, 0, choix, 0, 0.0F, 0, "");
 		}
 
 		private void Chx_virgule_deb_SA3_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			string[] vad = new string[4];
+			string[] choix = new string[4];
 			int i;
 
-			Virgule.CopyTo(vad, 0);
+			Virgule.CopyTo(choix, 0);
 			for (i = 0; i < 4; i++) {
 				if (Affectation_settings[Fcts.Recup_index(Chx_affectation_SA3.Text, Affectation),3].Substring(i, 1) == "0") {
-					vad[i] = null;
+					choix[i] = null;
 				}
 			}
-			Configurer(Chx_virgule_deb_SA3, Lbl_debut_echelle_SA3.Text, 0, vad, 0, 0.0F, 0, "");
+			Configurer(Chx_virgule_deb_SA3, Lbl_debut_echelle_SA3.Text, 0, choix, 0, 0.0F, 0, "");
 		}
 
 		private void Pic_SI1_Click(System.Object sender, System.EventArgs e)
@@ -421,19 +421,19 @@ namespace SETLINE
 
 		private void Chx_expo_deb_SA2_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			string[] vad = new string[4];
+			string[] choix = new string[4];
 			int i;
 
-			Exposant.CopyTo(vad, 0);
+			Exposant.CopyTo(choix, 0);
 			for (i = 0; i < 4; i++) {
 				if (Affectation_settings[Fcts.Recup_index(Chx_affectation_SA2.Text, Affectation),2].Substring(i, 1) == "0") {
-					vad[i] = null;
+					choix[i] = null;
 				}
 				else{
-					vad[i] = vad[i] + Affectation_settings[Fcts.Recup_index(Chx_affectation_SA2.Text, Affectation),5];
+					choix[i] = choix[i] + Affectation_settings[Fcts.Recup_index(Chx_affectation_SA2.Text, Affectation),5];
 				}
 			}
-			Configurer(Chx_expo_deb_SA2, Lbl_debut_echelle_SA2.Text, 0, vad, 0, 0.0F, 0, "");
+			Configurer(Chx_expo_deb_SA2, Lbl_debut_echelle_SA2.Text, 0, choix, 0, 0.0F, 0, "");
 		}
 
 		private void Chx_LC_deb_SA2_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -443,16 +443,16 @@ namespace SETLINE
 
 		private void Chx_virgule_fin_SA2_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			string[] vad = new string[4];
+			string[] choix = new string[4];
 			int i;
 
-			Virgule.CopyTo(vad, 0);
+			Virgule.CopyTo(choix, 0);
 			for (i = 0; i < 4; i++) {
 				if (Affectation_settings[Fcts.Recup_index(Chx_affectation_SA2.Text, Affectation),3].Substring(i, 1) == "0") {
-					vad[i] = null;
+					choix[i] = null;
 				}
 			}
-			Configurer(Chx_virgule_fin_SA2, Lbl_fin_echelle_SA2.Text, 0, vad, 0, 0.0F, 0, "");
+			Configurer(Chx_virgule_fin_SA2, Lbl_fin_echelle_SA2.Text, 0, choix, 0, 0.0F, 0, "");
 		}
 
 		private void Chx_valeur_fin_SA2_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -462,19 +462,19 @@ namespace SETLINE
 
 		private void Chx_expo_fin_SA2_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			string[] vad = new string[4];
+			string[] choix = new string[4];
 			int i;
 
-			Exposant.CopyTo(vad, 0);
+			Exposant.CopyTo(choix, 0);
 			for (i = 0; i < 4; i++) {
 				if (Affectation_settings[Fcts.Recup_index(Chx_affectation_SA2.Text, Affectation),2].Substring(i, 1) == "0") {
-					vad[i] = null;
+					choix[i] = null;
 				}
 				else{
-					vad[i] = vad[i] + Affectation_settings[Fcts.Recup_index(Chx_affectation_SA2.Text, Affectation),5];
+					choix[i] = choix[i] + Affectation_settings[Fcts.Recup_index(Chx_affectation_SA2.Text, Affectation),5];
 				}
 			}
-			Configurer(Chx_expo_fin_SA2, Lbl_fin_echelle_SA2.Text, 0, vad, 0, 0.0F, 0, "");
+			Configurer(Chx_expo_fin_SA2, Lbl_fin_echelle_SA2.Text, 0, choix, 0, 0.0F, 0, "");
 		}
 
 		private void Chx_LC_fin_SA2_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -514,19 +514,19 @@ namespace SETLINE
 
 		private void Chx_expo_deb_SA3_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			string[] vad = new string[4];
+			string[] choix = new string[4];
 			int i;
 
-			Exposant.CopyTo(vad, 0);
+			Exposant.CopyTo(choix, 0);
 			for (i = 0; i < 4; i++) {
 				if (Affectation_settings[Fcts.Recup_index(Chx_affectation_SA3.Text, Affectation),2].Substring(i, 1) == "0") {
-					vad[i] = null;
+					choix[i] = null;
 				}
 				else{
-					vad[i] = vad[i] + Affectation_settings[Fcts.Recup_index(Chx_affectation_SA3.Text, Affectation),5];
+					choix[i] = choix[i] + Affectation_settings[Fcts.Recup_index(Chx_affectation_SA3.Text, Affectation),5];
 				}
 			}
-			Configurer(Chx_expo_deb_SA3, Lbl_debut_echelle_SA3.Text, 0, vad, 0, 0.0F, 0, "");
+			Configurer(Chx_expo_deb_SA3, Lbl_debut_echelle_SA3.Text, 0, choix, 0, 0.0F, 0, "");
 		}
 
 		private void Chx_LC_deb_SA3_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -536,16 +536,16 @@ namespace SETLINE
 
 		private void Chx_virgule_fin_SA3_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			string[] vad = new string[4];
+			string[] choix = new string[4];
 			int i;
 
-			Virgule.CopyTo(vad, 0);
+			Virgule.CopyTo(choix, 0);
 			for (i = 0; i < 4; i++) {
 				if (Affectation_settings[Fcts.Recup_index(Chx_affectation_SA3.Text, Affectation),3].Substring(i, 1) == "0") {
-					vad[i] = null;
+					choix[i] = null;
 				}
 			}
-			Configurer(Chx_virgule_fin_SA3, Lbl_fin_echelle_SA3.Text, 0, vad, 0, 0.0F, 0, "");
+			Configurer(Chx_virgule_fin_SA3, Lbl_fin_echelle_SA3.Text, 0, choix, 0, 0.0F, 0, "");
 		}
 
 		private void Chx_valeur_fin_SA3_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -555,19 +555,19 @@ namespace SETLINE
 
 		private void Chx_expo_fin_SA3_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			string[] vad = new string[4];
+			string[] choix = new string[4];
 			int i;
 
-			Exposant.CopyTo(vad, 0);
+			Exposant.CopyTo(choix, 0);
 			for (i = 0; i < 4; i++) {
 				if (Affectation_settings[Fcts.Recup_index(Chx_affectation_SA3.Text, Affectation),2].Substring(i, 1) == "0") {
-					vad[i] = null;
+					choix[i] = null;
 				}
 				else{
-					vad[i] = vad[i] + Affectation_settings[Fcts.Recup_index(Chx_affectation_SA3.Text, Affectation),5];
+					choix[i] = choix[i] + Affectation_settings[Fcts.Recup_index(Chx_affectation_SA3.Text, Affectation),5];
 				}
 			}
-			Configurer(Chx_expo_fin_SA3, Lbl_fin_echelle_SA3.Text, 0, vad, 0, 0.0F, 0, "");
+			Configurer(Chx_expo_fin_SA3, Lbl_fin_echelle_SA3.Text, 0, choix, 0, 0.0F, 0, "");
 		}
 	}
 }
