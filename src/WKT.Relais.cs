@@ -242,20 +242,20 @@ namespace SETLINE
 
 						Chx_valeur_hyst_RL1.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL1.Text,Fcts.Recup_index(Chx_virgule_hyst_RL1.Text,Virgule),0);
 
-						string a1;
+						string texte_hyst;
 						// As for the thresholds, the hysteresis is printed as a plain value with
 						// its exponent when that box is visible, and as a percentage with its unit
 						// otherwise.
 						if ( Chx_valeur_hyst_RL1.Visible )
 						{
-							a1 = Chx_valeur_hyst_RL1.Text + " " + Chx_expo_hyst_RL1.Text ;
+							texte_hyst = Chx_valeur_hyst_RL1.Text + " " + Chx_expo_hyst_RL1.Text ;
 						}
 						else
 						{
-							a1 = Chx_valeur_hyst_RL1_pct.Text + " " + Lbl_unit_hyst_RL1_pct.Text ;
+							texte_hyst = Chx_valeur_hyst_RL1_pct.Text + " " + Lbl_unit_hyst_RL1_pct.Text ;
 						}
 
-						Compil_print(Lbl_hysteresis_RL1.Text + " : " + a1,false,"false",0,0);
+						Compil_print(Lbl_hysteresis_RL1.Text + " : " + texte_hyst,false,"false",0,0);
 
 						// Both delays go on one report line, separated by " / ", to match the
 						// slash label on the form.
@@ -569,17 +569,17 @@ namespace SETLINE
 
 							Chx_valeur_hyst_RL2.Text = Fcts.Replace_valeur_num(Chx_valeur_hyst_RL2.Text,Fcts.Recup_index(Chx_virgule_hyst_RL2.Text,Virgule),0);
 
-							string a1;
+							string texte_hyst;
 							if ( Chx_valeur_hyst_RL2.Visible )
 							{
-								a1 = Chx_valeur_hyst_RL2.Text + " " + Chx_expo_hyst_RL2.Text ;
+								texte_hyst = Chx_valeur_hyst_RL2.Text + " " + Chx_expo_hyst_RL2.Text ;
 							}
 							else
 							{
-								a1 = Chx_valeur_hyst_RL2_pct.Text + " " + Lbl_unit_hyst_RL2_pct.Text ;
+								texte_hyst = Chx_valeur_hyst_RL2_pct.Text + " " + Lbl_unit_hyst_RL2_pct.Text ;
 							}
 
-							Compil_print(Lbl_hysteresis_RL2.Text + " : " + a1,false,"false",1,0);
+							Compil_print(Lbl_hysteresis_RL2.Text + " : " + texte_hyst,false,"false",1,0);
 
 							Compil_print(Lbl_tempos_RL2.Text + " : " + Chx_tempo1_RL2.Text + " / " + Chx_tempo2_RL2.Text,false,"false",1,0);
 						}
