@@ -14,7 +14,7 @@ namespace SETLINE{
 			///
 			/// Chx_virgule_SI1
 			///
-			((System.Windows.Forms.Label) this.Chx_virgule_SI1).TabStop = true;
+			this.Chx_virgule_SI1.TabStop = true;
 			this.Chx_virgule_SI1.Tag = "537";
 			this.Chx_virgule_SI1.Text = "X . XXX";
 			this.Chx_virgule_SI1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_virgule_SI1_LinkClicked);
@@ -25,7 +25,7 @@ namespace SETLINE{
 			this.Chx_expo_SI1.Name = "Chx_expo_SI1";
 			this.Chx_expo_SI1.Size = new System.Drawing.Size(39, 18);
 			this.Chx_expo_SI1.TabIndex = 129;
-			((System.Windows.Forms.Label)this.Chx_expo_SI1).TabStop = true;
+			this.Chx_expo_SI1.TabStop = true;
 			this.Chx_expo_SI1.Tag = "536";
 			this.Chx_expo_SI1.Text = "  ";
 			this.Chx_expo_SI1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_expo_SI1_LinkClicked);
@@ -36,7 +36,7 @@ namespace SETLINE{
 			this.Chx_valeur_poids_SI1.Name = "Chx_valeur_poids_SI1";
 			this.Chx_valeur_poids_SI1.Size = new System.Drawing.Size(46, 18);
 			this.Chx_valeur_poids_SI1.TabIndex = 127;
-			((System.Windows.Forms.Label)this.Chx_valeur_poids_SI1).TabStop = true;
+			this.Chx_valeur_poids_SI1.TabStop = true;
 			this.Chx_valeur_poids_SI1.Tag = "538";
 			this.Chx_valeur_poids_SI1.Text = "-19999. ";
 			this.Chx_valeur_poids_SI1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_valeur_poids_SI1_LinkClicked);
@@ -73,7 +73,7 @@ namespace SETLINE{
 			this.Chx_duree_SI1.Name = "Chx_duree_SI1";
 			this.Chx_duree_SI1.Size = new System.Drawing.Size(111, 18);
 			this.Chx_duree_SI1.TabIndex = 72;
-			((System.Windows.Forms.Label)this.Chx_duree_SI1).TabStop = true;
+			this.Chx_duree_SI1.TabStop = true;
 			this.Chx_duree_SI1.Tag = "535";
 			this.Chx_duree_SI1.Text = "4 / 20 mA";
 			this.Chx_duree_SI1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_duree_SI1_LinkClicked);
@@ -102,7 +102,7 @@ namespace SETLINE{
 			this.Chx_affectation_SI1.Name = "Chx_affectation_SI1";
 			this.Chx_affectation_SI1.Size = new System.Drawing.Size(116, 18);
 			this.Chx_affectation_SI1.TabIndex = 94;
-			((System.Windows.Forms.Label)this.Chx_affectation_SI1).TabStop = true;
+			this.Chx_affectation_SI1.TabStop = true;
 			this.Chx_affectation_SI1.Tag = "534";
 			this.Chx_affectation_SI1.Text = "Puissance réactive";
 			this.Chx_affectation_SI1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_affectation_SI1_LinkClicked);
@@ -142,7 +142,7 @@ namespace SETLINE{
 			this.Chx_virgule_SI2.Name = "Chx_virgule_SI2";
 			this.Chx_virgule_SI2.Size = new System.Drawing.Size(46, 18);
 			this.Chx_virgule_SI2.TabIndex = 130;
-			((System.Windows.Forms.Label)this.Chx_virgule_SI2).TabStop = true;
+			this.Chx_virgule_SI2.TabStop = true;
 			this.Chx_virgule_SI2.Tag = "543";
 			this.Chx_virgule_SI2.Text = "X . XXX";
 			this.Chx_virgule_SI2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_virgule_SI2_LinkClicked);
@@ -153,7 +153,7 @@ namespace SETLINE{
 			this.Chx_expo_SI2.Name = "Chx_expo_SI2";
 			this.Chx_expo_SI2.Size = new System.Drawing.Size(39, 18);
 			this.Chx_expo_SI2.TabIndex = 129;
-			((System.Windows.Forms.Label)this.Chx_expo_SI2).TabStop = true;
+			this.Chx_expo_SI2.TabStop = true;
 			this.Chx_expo_SI2.Tag = "542";
 			this.Chx_expo_SI2.Text = "  ";
 			this.Chx_expo_SI2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_expo_SI2_LinkClicked);
@@ -164,7 +164,7 @@ namespace SETLINE{
 			this.Chx_valeur_poids_SI2.Name = "Chx_valeur_poids_SI2";
 			this.Chx_valeur_poids_SI2.Size = new System.Drawing.Size(46, 18);
 			this.Chx_valeur_poids_SI2.TabIndex = 127;
-			((System.Windows.Forms.Label)this.Chx_valeur_poids_SI2).TabStop = true;
+			this.Chx_valeur_poids_SI2.TabStop = true;
 			this.Chx_valeur_poids_SI2.Tag = "544";
 			this.Chx_valeur_poids_SI2.Text = "-19999. ";
 			this.Chx_valeur_poids_SI2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_valeur_poids_SI2_LinkClicked);
@@ -201,7 +201,7 @@ namespace SETLINE{
 			this.Chx_duree_SI2.Name = "Chx_duree_SI2";
 			this.Chx_duree_SI2.Size = new System.Drawing.Size(111, 18);
 			this.Chx_duree_SI2.TabIndex = 72;
-			((System.Windows.Forms.Label)this.Chx_duree_SI2).TabStop = true;
+			this.Chx_duree_SI2.TabStop = true;
 			this.Chx_duree_SI2.Tag = "541";
 			this.Chx_duree_SI2.Text = "4 / 20 mA";
 			this.Chx_duree_SI2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_duree_SI2_LinkClicked);
@@ -230,7 +230,7 @@ namespace SETLINE{
 			this.Chx_affectation_SI2.Name = "Chx_affectation_SI2";
 			this.Chx_affectation_SI2.Size = new System.Drawing.Size(116, 18);
 			this.Chx_affectation_SI2.TabIndex = 94;
-			((System.Windows.Forms.Label)this.Chx_affectation_SI2).TabStop = true;
+			this.Chx_affectation_SI2.TabStop = true;
 			this.Chx_affectation_SI2.Tag = "540";
 			this.Chx_affectation_SI2.Text = "Puissance réactive";
 			this.Chx_affectation_SI2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_affectation_SI2_LinkClicked);
@@ -331,7 +331,7 @@ namespace SETLINE{
 			this.Chx_valeur_hyst_RL2_pct.Name = "Chx_valeur_hyst_RL2_pct";
 			this.Chx_valeur_hyst_RL2_pct.Size = new System.Drawing.Size(46, 18);
 			this.Chx_valeur_hyst_RL2_pct.TabIndex = 234;
-			((System.Windows.Forms.Label)this.Chx_valeur_hyst_RL2_pct).TabStop = true;
+			this.Chx_valeur_hyst_RL2_pct.TabStop = true;
 			this.Chx_valeur_hyst_RL2_pct.Tag = "";
 			this.Chx_valeur_hyst_RL2_pct.Text = "-19999. ";
 			this.Chx_valeur_hyst_RL2_pct.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_valeur_hyst_RL2_pct_LinkClicked);
@@ -343,7 +343,7 @@ namespace SETLINE{
 			this.Chx_valeur_seuil2_RL2_pct.Name = "Chx_valeur_seuil2_RL2_pct";
 			this.Chx_valeur_seuil2_RL2_pct.Size = new System.Drawing.Size(46, 18);
 			this.Chx_valeur_seuil2_RL2_pct.TabIndex = 233;
-			((System.Windows.Forms.Label)this.Chx_valeur_seuil2_RL2_pct).TabStop = true;
+			this.Chx_valeur_seuil2_RL2_pct.TabStop = true;
 			this.Chx_valeur_seuil2_RL2_pct.Tag = "";
 			this.Chx_valeur_seuil2_RL2_pct.Text = "-19999. ";
 			this.Chx_valeur_seuil2_RL2_pct.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_valeur_seuil2_RL2_pct_LinkClicked);
@@ -382,7 +382,7 @@ namespace SETLINE{
 			this.Chx_virgule_hyst_RL2.Name = "Chx_virgule_hyst_RL2";
 			this.Chx_virgule_hyst_RL2.Size = new System.Drawing.Size(46, 18);
 			this.Chx_virgule_hyst_RL2.TabIndex = 182;
-			((System.Windows.Forms.Label)this.Chx_virgule_hyst_RL2).TabStop = true;
+			this.Chx_virgule_hyst_RL2.TabStop = true;
 			this.Chx_virgule_hyst_RL2.Tag = "481";
 			this.Chx_virgule_hyst_RL2.Text = "X . XXX";
 			this.Chx_virgule_hyst_RL2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_virgule_hyst_RL2_LinkClicked);
@@ -393,7 +393,7 @@ namespace SETLINE{
 			this.Chx_expo_hyst_RL2.Name = "Chx_expo_hyst_RL2";
 			this.Chx_expo_hyst_RL2.Size = new System.Drawing.Size(39, 18);
 			this.Chx_expo_hyst_RL2.TabIndex = 181;
-			((System.Windows.Forms.Label)this.Chx_expo_hyst_RL2).TabStop = true;
+			this.Chx_expo_hyst_RL2.TabStop = true;
 			this.Chx_expo_hyst_RL2.Tag = "480";
 			this.Chx_expo_hyst_RL2.Text = "  ";
 			this.Chx_expo_hyst_RL2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_expo_hyst_RL2_LinkClicked);
@@ -404,7 +404,7 @@ namespace SETLINE{
 			this.Chx_valeur_hyst_RL2.Name = "Chx_valeur_hyst_RL2";
 			this.Chx_valeur_hyst_RL2.Size = new System.Drawing.Size(46, 18);
 			this.Chx_valeur_hyst_RL2.TabIndex = 180;
-			((System.Windows.Forms.Label)this.Chx_valeur_hyst_RL2).TabStop = true;
+			this.Chx_valeur_hyst_RL2.TabStop = true;
 			this.Chx_valeur_hyst_RL2.Tag = "482";
 			this.Chx_valeur_hyst_RL2.Text = "-19999. ";
 			this.Chx_valeur_hyst_RL2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_valeur_hyst_RL2_LinkClicked);
@@ -415,7 +415,7 @@ namespace SETLINE{
 			this.Chx_virgule_seuil2_RL2.Name = "Chx_virgule_seuil2_RL2";
 			this.Chx_virgule_seuil2_RL2.Size = new System.Drawing.Size(46, 18);
 			this.Chx_virgule_seuil2_RL2.TabIndex = 178;
-			((System.Windows.Forms.Label)this.Chx_virgule_seuil2_RL2).TabStop = true;
+			this.Chx_virgule_seuil2_RL2.TabStop = true;
 			this.Chx_virgule_seuil2_RL2.Tag = "477";
 			this.Chx_virgule_seuil2_RL2.Text = "X . XXX";
 			this.Chx_virgule_seuil2_RL2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_virgule_seuil2_RL2_LinkClicked);
@@ -426,7 +426,7 @@ namespace SETLINE{
 			this.Chx_expo_seuil2_RL2.Name = "Chx_expo_seuil2_RL2";
 			this.Chx_expo_seuil2_RL2.Size = new System.Drawing.Size(39, 18);
 			this.Chx_expo_seuil2_RL2.TabIndex = 177;
-			((System.Windows.Forms.Label)this.Chx_expo_seuil2_RL2).TabStop = true;
+			this.Chx_expo_seuil2_RL2.TabStop = true;
 			this.Chx_expo_seuil2_RL2.Tag = "476";
 			this.Chx_expo_seuil2_RL2.Text = "  ";
 			this.Chx_expo_seuil2_RL2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_expo_seuil2_RL2_LinkClicked);
@@ -437,7 +437,7 @@ namespace SETLINE{
 			this.Chx_valeur_seuil2_RL2.Name = "Chx_valeur_seuil2_RL2";
 			this.Chx_valeur_seuil2_RL2.Size = new System.Drawing.Size(46, 18);
 			this.Chx_valeur_seuil2_RL2.TabIndex = 175;
-			((System.Windows.Forms.Label)this.Chx_valeur_seuil2_RL2).TabStop = true;
+			this.Chx_valeur_seuil2_RL2.TabStop = true;
 			this.Chx_valeur_seuil2_RL2.Tag = "478";
 			this.Chx_valeur_seuil2_RL2.Text = "-19999. ";
 			this.Chx_valeur_seuil2_RL2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_valeur_seuil2_RL2_LinkClicked);
@@ -456,7 +456,7 @@ namespace SETLINE{
 			this.Chx_LC_seuil2_RL2.Name = "Chx_LC_seuil2_RL2";
 			this.Chx_LC_seuil2_RL2.Size = new System.Drawing.Size(65, 18);
 			this.Chx_LC_seuil2_RL2.TabIndex = 179;
-			((System.Windows.Forms.Label)this.Chx_LC_seuil2_RL2).TabStop = true;
+			this.Chx_LC_seuil2_RL2.TabStop = true;
 			this.Chx_LC_seuil2_RL2.Tag = "464-3";
 			this.Chx_LC_seuil2_RL2.Text = "xxx";
 			this.Chx_LC_seuil2_RL2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_LC_seuil2_RL2_LinkClicked);
@@ -467,7 +467,7 @@ namespace SETLINE{
 			this.Chx_virgule_seuil1_RL2.Name = "Chx_virgule_seuil1_RL2";
 			this.Chx_virgule_seuil1_RL2.Size = new System.Drawing.Size(46, 18);
 			this.Chx_virgule_seuil1_RL2.TabIndex = 173;
-			((System.Windows.Forms.Label)this.Chx_virgule_seuil1_RL2).TabStop = true;
+			this.Chx_virgule_seuil1_RL2.TabStop = true;
 			this.Chx_virgule_seuil1_RL2.Tag = "473";
 			this.Chx_virgule_seuil1_RL2.Text = "X . XXX";
 			this.Chx_virgule_seuil1_RL2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_virgule_seuil1_RL2_LinkClicked);
@@ -478,7 +478,7 @@ namespace SETLINE{
 			this.Chx_expo_seuil1_RL2.Name = "Chx_expo_seuil1_RL2";
 			this.Chx_expo_seuil1_RL2.Size = new System.Drawing.Size(39, 18);
 			this.Chx_expo_seuil1_RL2.TabIndex = 172;
-			((System.Windows.Forms.Label)this.Chx_expo_seuil1_RL2).TabStop = true;
+			this.Chx_expo_seuil1_RL2.TabStop = true;
 			this.Chx_expo_seuil1_RL2.Tag = "472";
 			this.Chx_expo_seuil1_RL2.Text = "  ";
 			this.Chx_expo_seuil1_RL2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_expo_seuil1_RL2_LinkClicked);
@@ -489,7 +489,7 @@ namespace SETLINE{
 			this.Chx_valeur_seuil1_RL2.Name = "Chx_valeur_seuil1_RL2";
 			this.Chx_valeur_seuil1_RL2.Size = new System.Drawing.Size(46, 18);
 			this.Chx_valeur_seuil1_RL2.TabIndex = 170;
-			((System.Windows.Forms.Label)this.Chx_valeur_seuil1_RL2).TabStop = true;
+			this.Chx_valeur_seuil1_RL2.TabStop = true;
 			this.Chx_valeur_seuil1_RL2.Tag = "474";
 			this.Chx_valeur_seuil1_RL2.Text = "-19999. ";
 			this.Chx_valeur_seuil1_RL2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_valeur_seuil1_RL2_LinkClicked);
@@ -508,7 +508,7 @@ namespace SETLINE{
 			this.Chx_LC_seuil1_RL2.Name = "Chx_LC_seuil1_RL2";
 			this.Chx_LC_seuil1_RL2.Size = new System.Drawing.Size(65, 18);
 			this.Chx_LC_seuil1_RL2.TabIndex = 174;
-			((System.Windows.Forms.Label)this.Chx_LC_seuil1_RL2).TabStop = true;
+			this.Chx_LC_seuil1_RL2.TabStop = true;
 			this.Chx_LC_seuil1_RL2.Tag = "464-2";
 			this.Chx_LC_seuil1_RL2.Text = "xxx";
 			this.Chx_LC_seuil1_RL2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_LC_seuil1_RL2_LinkClicked);
@@ -561,7 +561,7 @@ namespace SETLINE{
 			this.Chx_hysteresis_RL2.Name = "Chx_hysteresis_RL2";
 			this.Chx_hysteresis_RL2.Size = new System.Drawing.Size(55, 18);
 			this.Chx_hysteresis_RL2.TabIndex = 160;
-			((System.Windows.Forms.Label)this.Chx_hysteresis_RL2).TabStop = true;
+			this.Chx_hysteresis_RL2.TabStop = true;
 			this.Chx_hysteresis_RL2.Tag = "468";
 			this.Chx_hysteresis_RL2.Text = "Bas";
 			this.Chx_hysteresis_RL2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_hysteresis_RL2_LinkClicked);
@@ -662,7 +662,7 @@ namespace SETLINE{
 			this.Chx_valeur_seuil1_RL2_pct.Name = "Chx_valeur_seuil1_RL2_pct";
 			this.Chx_valeur_seuil1_RL2_pct.Size = new System.Drawing.Size(46, 18);
 			this.Chx_valeur_seuil1_RL2_pct.TabIndex = 232;
-			((System.Windows.Forms.Label)this.Chx_valeur_seuil1_RL2_pct).TabStop = true;
+			this.Chx_valeur_seuil1_RL2_pct.TabStop = true;
 			this.Chx_valeur_seuil1_RL2_pct.Tag = "";
 			this.Chx_valeur_seuil1_RL2_pct.Text = "-19999. ";
 			this.Chx_valeur_seuil1_RL2_pct.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_valeur_seuil1_RL2_pct_LinkClicked);
@@ -776,7 +776,7 @@ namespace SETLINE{
 			this.Chx_activer_top_synchro.Name = "Chx_activer_top_synchro";
 			this.Chx_activer_top_synchro.Size = new System.Drawing.Size(50, 18);
 			this.Chx_activer_top_synchro.TabIndex = 82;
-			((System.Windows.Forms.Label)this.Chx_activer_top_synchro).TabStop = true;
+			this.Chx_activer_top_synchro.TabStop = true;
 			this.Chx_activer_top_synchro.Tag = "-198";
 			this.Chx_activer_top_synchro.Text = "Activer";
 			this.Chx_activer_top_synchro.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_activer_top_synchro_LinkClicked);
@@ -795,7 +795,7 @@ namespace SETLINE{
 			this.Chx_activer_RAZ.Name = "Chx_activer_RAZ";
 			this.Chx_activer_RAZ.Size = new System.Drawing.Size(72, 18);
 			this.Chx_activer_RAZ.TabIndex = 80;
-			((System.Windows.Forms.Label)this.Chx_activer_RAZ).TabStop = true;
+			this.Chx_activer_RAZ.TabStop = true;
 			this.Chx_activer_RAZ.Tag = "-197";
 			this.Chx_activer_RAZ.Text = "Activer";
 			this.Chx_activer_RAZ.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_activer_RAZ_LinkClicked);
@@ -806,7 +806,7 @@ namespace SETLINE{
 			this.Chx_type_RAZ.Name = "Chx_type_RAZ";
 			this.Chx_type_RAZ.Size = new System.Drawing.Size(132, 18);
 			this.Chx_type_RAZ.TabIndex = 74;
-			((System.Windows.Forms.Label)this.Chx_type_RAZ).TabStop = true;
+			this.Chx_type_RAZ.TabStop = true;
 			this.Chx_type_RAZ.Tag = "RAZ";
 			this.Chx_type_RAZ.Text = "Globale";
 			this.Chx_type_RAZ.LinkClicked += new LinkLabelLinkClickedEventHandler(this.Chx_type_RAZ_LinkClicked);
