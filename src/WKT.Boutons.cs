@@ -146,7 +146,7 @@ namespace SETLINE
 		/// </summary>
 		void Enregistrer_configuration()
 		{
-			bool flag = false;
+			bool trouve = false;
 			Control LBL = null;
 			int i;
 
@@ -159,7 +159,7 @@ namespace SETLINE
 			//	Supprimer tous les linklabels car ce format de label n'est pas serialisable
 			do
 			{
-				flag = false;
+				trouve = false;
 				foreach (Control ctrl in this.Pnl_configure.Controls)
 				{
 					if (ctrl.Tag != null)
@@ -167,19 +167,19 @@ namespace SETLINE
 						if (ctrl.Tag.ToString() == "linklabel")
 						{
 							LBL = ctrl;
-							flag = true;
+							trouve = true;
 							break;
 						}
 					}
 				}
-				if (flag == true)
+				if (trouve == true)
 				{
 					LBL.Visible = false;
 					LBL.Dispose();
 					GC.Collect();
 					GC.WaitForPendingFinalizers();
 				}
-			} while (flag == true); // (il faut en supprimer au moins 1 dans le panel)
+			} while (trouve == true); // (il faut en supprimer au moins 1 dans le panel)
 
 
 			int ct_addr;
@@ -246,7 +246,7 @@ namespace SETLINE
 		/// </summary>
 		void Enregistrer_configuration_2()
 		{
-			bool flag = false;
+			bool trouve = false;
 			Control LBL = null;
 			//	Supprimer tous les linklabels car ce format de label n'est pas serialisable
 			byte[] config_supplementaire = new byte[1];
@@ -260,7 +260,7 @@ namespace SETLINE
 			}
 			do
 			{
-				flag = false;
+				trouve = false;
 				foreach (Control ctrl in this.Pnl_configure.Controls)
 				{
 					if (ctrl.Tag != null)
@@ -268,19 +268,19 @@ namespace SETLINE
 						if (ctrl.Tag.ToString() == "linklabel")
 						{
 							LBL = ctrl;
-							flag = true;
+							trouve = true;
 							break;
 						}
 					}
 				}
-				if (flag == true)
+				if (trouve == true)
 				{
 					LBL.Visible = false;
 					LBL.Dispose();
 					GC.Collect();
 					GC.WaitForPendingFinalizers();
 				}
-			} while (flag == true); // (il faut en supprimer au moins 1 dans le panel)
+			} while (trouve == true); // (il faut en supprimer au moins 1 dans le panel)
 
 
 			StreamWriter wr;
