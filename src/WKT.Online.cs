@@ -422,8 +422,8 @@ namespace SETLINE
                             // built from the four tag fields, each zero padded to its 5-byte slot.
                             // The new text overwrites from offset tag - 2002, and the whole buffer
                             // goes as 10 words to register 1100.
-                            string str = this.Chx_tag_1.Text.PadRight(5, '\0') + this.Chx_tag_2.Text.PadRight(5, '\0') + this.Chx_tag_3.Text.PadRight(5, '\0') + this.Chx_tag_4.Text.PadRight(5, '\0');
-                            encoding.GetBytes(str, 0, str.Length, data, 0);
+                            string tags = this.Chx_tag_1.Text.PadRight(5, '\0') + this.Chx_tag_2.Text.PadRight(5, '\0') + this.Chx_tag_3.Text.PadRight(5, '\0') + this.Chx_tag_4.Text.PadRight(5, '\0');
+                            encoding.GetBytes(tags, 0, tags.Length, data, 0);
                             encoding.GetBytes(modifie, 0, modifie.Length, data, Convert.ToInt16(original.Tag) - 2002);
                             this.Cle_comm_ecriture = Globale.Ajouter_communication(this.Tag.ToString(), this.Cle_comm_ecriture.ToString(), this.Chx_connexion.Text, this.Chx_peripherique.Text, this.Vitesse_modbus_valide, this.Position_Bus, this.Chx_esc_modbus.Text, "ecriture mot", 0x44c, 10, data, 3, true);
                             if (this.Attente_reponse(this.Cle_comm_ecriture))
