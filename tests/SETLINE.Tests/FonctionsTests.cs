@@ -26,6 +26,14 @@ namespace SETLINE.Tests
         }
 
         [Fact]
+        public void Exposant_et_prefixe_tera()
+        {
+            // une mesure de 12 345 680 écrite en exposant garde sa valeur
+            Assert.Equal("123456.80", Fcts.Replace_valeur_num("1.234568E+07", 2, 0));
+            Assert.Equal(" 250.000T", Fcts.Mise_expo(2.5E14f, 3).Replace(",", "."));
+        }
+
+        [Fact]
         public void Tests_valeur_borne_filtre_et_refuse_le_vide()
         {
             // Maxi 1000 avec une décimale : 100.0 au plus
