@@ -282,7 +282,7 @@ namespace SETLINE
         {
             int Nb_decimal = 0;
             float nombre = 0;
-            string tutu;
+            string texte_exposant;
 
             try
             {
@@ -294,11 +294,11 @@ namespace SETLINE
                 else if (Source.IndexOf("E+") >= 0)
                 {
 
-                    tutu = Source;
+                    texte_exposant = Source;
                     // This keeps the mantissa of text like "1.5E+07". The loop then moves the
                     // point one digit right, or appends one zero when no point is left, per unit
                     // of the two-digit exponent until the exponent reaches 00.
-                    Source = tutu.Substring(0, tutu.IndexOf("E+"));
+                    Source = texte_exposant.Substring(0, texte_exposant.IndexOf("E+"));
                     do
                     {
                         int p = Source.IndexOfAny(new[] { '.', ',' });
@@ -313,10 +313,10 @@ namespace SETLINE
                         else
                             Source += "0";
 
-                        int z = Convert.ToInt16(tutu.Substring(tutu.Length - 2, 2)) - 1;
-                        tutu = tutu.Substring(0, tutu.Length - 2) + string.Format("{0:00}", z);
+                        int z = Convert.ToInt16(texte_exposant.Substring(texte_exposant.Length - 2, 2)) - 1;
+                        texte_exposant = texte_exposant.Substring(0, texte_exposant.Length - 2) + string.Format("{0:00}", z);
                     }
-                    while (tutu.Substring(tutu.Length - 2, 2) != "00");
+                    while (texte_exposant.Substring(texte_exposant.Length - 2, 2) != "00");
                 }
 
                 Source = Source.Replace(",", ".");
