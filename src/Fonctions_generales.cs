@@ -209,8 +209,8 @@ namespace SETLINE
 
                 // Both '.' and ',' are turned into the current culture's decimal separator, so a
                 // value typed with either mark parses the same way on any regional setting.
-                Source = Source.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator.ToString());
-                Source = Source.Replace(",", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator.ToString());
+                Source = Source.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
+                Source = Source.Replace(",", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                 // The result is rounded to 4 decimals. Text that still fails to parse ends in the
                 // empty catch and returns 0, not NaN.
                 valeur = (float)Math.Round(Convert.ToSingle((Source)), 4);
@@ -249,7 +249,7 @@ namespace SETLINE
                     Source = Source + ".";
                 }
 
-                Nombre = (float)Math.Round(Convert.ToDouble(Decompose_en_float(Source)), Virgule);
+                Nombre = (float)Math.Round(Decompose_en_float(Source), Virgule);
                 Source = Nombre.ToString();
                 Source = Source.Replace(",", ".");
                 if (Source.IndexOf(".") == -1)
