@@ -926,7 +926,7 @@ namespace SETLINE
             }
             else
             {
-                trame_emiss[0] = Convert.ToByte(255); // adresse esclave sans force
+                trame_emiss[0] = 255; // adresse esclave sans force
             }
 
             // Gère les différents modes
@@ -934,43 +934,43 @@ namespace SETLINE
             {
                 if (Taille == 1)
                 {
-                    trame_emiss[1] = Convert.ToByte(1); // lecture
+                    trame_emiss[1] = 1; // lecture
                 }
                 else
                 {
-                    trame_emiss[1] = Convert.ToByte(3); // lecture
+                    trame_emiss[1] = 3; // lecture
                 }
             }
             else if (CommView.Items[ligne].SubItems[8].Text == "lecture mot")
             {
-                trame_emiss[1] = Convert.ToByte(3); // lecture
+                trame_emiss[1] = 3; // lecture
             }
             else if (CommView.Items[ligne].SubItems[8].Text == "ecriture")
             {
                 if (Taille == 1)
                 {
-                    trame_emiss[1] = Convert.ToByte(15); // 15/Ecriture
+                    trame_emiss[1] = 15; // 15/Ecriture
                 }
                 else
                 {
-                    trame_emiss[1] = Convert.ToByte(16); // 16/Ecriture
+                    trame_emiss[1] = 16; // 16/Ecriture
                 }
             }
             else if (CommView.Items[ligne].SubItems[8].Text == "ecriture mot")
             {
-                trame_emiss[1] = Convert.ToByte(16); // 16/Ecriture
+                trame_emiss[1] = 16; // 16/Ecriture
             }
             else if (CommView.Items[ligne].SubItems[8].Text == "ecriture adresse vitesse")
             {
-                trame_emiss[1] = Convert.ToByte(26); // 26/adr_vit
+                trame_emiss[1] = 26; // 26/adr_vit
             }
             else if (CommView.Items[ligne].SubItems[8].Text == "lecture mapping")
             {
-                trame_emiss[1] = Convert.ToByte(43); // 43/Lecture
+                trame_emiss[1] = 43; // 43/Lecture
             }
             else if (CommView.Items[ligne].SubItems[8].Text == "ecriture mapping")
             {
-                trame_emiss[1] = Convert.ToByte(56); // 56/Ecriture
+                trame_emiss[1] = 56; // 56/Ecriture
             }
 
             byte Octet, endroit, memoire;
@@ -1048,7 +1048,7 @@ namespace SETLINE
 
                 case 26: // 26/adr_vit
                     // Adresse 0 effective
-                    trame_emiss[0] = Convert.ToByte(0);
+                    trame_emiss[0] = 0;
                     trame_emiss[1] = 26;
                     trame_emiss[2] = Convert.ToByte(CommView.Items[ligne].SubItems[11].Text); // type connexion
                     trame_emiss[3] = Convert.ToByte(CommView.Items[ligne].SubItems[12].Text); // adresse de l'utilisateur
@@ -1110,7 +1110,7 @@ namespace SETLINE
                 CRC = CRC ^ trame_emiss[endroit];
                 for (memoire = 0; memoire <= 7; memoire++)
                 {
-                    if (Convert.ToBoolean((int)((uint)CRC & 1u)))
+                    if (Convert.ToBoolean(CRC & 1))
                     {
                         CRC = (CRC >> 1);
                         CRC = CRC ^ 0xA001;
@@ -1157,8 +1157,8 @@ namespace SETLINE
                     // it.
                     if (trame_emiss[0] == 0)
                     {
-                        trame_emiss[4] = Convert.ToByte(0);
-                        trame_emiss[5] = Convert.ToByte(0);
+                        trame_emiss[4] = 0;
+                        trame_emiss[5] = 0;
                     }
 
                     // Reply timeout in ms is 400 plus 52 per unit of the quantity field in bytes 4
@@ -1196,8 +1196,8 @@ namespace SETLINE
                     // and 11.
                     if (trame_emiss[6] == 0)
                     {
-                        trame_emiss[10] = Convert.ToByte(0);
-                        trame_emiss[11] = Convert.ToByte(0);
+                        trame_emiss[10] = 0;
+                        trame_emiss[11] = 0;
                     }
 
                     // Same formula as the serial link but with a 1400 ms base. For example, a
@@ -1243,8 +1243,8 @@ namespace SETLINE
 
                     if (trame_emiss[0] == 0)
                     {
-                        trame_emiss[4] = Convert.ToByte(0);
-                        trame_emiss[5] = Convert.ToByte(0);
+                        trame_emiss[4] = 0;
+                        trame_emiss[5] = 0;
                     }
 
                     USB_Read();
@@ -1453,7 +1453,7 @@ namespace SETLINE
                         CRC = CRC ^ trame_recept[bcl];
                         for (bcl2 = 0; bcl2 <= 7; bcl2++)
                         {
-                            if (Convert.ToBoolean((int)((uint)CRC & 1u)))
+                            if (Convert.ToBoolean(CRC & 1))
                             {
                                 CRC = (CRC >> 1);
                                 CRC = CRC ^ 0xA001;
