@@ -743,12 +743,12 @@ namespace SETLINE
         {
             try
             {
-                byte trouve = 3;
-                int bytes;
+                byte essais = 3;
+                int index_usb;
 
                 FT_STATUS ftStatus = FT_STATUS.FT_OTHER_ERROR;
                 UInt32 ftdwNumDevices = 0;
-                byte[] icount = new byte[64];
+                byte[] octets_description = new byte[64];
                 Port = "";
 
                 dwListDescFlags = (FT_LIST_BY_INDEX | FT_OPEN_BY_DESCRIPTION);
@@ -758,13 +758,13 @@ namespace SETLINE
                 if (ftStatus == FT_STATUS.FT_OK)
                 {
                     // Pour chaque périphériques de la liste.
-                    for (bytes = 0; bytes < ftdwNumDevices; bytes++)
+                    for (index_usb = 0; index_usb < ftdwNumDevices; index_usb++)
                     {
                         unsafe
                         {
-                            fixed (byte* pDescription1 = icount)
+                            fixed (byte* pDescription1 = octets_description)
                             {
-                                ftStatus = FT_ListDevices((uint)bytes, pDescription1, dwListDescFlags);
+                                ftStatus = FT_ListDevices((uint)index_usb, pDescription1, dwListDescFlags);
                             }
                         }
 
@@ -774,13 +774,13 @@ namespace SETLINE
                             string description;
 
                             var ascii = new System.Text.ASCIIEncoding();
-                            description = ascii.GetString(icount);
+                            description = ascii.GetString(octets_description);
 
                             // The description buffer is 64 bytes and only its first 16 characters
                             // are kept. Names are compared on those 16 characters, padding
                             // included.
-                            Interfaces_USB[bytes] = description.Substring(0, 16);
-                            if (Interfaces_USB[bytes] == peripherique)
+                            Interfaces_USB[index_usb] = description.Substring(0, 16);
+                            if (Interfaces_USB[index_usb] == peripherique)
                                 Port = peripherique;
                         }
                         else
@@ -791,9 +791,9 @@ namespace SETLINE
                                 // most twice, 1 s apart, before the loop moves on.
                                 if (attente)
                                 {
-                                    if (trouve > 1)
-                                        bytes = bytes - 1;
-                                    trouve--;
+                                    if (essais > 1)
+                                        index_usb = index_usb - 1;
+                                    essais--;
                                     Thread.Sleep(1000);
                                 }
                             }
@@ -847,11 +847,11 @@ namespace SETLINE
                 dwFlags = (dwListDescFlags & ~FT_LIST_BY_INDEX);
                 dwFlags = (dwFlags & ~FT_LIST_ALL); // Non utilise
                 var ascii = new System.Text.ASCIIEncoding();
-                byte[] icount;
-                icount = ascii.GetBytes(Port);
+                byte[] octets_description;
+                octets_description = ascii.GetBytes(Port);
                 try
                 {
-                    fixed (byte* pbuffer = icount)
+                    fixed (byte* pbuffer = octets_description)
                     {
                         ftStatus = FT_OpenEx(pbuffer, dwFlags, ref USB_Port[index_periph]);
                         Thread.Sleep(100);
