@@ -197,10 +197,10 @@ namespace SETLINE
             // clear fContinue.
             sortie_erreur.Change(-1, -1);
 
-            int tem = 0;
+            int hors_attente = 0;
             do
             {
-                tem = 0;
+                hors_attente = 0;
 
                 try
                 {
@@ -355,21 +355,21 @@ namespace SETLINE
                         }
                         else if (CommView.Items[k].SubItems[2].Text == "S")
                         { // fin de traitement correct
-                            // Every row not in state E is counted, so tem equals the number of
+                            // Every row not in state E is counted, so hors_attente equals the number of
                             // real rows only when none is waiting.
-                            tem = tem + 1;
+                            hors_attente = hors_attente + 1;
                         }
                         else if (CommView.Items[k].SubItems[2].Text == "T") // en cours de traitement
                         {
-                            tem = tem + 1;
+                            hors_attente = hors_attente + 1;
                         }
                         else if (CommView.Items[k].SubItems[2].Text == "R") // en cours reponse
                         {
-                            tem = tem + 1;
+                            hors_attente = hors_attente + 1;
                         }
                         else
                         {
-                            tem = tem + 1;
+                            hors_attente = hors_attente + 1;
                         }
                     }
                 }
@@ -379,7 +379,7 @@ namespace SETLINE
 
                 // Sleeps 1 ms only when no row waits, so pending work is scanned again without
                 // delay.
-                if (tem == CommView.Items.Count - 1 || CommView.Items.Count == 0)
+                if (hors_attente == CommView.Items.Count - 1 || CommView.Items.Count == 0)
                 {
                     Thread.Sleep(1);
                 }
@@ -464,7 +464,7 @@ namespace SETLINE
         /// </summary>
         private static bool Etablir_connexion(System.UInt32 vitesse, string connexion, string peripherique)
         {
-            byte jj = 5;
+            byte passes = 5;
 
             bool vitesse_a_modifier = true;
             FT_STATUS ftStatus = FT_STATUS.FT_OTHER_ERROR;
@@ -703,10 +703,10 @@ namespace SETLINE
                         break;
                 }
 
-                jj--;
+                passes--;
             }
 
-            while (!(jj <= 0));
+            while (!(passes <= 0));
             return false;
         }
 
@@ -973,7 +973,7 @@ namespace SETLINE
                 trame_emiss[1] = 56; // 56/Ecriture
             }
 
-            byte Octet, endroit, memoire;
+            byte Octet, endroit, bit;
             switch (trame_emiss[1])
             {
                 case 1: // 1/Lecture bit
@@ -1108,7 +1108,7 @@ namespace SETLINE
             for (endroit = 0; endroit < i; endroit++)
             {
                 CRC = CRC ^ trame_emiss[endroit];
-                for (memoire = 0; memoire <= 7; memoire++)
+                for (bit = 0; bit <= 7; bit++)
                 {
                     if (Convert.ToBoolean(CRC & 1))
                     {
