@@ -754,6 +754,7 @@ namespace SETLINE
             {
                 if (SaveFileDialog.ShowDialog() == DialogResult.OK)
                 {
+                    string Ancien_fichier = Fichier_en_cours;
                     Fichier_en_cours = SaveFileDialog.FileName;
                     try
                     {
@@ -862,6 +863,7 @@ namespace SETLINE
                     catch
                     {
                         // A failed write here is reported to the user.
+                        Fichier_en_cours = Ancien_fichier;
                         MessageBox.Show("impossible d'enregistrer ici...");
                     }
                 }
