@@ -373,6 +373,7 @@ namespace SETLINE
             SaveFileDialog.Filter = "(*.jmc)|*.jmc";
             if (SaveFileDialog.ShowDialog() == DialogResult.OK)
             {
+                string Ancien_fichier = Fichier_en_cours;
                 Fichier_en_cours = SaveFileDialog.FileName;
                 try
                 {
@@ -445,7 +446,7 @@ namespace SETLINE
                     // "b.jmc".
                     Lbl_nom_fichier_clair.Text = Fichier_en_cours.Substring(Fichier_en_cours.LastIndexOf("\\") + 1, Fichier_en_cours.Length - Fichier_en_cours.LastIndexOf("\\") - 1);
                 }
-                catch { MessageBox.Show("impossible d'enregistrer ici..."); }
+                catch { Fichier_en_cours = Ancien_fichier; MessageBox.Show("impossible d'enregistrer ici..."); }
             }
             Verrouille_affichage = false;
             Mise_a_jour_affichage();
