@@ -192,6 +192,42 @@ namespace SETLINE.Tests
         }
 
         [Fact]
+        public void Delai_d_envoi_de_65536_ms_et_plus_ecrit_et_relu()
+        {
+            Avec(En_ligne, f =>
+            {
+                Saisir(f, "Chx_MIP_send_timeout", "100000");
+                Assert.Equal(new[] { 0xA086, 0x0100 }, Lire(1193, 2));
+                Cliquer(C(f, "Btn_offline"));
+                Cliquer(C(f, "Btn_lecture"));
+                Assert.Equal("100000", T(f, "Chx_MIP_send_timeout"));
+            });
+        }
+
+        [Fact]
+        public void Ecriture_refusee_laisse_la_fenetre_hors_ligne()
+        {
+            Avec(En_ligne, f =>
+            {
+                Cliquer(C(f, "Btn_offline"));
+                Ecrire(5000, 0x5E00);
+                try
+                {
+                    using (Dialogues d = new Dialogues())
+                    {
+                        Cliquer(C(f, "Btn_ecriture"));
+                        Assert.Contains(d.Messages, m => m.StartsWith("La réference du produit est incompatible"));
+                    }
+                }
+                finally { Ecrire(5000, 0x1400); }
+                Assert.Equal("O f f l i n e", T(f, "Lbl_status"));
+                Assert.False(Champ<ToolStripProgressBar>(f, "Bar_update").Visible);
+                Cliquer(C(f, "Lbl_status"));
+                Assert.True(Visible(f, "Pnl_communication"));
+            });
+        }
+
+        [Fact]
         public void P5_relecture_montre_les_valeurs_de_l_appareil()
         {
             Avec(En_ligne, f =>
