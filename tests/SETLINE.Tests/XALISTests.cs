@@ -114,6 +114,40 @@ namespace SETLINE.Tests
         }
 
         [Fact]
+        public void P2_fichier_aux_lignes_repetees_s_ouvre()
+        {
+            Form principale = Ouvrir();
+            string fichier = Path.Combine(Path.GetTempPath(), "xalis_repete.jmc");
+            try
+            {
+                Hors_ligne(principale).Dispose();
+                string[] lignes = File.ReadAllLines(Jmc);
+                string[] donnees = lignes.SkipWhile(l => !l.EndsWith("{@#")).Skip(1).ToArray();
+                File.WriteAllLines(fichier, lignes.Concat(Enumerable.Repeat(donnees, 1200 / donnees.Length).SelectMany(d => d)));
+                XALIS f = Fenetre<XALIS>(principale, fichier);
+                Assert.Equal(new[] { "XA1234", "FOUR-12", "m3", "8.00" }, Textes(f, "Chx_num_serie", "Chx_tag_1", "Chx_2DGT", "Chx_seuil1_RL1"));
+                Assert.Equal(new[] { "16.00", "22", "1" }, new[] { Tableau(f, "Segments", 1, 1), Tableau(f, "Mapping", 1), Tableau(f, "Mapping", 100) });
+            }
+            finally { principale.Dispose(); File.Delete(fichier); }
+        }
+
+        [Fact]
+        public void P3_meme_type_d_entree_choisi_de_nouveau_garde_les_valeurs()
+        {
+            Form principale = Ouvrir();
+            try
+            {
+                XALIS f = Hors_ligne(principale);
+                Choisir(f, "Chx_type_entree", "Thermocouple");
+                Choisir(f, "Chx_resolution_v1", "1 °");
+                string[] avant = Textes(f, "Chx_fin_affichage_v1", "Chx_seuil1_RL1", "Chx_valeur_hyst_RL1");
+                Choisir(f, "Chx_type_entree", "Thermocouple");
+                Assert.Equal(avant, Textes(f, "Chx_fin_affichage_v1", "Chx_seuil1_RL1", "Chx_valeur_hyst_RL1"));
+            }
+            finally { principale.Dispose(); }
+        }
+
+        [Fact]
         public void P3_valeurs_refusees_completees_ou_filtrees()
         {
             Form principale = Ouvrir();
