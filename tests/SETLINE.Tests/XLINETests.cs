@@ -269,6 +269,27 @@ namespace SETLINE.Tests
             finally { principale.Dispose(); File.Delete(fichier); }
         }
 
+        [Fact]
+        public void P2_commentaire_sur_plusieurs_lignes_avec_un_egal_rouvert_tel_quel()
+        {
+            string fichier = Path.Combine(Path.GetTempPath(), "xline_" + Guid.NewGuid().ToString("N") + ".jmc");
+            Form principale = Ouvrir();
+            try
+            {
+                XLINE f = Fenetre<XLINE>(principale, En_ligne);
+                Cliquer(C(f, "Btn_offline"));
+                ((Control)C(f, "Chx_commentaire")).Text = "Pompe P1\r\nconsigne=5 bar\r\nfin";
+                string[] avant = Vals(f, "Chx_commentaire Chx_tag_1 Chx_tempo_demar_sec");
+                using (new Dialogues(fichier))
+                    Cliquer(C(f, "Btn_save"));
+                f.Dispose();
+
+                XLINE relue = Fenetre<XLINE>(principale, fichier);
+                Assert.Equal(avant, Vals(relue, "Chx_commentaire Chx_tag_1 Chx_tempo_demar_sec"));
+            }
+            finally { principale.Dispose(); File.Delete(fichier); }
+        }
+
         // Word 41 high byte 1: a new value of the step shown is ready (the window then clears it).
         static bool Resultat(Form f, string attendu)
         {
