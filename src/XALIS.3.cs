@@ -44,11 +44,11 @@ namespace SETLINE
                         Frame[0] = B[0];
                         Frame[1] = B[1];
                         // The serial text is split into two parts. The first two characters go in
-                        // as ASCII, and the rest is parsed as Int16 and split into bytes. For
+                        // as ASCII, and the rest is parsed as Int32 and split into bytes. For
                         // example, "AB1234" gives 'A', 'B' and high byte 1234 / 0x100 = 4. A text
                         // shorter than two characters, or with a non-numeric tail, throws here.
-                        Frame[2] = (byte)(Convert.ToInt16(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) / 0x100);
-                        Frame[3] = (byte)(Convert.ToInt16(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) - (Frame[4] * 0x100));
+                        Frame[2] = (byte)(Convert.ToInt32(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) / 0x100);
+                        Frame[3] = (byte)(Convert.ToInt32(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) - (Frame[4] * 0x100));
                         // vitesse
                         Frame[4] = (byte)(Fcts.Recup_index(Chx_vitesse_modbus.Text, Vitesse_modbus)); //&H4
                         // Escalier
@@ -123,8 +123,8 @@ namespace SETLINE
                         Frame = new byte[6];
                         Frame[0] = B[0];
                         Frame[1] = B[1];
-                        Frame[2] = (byte)(Convert.ToInt16(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) / 0x100);
-                        Frame[3] = (byte)(Convert.ToInt16(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) - (Frame[4] * 0x100));
+                        Frame[2] = (byte)(Convert.ToInt32(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) / 0x100);
+                        Frame[3] = (byte)(Convert.ToInt32(Chx_num_serie.Text.Substring(2, Chx_num_serie.Text.Length - 2)) - (Frame[4] * 0x100));
                         // vitesse
                         Frame[4] = (byte)(Fcts.Recup_index(modifie, Vitesse_modbus)); //&H4
                         // Escalier
