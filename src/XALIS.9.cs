@@ -176,15 +176,15 @@ namespace SETLINE
 
                     // The frame holds two ASCII characters from the serial number, then its
                     // numeric part as a high byte and a low byte, then the speed index and then
-                    // the address. Convert.ToInt16 throws if the part after the first two
-                    // characters is not a number up to 32767.
+                    // the address. Convert.ToInt32 throws if the part after the first two
+                    // characters is not a number.
                     tempo[0] = ascii_byte[0];
                     tempo[1] = ascii_byte[1];
-                    tempo[2] = (byte)(Convert.ToInt16(Chx_num_serie.Text.Substring(2, (Chx_num_serie.Text.Length - 2))) / 256);
+                    tempo[2] = (byte)(Convert.ToInt32(Chx_num_serie.Text.Substring(2, (Chx_num_serie.Text.Length - 2))) / 256);
                     // tempo[4] is still zero at this point, so this line keeps the full value and
                     // the cast keeps only its low byte. For example, 1234 gives high byte 4 and
                     // low byte 210.
-                    tempo[3] = (byte)(Convert.ToInt16(Chx_num_serie.Text.Substring(2, (Chx_num_serie.Text.Length - 2))) - tempo[4] * 256);
+                    tempo[3] = (byte)(Convert.ToInt32(Chx_num_serie.Text.Substring(2, (Chx_num_serie.Text.Length - 2))) - tempo[4] * 256);
                     tempo[4] = (byte)Fcts.Recup_index(Chx_vitesse_modbus.Text, Vitesse_modbus);
                     tempo[5] = Convert.ToByte(Fcts.Decompose_en_float(Chx_esc_modbus.Text));
                     Cle_comm_ecriture = Globale.Ajouter_communication(Tag.ToString(), Cle_comm_ecriture.ToString(), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "ecriture adresse vitesse", 0, 0, tempo,2, true);
@@ -391,8 +391,8 @@ namespace SETLINE
 
                         tempo[0] = ascii_byte[0];
                         tempo[1] = ascii_byte[1];
-                        tempo[2]=(byte)(Convert.ToInt16(Chx_num_serie.Text.Substring(2, (Chx_num_serie.Text.Length - 2)))/256);
-                        tempo[3] = (byte)(Convert.ToInt16(Chx_num_serie.Text.Substring(2, (Chx_num_serie.Text.Length - 2))) - tempo[4] * 256);
+                        tempo[2]=(byte)(Convert.ToInt32(Chx_num_serie.Text.Substring(2, (Chx_num_serie.Text.Length - 2)))/256);
+                        tempo[3] = (byte)(Convert.ToInt32(Chx_num_serie.Text.Substring(2, (Chx_num_serie.Text.Length - 2))) - tempo[4] * 256);
                         tempo[4] = Convert.ToByte(Fcts.Decompose_en_float(Regroupement_data(adresse, longueur)[1].ToString()));
                         tempo[5] =Convert.ToByte(Fcts.Decompose_en_float(Regroupement_data(adresse, longueur)[0].ToString()));
                         
