@@ -775,10 +775,10 @@ namespace SETLINE
             this.Cursor = Cursors.WaitCursor;
             valeurs_a_ecrire[0] = (byte)(valeur_serie[0]);
             valeurs_a_ecrire[1] = (byte)(valeur_serie[1]);
-            valeurs_a_ecrire[2] = (byte)((Convert.ToInt16(Chx_numserie_prod_BI.Text.Substring(2, Chx_numserie_prod_BI.Text.Length - 2))) / 256);
+            valeurs_a_ecrire[2] = (byte)((Convert.ToInt32(Chx_numserie_prod_BI.Text.Substring(2, Chx_numserie_prod_BI.Text.Length - 2))) / 256);
             // The low byte is computed with element 4, which is still 0 at this point because it
             // is assigned on the next line.
-            valeurs_a_ecrire[3] = (byte)((Convert.ToInt16(Chx_numserie_prod_BI.Text.Substring(2, Chx_numserie_prod_BI.Text.Length - 2))) - valeurs_a_ecrire[4] * 256);
+            valeurs_a_ecrire[3] = (byte)((Convert.ToInt32(Chx_numserie_prod_BI.Text.Substring(2, Chx_numserie_prod_BI.Text.Length - 2))) - valeurs_a_ecrire[4] * 256);
             valeurs_a_ecrire[4] = (byte)(Fcts.Recup_index(Chx_vitesse_modbus.Text, Vitesse_modbus));
             valeurs_a_ecrire[5] = Convert.ToByte(Fcts.Decompose_en_float(Chx_num_affecter.Text));
 
