@@ -287,6 +287,28 @@ namespace SETLINE.Tests
         }
 
         [Fact]
+        public void P5_ecriture_forcee_avec_un_numero_de_serie_au_dela_de_32767()
+        {
+            Form principale = Ouvrir();
+            Ecrire(23, 0x9C40);
+            try
+            {
+                XALIS f = En_ligne_lu(principale);
+                Assert.Equal("XA40000", Texte(f, "Chx_num_serie"));
+                Clic(f, "Btn_offline");
+                Saisir(f, "Chx_seuil1_RL2", "3");
+                using (new Dialogues())
+                    Clic(f, "Btn_ecriture");
+                Assert.Equal(300f, Flottant(76));
+            }
+            finally
+            {
+                Ecrire(23, 0x04D2); Ecrire(76, 0x4348, 0x0000);
+                principale.Dispose();
+            }
+        }
+
+        [Fact]
         public void Validation_produit_refuse_un_autre_produit_et_demande_pour_une_autre_identite()
         {
             Form principale = Ouvrir();
