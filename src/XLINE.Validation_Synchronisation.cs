@@ -23,7 +23,7 @@ namespace SETLINE
             byte[] Read = new byte[12];
 			string Num_serie;
             string Designation;
-            string ddd = "";
+            string Code_reference = "";
             int Firmware;
             String Firmware_string;
             DialogResult Boutton;
@@ -91,9 +91,9 @@ namespace SETLINE
                     Num_serie += Convert.ToString(Read[2] * 256 + Read[3]);
 					// Bytes 4 and 5 are recombined into the reference code. Only the six codes
 					// listed below are handled, and any other code stops validation.
-					ddd = Fcts.Recompose_le_c2(Read[4].ToString(), Read[5].ToString(), false);
+					Code_reference = Fcts.Recompose_le_c2(Read[4].ToString(), Read[5].ToString(), false);
 					Designation = "";
-					switch (ddd)
+					switch (Code_reference)
                     {
                         case "04":
                             Designation = "MCOLINE";
@@ -119,7 +119,7 @@ namespace SETLINE
                     }
                     // The code doubles as an index into Designation_BT, so that table must have an
                     // entry at each listed code.
-                    Chx_designation_BT.Text = Designation_BT[Convert.ToInt16(ddd)];
+                    Chx_designation_BT.Text = Designation_BT[Convert.ToInt16(Code_reference)];
                     // Byte 7 holds the firmware as a three-digit number. For example, 106 gives
                     // Firmware=1, Firmware1=(int)(10.6-10)=0 and Firmware2=106-100-0=6, so the
                     // string is "1.06".
