@@ -169,12 +169,12 @@ namespace SETLINE
 												if(Valeurs_num[i].Substring((Valeurs_num[i].Length-1),1)==";")
 												{
 													string[] coupure = Valeurs_num[i].Split(';');
-													string[] essai = {"","","",""};
+													string[] valeurs = {"","","",""};
 													for(int j =0;j<(coupure.Length-1);j++)
 													{
-														essai[j]=coupure[j];
+														valeurs[j]=coupure[j];
 													}
-													Mise_a_jour_comm(true,(LinkLabel)B,essai[0],essai[1],essai[2],essai[3]);
+													Mise_a_jour_comm(true,(LinkLabel)B,valeurs[0],valeurs[1],valeurs[2],valeurs[3]);
 												}
 												else
 												{
@@ -540,8 +540,8 @@ namespace SETLINE
 				if(System.Convert.ToInt16(original.Tag)>=2060 && System.Convert.ToInt16(original.Tag)<2080)
 				{
 					byte[] Data_writing2 = new byte[20];
-					string Essai = Chx_tag_1.Text.PadRight(5,'\0')+Chx_tag_2.Text.PadRight(5,'\0')+Chx_tag_3.Text.PadRight(5,'\0')+Chx_tag_4.Text.PadRight(5,'\0');
-					encodage.GetBytes(Essai, 0, Essai.Length, Data_writing2, 0);	
+					string Texte_tags = Chx_tag_1.Text.PadRight(5,'\0')+Chx_tag_2.Text.PadRight(5,'\0')+Chx_tag_3.Text.PadRight(5,'\0')+Chx_tag_4.Text.PadRight(5,'\0');
+					encodage.GetBytes(Texte_tags, 0, Texte_tags.Length, Data_writing2, 0);	
 					encodage.GetBytes(modifie, 0, modifie.Length, Data_writing2,(System.Convert.ToInt16(original.Tag)-2060));
 					Cle_comm_ecriture = Globale.Ajouter_communication(this.Tag.ToString(),Cle_comm_ecriture.ToString(),"USB",Chx_peripherique.Text,Vitesse_modbus_valide,Position_Bus,Adresse_modbus_valide,"ecriture mot",1030,10,Data_writing2,3,true);
 					if(Attente_reponse(Cle_comm_ecriture))Globale.CommView.Items[Cle_comm_ecriture].SubItems[2].Text="S";
