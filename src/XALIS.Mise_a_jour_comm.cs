@@ -206,12 +206,12 @@ namespace SETLINE
 									decalage1 = (byte)(4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
 								}
 
-								// unit2 is the write multiplier: 10^decalage1, times 10^decalage2
+								// multiplicateur is the write multiplier: 10^decalage1, times 10^decalage2
 								// only when decalage2 is larger. For example decalage1 = 0 and
 								// decalage2 = 1 gives 10.
-								float unit2 = (float)(Math.Pow(10,decalage1));
+								float multiplicateur = (float)(Math.Pow(10,decalage1));
 								if(decalage2 > decalage1) {
-									unit2 = unit2 * (float)(Math.Pow(10,decalage2));
+									multiplicateur = multiplicateur * (float)(Math.Pow(10,decalage2));
 								}
 								
 
@@ -220,13 +220,13 @@ namespace SETLINE
                                                                 // follow the point position.
                                                                 if(index > 303 && ((index - 304) % 8) == 0) {
                                                                        decalage1 = 2;
-                                                                       unit2 = 1;
+                                                                       multiplicateur = 1;
                                                                 }
                                                                 else {
                                                                    if(index > 303)
 									{
 									       decalage1 =  (byte)(4 - Fcts.Recup_index(Chx_point_v1.Text, Point));
-									       unit2 = (float)(Math.Pow(10,decalage1));
+									       multiplicateur = (float)(Math.Pow(10,decalage1));
                                                                              
 								       }
 								 }
@@ -248,13 +248,13 @@ namespace SETLINE
 									// Write path: scale, round to 4 places, then reverse the four
 									// bytes into the device's big-endian order. Swapping 3 with 0
 									// and 2 with 1 gives the full reversal.
-									reponse = BitConverter.GetBytes((float)(Math.Round(Fcts.Decompose_en_float(Fcts.Replace_valeur_num(valeur1, decalage1, decalage2))* unit2, 4))); 
-									byte unit3 = reponse[3];
+									reponse = BitConverter.GetBytes((float)(Math.Round(Fcts.Decompose_en_float(Fcts.Replace_valeur_num(valeur1, decalage1, decalage2))* multiplicateur, 4))); 
+									byte octet = reponse[3];
 									reponse[3] = reponse[0];
-									reponse[0] = unit3;
-									unit3 = reponse[2];
+									reponse[0] = octet;
+									octet = reponse[2];
 									reponse[2] = reponse[1];
-									reponse[1] = unit3;
+									reponse[1] = octet;
 								}
 									
 							
