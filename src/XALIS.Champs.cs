@@ -484,11 +484,11 @@ namespace SETLINE
             {
                 // The sender is cast to Control without a type check, so this handler must only be
                 // attached to Control instances.
-                Control @as = (Control)sender;
+                Control controle = (Control)sender;
                 // The help page name is built from the form name, a backslash, and the control's
                 // Tag, giving "XALIS\<Tag>.html". A control with a null Tag produces
                 // "XALIS\.html".
-                Aide.Affiche_aide(this.Name + @"\" + @as.Tag + ".html");
+                Aide.Affiche_aide(this.Name + @"\" + controle.Tag + ".html");
             }
         }
 
