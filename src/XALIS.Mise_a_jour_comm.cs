@@ -56,7 +56,7 @@ namespace SETLINE
 								}
 								break;
 							default:
-								if(lecture) { obj.Text = Convert.ToString(valeur1); } else { reponse[0] = Convert.ToByte(Fcts.Decompose_en_float(valeur1)); } 
+								if(lecture) { obj.Text = valeur1; } else { reponse[0] = Convert.ToByte(Fcts.Decompose_en_float(valeur1)); } 
 								break;
 							
 						}
@@ -471,10 +471,8 @@ namespace SETLINE
 		/// </summary>
 		private void Lecture_Mesure() {
 			byte []tampon = new byte[1];
-			byte []tampon2;
 			tampon[0] = 0;
-			tampon2 = tampon;
-			Cle_comm_mesure = Globale.Ajouter_communication(this.Tag.ToString(), Convert.ToString(Cle_comm_mesure), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", 0, 22, tampon2, 3, true);
+			Cle_comm_mesure = Globale.Ajouter_communication(this.Tag.ToString(), Convert.ToString(Cle_comm_mesure), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", 0, 22, tampon, 3, true);
 			if(Attente_reponse(Cle_comm_mesure) == true) {
 				for(int i = 0; i < 9; i++) {
 					Mesures[i,0] =  Fcts.Recompose_le_float(Convert.ToByte(Globale.CommView.Items[Cle_comm_mesure].SubItems[11 + i*4 ].Text),
@@ -503,7 +501,7 @@ namespace SETLINE
 				// "S" in column 2 marks the exchange as handled before the same key is reused for
 				// the next request.
 				Globale.CommView.Items[Cle_comm_mesure].SubItems[2].Text  = "S";
-				Cle_comm_mesure = Globale.Ajouter_communication(this.Tag.ToString(), Convert.ToString(Cle_comm_mesure), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", 122, 1, tampon2, 3, true);
+				Cle_comm_mesure = Globale.Ajouter_communication(this.Tag.ToString(), Convert.ToString(Cle_comm_mesure), Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", 122, 1, tampon, 3, true);
 				if(Attente_reponse(Cle_comm_mesure) == true) {
 					Demande_mise_a_jour = Convert.ToBoolean(Convert.ToByte(Globale.CommView.Items[Cle_comm_mesure].SubItems[12].Text));
 				}
