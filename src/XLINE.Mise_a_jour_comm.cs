@@ -44,7 +44,7 @@ namespace SETLINE
                             }
                             else if (index != 67)
                             {
-                                obj.Text = Convert.ToString(valeur1);
+                                obj.Text = valeur1;
                             }
                         }
                         else
@@ -74,7 +74,7 @@ namespace SETLINE
                                         Chx_MIP_BootP.Text = obj.Text;
                                         obj.Text = Flag_OffOn[Convert.ToInt16((Convert.ToByte(valeur1) & 0x10) >> 4)];
                                         Chx_MIP_DHCP.Text = obj.Text;
-                                        obj.Text = Convert.ToString(valeur1);
+                                        obj.Text = valeur1;
                                     }
                                     else
                                     {
@@ -261,8 +261,8 @@ namespace SETLINE
                                             // The rate is split into a high and a low 16-bit part
                                             // by 65536. For example, 115200 gives 1 and 49664
                                             // (0xC200).
-                                            Byte[] Tableau0 = Fcts.Decompose_le_c2((float)Math.Truncate(Fcts.Decompose_en_float(Valeur_en_float) / (float)(256 * 256)), false);
-                                            Byte[] Tableau1 = Fcts.Decompose_le_c2((float)Math.Truncate(Fcts.Decompose_en_float(Valeur_en_float) - 65536 * (Int32)(Fcts.Decompose_en_float(Valeur_en_float) / (float)(256 * 256))), false);
+                                            Byte[] Tableau0 = Fcts.Decompose_le_c2((float)Math.Truncate(Fcts.Decompose_en_float(Valeur_en_float) / (256 * 256)), false);
+                                            Byte[] Tableau1 = Fcts.Decompose_le_c2((float)Math.Truncate(Fcts.Decompose_en_float(Valeur_en_float) - 65536 * (Int32)(Fcts.Decompose_en_float(Valeur_en_float) / (256 * 256))), false);
                                             Adresse = new Byte[4];
                                             Adresse[3] = Tableau0[0];
                                             Adresse[2] = Tableau0[1];
