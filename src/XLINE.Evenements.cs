@@ -773,8 +773,8 @@ namespace SETLINE
 
             this.Enabled = false;
             this.Cursor = Cursors.WaitCursor;
-            valeurs_a_ecrire[0] = (byte)(valeur_serie[0]);
-            valeurs_a_ecrire[1] = (byte)(valeur_serie[1]);
+            valeurs_a_ecrire[0] = valeur_serie[0];
+            valeurs_a_ecrire[1] = valeur_serie[1];
             valeurs_a_ecrire[2] = (byte)((Convert.ToInt32(Chx_numserie_prod_BI.Text.Substring(2, Chx_numserie_prod_BI.Text.Length - 2))) / 256);
             // The low byte is computed with element 4, which is still 0 at this point because it
             // is assigned on the next line.
