@@ -355,7 +355,7 @@ namespace SETLINE
             // Character 10 of the designation is read, so a designation shorter than 11 characters
             // throws here. An "S" at that position, or a "-VW" or "-ZS" suffix, limits the choices
             // to the current ranges.
-            if (Chx_designation.Text.Substring(10, 1).ToString() == "S" || Chx_designation.Text.Substring((Chx_designation.Text.Length - 3), 3) == "-VW" || Chx_designation.Text.Substring((Chx_designation.Text.Length - 3), 3) == "-ZS")
+            if (Chx_designation.Text.Substring(10, 1) == "S" || Chx_designation.Text.Substring((Chx_designation.Text.Length - 3), 3) == "-VW" || Chx_designation.Text.Substring((Chx_designation.Text.Length - 3), 3) == "-ZS")
             {
                 Configurer(Chx_calibre_SA1, Lbl_calibre_SA1.Text, 0, Calibre_SA_courant, 0, 0, 0, "");
             }
