@@ -508,7 +508,7 @@ namespace SETLINE
                 // recently filled in that column. The subtraction is checked, so a Pos_y greater
                 // than the next-line index throws OverflowException instead of wrapping to a large
                 // byte row.
-                this.Page_print[(int)(checked(this.Ligne_print[(int)Pos_x] - Pos_y)), (int)Pos_x, 0] +=
+                this.Page_print[checked(this.Ligne_print[Pos_x] - Pos_y), Pos_x, 0] +=
                     Ajout_texte;
             }
             else if (Pos_y == 0)
@@ -516,8 +516,8 @@ namespace SETLINE
                 // With Pos_y of zero the entry goes on the column's next free line, taken from
                 // Ligne_print[Pos_x]. Slot 0 of the third dimension holds the text and slot 1
                 // holds the style name.
-                this.Page_print[(int)this.Ligne_print[(int)Pos_x], (int)Pos_x, 0] = Ajout_texte;
-                this.Page_print[(int)this.Ligne_print[(int)Pos_x], (int)Pos_x, 1] = Style;
+                this.Page_print[this.Ligne_print[Pos_x], Pos_x, 0] = Ajout_texte;
+                this.Page_print[this.Ligne_print[Pos_x], Pos_x, 1] = Style;
                 // A "ligne" entry is treated as spanning the whole page. Every one of the four
                 // column cursors moves down by one, so all columns continue below it at the same
                 // height.
@@ -535,19 +535,19 @@ namespace SETLINE
                 }
                 // The cursor is a byte and the increment is unchecked. Past 255 it wraps to 0, and
                 // later entries would overwrite the top of the page.
-                this.Ligne_print[(int)Pos_x]++;
+                this.Ligne_print[Pos_x]++;
             }
             else
             {
                 // A non-zero Pos_y places the entry at that absolute row, whatever the column's
                 // current cursor is.
-                this.Page_print[(int)Pos_y, (int)Pos_x, 0] = Ajout_texte;
-                this.Page_print[(int)Pos_y, (int)Pos_x, 1] = Style;
+                this.Page_print[Pos_y, Pos_x, 0] = Ajout_texte;
+                this.Page_print[Pos_y, Pos_x, 1] = Style;
                 // The column cursor is reset to the line just after the explicit row. For example,
                 // Pos_y = 7 leaves Ligne_print[Pos_x] = 8. This can move the cursor backwards, so
                 // the next Pos_y == 0 entry in that column may overwrite rows already filled below
                 // it.
-                this.Ligne_print[(int)Pos_x] = (byte)(Pos_y + 1);
+                this.Ligne_print[Pos_x] = (byte)(Pos_y + 1);
             }
         }
     }
