@@ -505,7 +505,7 @@ namespace SETLINE
             }
             Verif_continuite_segment();
             Btn_total_mini.Enabled = false;
-            this.Height = 305;
+            this.Height = Constantes.Basse_hauteur;
             Mise_a_jour_affichage();
         }
 

@@ -161,13 +161,13 @@ namespace SETLINE
 					ScrollBar.Enabled = false;
 					ScrollBar.Value = 0;
 					Pnl_voie1.Top = Pnl_retour.Height;
-					if ((End_pnl - Pnl_voie1.Top) > (305 - Pnl_retour.Height - 31))
+					if ((End_pnl - Pnl_voie1.Top) > (Constantes.Basse_hauteur - Pnl_retour.Height - 31))
 					{
 						Height = (End_pnl - Pnl_voie1.Top) + Pnl_retour.Height + 31;
 					}
 					else
 					{
-						Height = 305;
+						Height = Constantes.Basse_hauteur;
 					}
 				}
 				Mise_a_jour_affichage();
@@ -186,13 +186,13 @@ namespace SETLINE
 					ScrollBar.Enabled = false;
 					ScrollBar.Value = 0;
 					Pnl_infos.Top = Pnl_retour.Height;
-					if ((End_pnl - Pnl_infos.Top) > (305 - Pnl_retour.Height - 31))
+					if ((End_pnl - Pnl_infos.Top) > (Constantes.Basse_hauteur - Pnl_retour.Height - 31))
 					{
 						Height = (End_pnl - Pnl_infos.Top) + Pnl_retour.Height + 31;
 					}
 					else
 					{
-						Height = 305;
+						Height = Constantes.Basse_hauteur;
 					}
 				}
 				Mise_a_jour_affichage();
@@ -315,7 +315,7 @@ namespace SETLINE
 					ScrollBar.Visible = false;
 					Btn_total_mini.Enabled = false;
 					Btn_retour.Visible = false;
-					Height = 305;
+					Height = Constantes.Basse_hauteur;
 					Pnl_taille.Top = Height - Pnl_retour.Height - 6;
 					Rangement_pages_mesures();
 					Page_mesure = 5;
@@ -343,7 +343,7 @@ namespace SETLINE
 					Btn_total_mini.Enabled = false;
 					Btn_retour.Visible = false;
 					Pnl_start.Visible = true;
-					Height = 305;
+					Height = Constantes.Basse_hauteur;
 					Pnl_taille.Top = Height - Pnl_retour.Height - 6;
 				}
 				if (Pnl_simulation.Visible == true)

@@ -22,7 +22,7 @@ namespace SETLINE
         {
           Height -= 50;
           Application.DoEvents();
-        } while (Height > 345);
+        } while (Height > Constantes.Hauteur_reduite);
         Pnl_reference_entree.Visible = false;
         Pnl_SA1.Visible = false;
         Pnl_RL1.Visible = false;
@@ -30,7 +30,7 @@ namespace SETLINE
         Pnl_RL3.Visible = false;
         Pnl_RL4.Visible = false;
         ScrollBar.Visible = false;
-        Height = 305;
+        Height = Constantes.Basse_hauteur;
       }
       if (Pnl_infos.Visible)
       {
@@ -38,13 +38,13 @@ namespace SETLINE
         {
           Height -= 50;
           Application.DoEvents();
-        } while (Height > 345);
+        } while (Height > Constantes.Hauteur_reduite);
         Pnl_infos.Visible = false;
         Pnl_parametres.Visible = false;
         Pnl_SN.Visible = false;
         Pnl_mapping.Visible = false;
         ScrollBar.Visible = false;
-        Height = 305;
+        Height = Constantes.Basse_hauteur;
       }
 
       // The button toggles: an open simulation panel closes, otherwise the panel opens below the
@@ -55,10 +55,10 @@ namespace SETLINE
         {
           Height -= 50;
           Application.DoEvents();
-        } while (Height > 345);
+        } while (Height > Constantes.Hauteur_reduite);
         Pnl_simulation.Visible = false;
         ScrollBar.Visible = false;
-        Height = 305;
+        Height = Constantes.Basse_hauteur;
       }
       else
       {

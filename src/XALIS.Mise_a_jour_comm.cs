@@ -524,23 +524,23 @@ namespace SETLINE
 				do {
 				this.Height = this.Height - 50;
 				Application.DoEvents();
-			} while (this.Height > 345);
+			} while (this.Height > Constantes.Hauteur_reduite);
                         Pnl_infos.Visible = false;
                         Pnl_parametres.Visible = false;
                         Pnl_SN.Visible = false;
                         Pnl_mapping.Visible = false;
                 	ScrollBar.Visible = false;
-                	this.Height = 305;
+                	this.Height = Constantes.Basse_hauteur;
 			}
 
 			if(Pnl_simulation.Visible) {
 				do {
 				this.Height = this.Height - 50;
 				Application.DoEvents();
-			} while (this.Height > 345);
+			} while (this.Height > Constantes.Hauteur_reduite);
                         Pnl_simulation.Visible = false;
                 	ScrollBar.Visible = false;
-                	this.Height = 305;
+                	this.Height = Constantes.Basse_hauteur;
 			}
 
 
@@ -549,7 +549,7 @@ namespace SETLINE
 				do {
 	                                this.Height = this.Height - 50;
 	                                Application.DoEvents();
-       		                } while (this.Height > 345);
+       		                } while (this.Height > Constantes.Hauteur_reduite);
 				Pnl_reference_entree.Visible = false;
 				Pnl_SA1.Visible = false;
 				Pnl_RL1.Visible = false;
@@ -557,7 +557,7 @@ namespace SETLINE
 				Pnl_RL3.Visible = false;
 				Pnl_RL4.Visible = false;
 				ScrollBar.Visible = false;
-				this.Height = 305;
+				this.Height = Constantes.Basse_hauteur;
 			} else {
 				int unit = 0;
 				Pnl_start.BringToFront();
@@ -694,7 +694,7 @@ namespace SETLINE
 				do {
                         		this.Height = this.Height - 50;
                         		Application.DoEvents();
-                 		} while (this.Height > 345);
+                 		} while (this.Height > Constantes.Hauteur_reduite);
         	      		Pnl_reference_entree.Visible = false;
 				Pnl_SA1.Visible = false;
 				Pnl_RL1.Visible = false;
@@ -702,17 +702,17 @@ namespace SETLINE
 				Pnl_RL3.Visible = false;
 				Pnl_RL4.Visible = false;
 				ScrollBar.Visible = false;
-				this.Height = 305;
+				this.Height = Constantes.Basse_hauteur;
 			}
 
 			if(Pnl_simulation.Visible) {
 				do {
 				this.Height = this.Height - 50;
 				Application.DoEvents();
-			} while (this.Height > 345);
+			} while (this.Height > Constantes.Hauteur_reduite);
                         Pnl_simulation.Visible = false;
                 	ScrollBar.Visible = false;
-                	this.Height = 305;
+                	this.Height = Constantes.Basse_hauteur;
 			}
 
 			
@@ -721,13 +721,13 @@ namespace SETLINE
 				do {
                         		this.Height = this.Height - 50;
                         		Application.DoEvents();
-                 		} while (this.Height > 345);
+                 		} while (this.Height > Constantes.Hauteur_reduite);
 				Pnl_infos.Visible = false;
 				Pnl_parametres.Visible = false;
 				Pnl_SN.Visible = false;
 				Pnl_mapping.Visible = false;
 				ScrollBar.Visible = false;
-				this.Height = 305;
+				this.Height = Constantes.Basse_hauteur;
 			} else {
 				int unit = 0;
 				Pnl_start.BringToFront();

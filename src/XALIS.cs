@@ -160,7 +160,7 @@ namespace SETLINE
                 // 305 is the minimum form height, the same height set in XALIS_Load. A drag that
                 // would go below it snaps to 305, and the move handler returns before the panel
                 // sizes are saved.
-                if (this.Height + MouseEvent.Y - evolution_taille >= 305)
+                if (this.Height + MouseEvent.Y - evolution_taille >= Constantes.Basse_hauteur)
                 {
                     // Growing is allowed only while the scrollbar is enabled, meaning content is
                     // still hidden. Shrinking is always allowed.
@@ -171,7 +171,7 @@ namespace SETLINE
                 }
                 else
                 {
-                    this.Height = 305;
+                    this.Height = Constantes.Basse_hauteur;
                     return;
                 }
                 // The height is remembered separately for the configuration view and the
@@ -384,7 +384,7 @@ namespace SETLINE
             Btn_retour.Image = imageList2.Images[2];
             Pic_retour_config.Image = imageList2.Images[2];
 
-            Width = 250; Height = 305;
+            Width = 250; Height = Constantes.Basse_hauteur;
 
             // The starting heights for the configuration and information views are set to 100
             // pixels less than the MDI parent. MdiParent must be non-null when this form loads.
