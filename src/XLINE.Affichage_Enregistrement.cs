@@ -601,7 +601,7 @@ namespace SETLINE
                     ScrollBar.Visible = false;
                     Btn_total_mini.Enabled = false;
                     Btn_retour.Visible = false;
-                    Height = 305;
+                    Height = Constantes.Basse_hauteur;
                     Pnl_taille.Top = Height - Pnl_retour.Height - 6;
                 }
                 if (Pnl_infos.Visible)
@@ -619,7 +619,7 @@ namespace SETLINE
                     Btn_total_mini.Enabled = false;
                     Btn_retour.Visible = false;
                     Pnl_start.Visible = true;
-                    Height = 305;
+                    Height = Constantes.Basse_hauteur;
                     Pnl_taille.Top = Height - Pnl_retour.Height - 6;
                 }
                 if (Pnl_SN.Visible)
@@ -638,7 +638,7 @@ namespace SETLINE
                     Btn_total_mini.Enabled = false;
                     Btn_retour.Visible = false;
                     Pnl_start.Visible = true;
-                    Height = 305;
+                    Height = Constantes.Basse_hauteur;
                     Pnl_taille.Top = Height - Pnl_retour.Height - 6;
                 }
             }

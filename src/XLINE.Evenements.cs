@@ -231,13 +231,13 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     Application.DoEvents();
-                } while (this.Height > 345);
+                } while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_config.Visible = false;
                 Pnl_SN.Visible = false;
                 Pnl_scenarios.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             if (Pnl_infos.Visible)
             {
@@ -245,11 +245,11 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     Application.DoEvents();
-                } while (this.Height > 345);
+                } while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_infos.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             if (Pnl_reference.Visible)
             {
@@ -257,14 +257,14 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     Application.DoEvents();
-                } while (this.Height > 345);
+                } while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_reference.Visible = false;
                 Pnl_MIP.Visible = false;
                 Pnl_MPB.Visible = false;
                 Pnl_securité_BT.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             #endregion
 
@@ -275,10 +275,10 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     Application.DoEvents();
-                } while (this.Height > 345);
+                } while (this.Height > Constantes.Hauteur_reduite);
                 Pnl_informations.Visible = false;
 
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             else
             {
@@ -617,12 +617,12 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     Application.DoEvents();
-                } while (this.Height > 345);
+                } while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_recherche_produit.Visible = false;
                 Pnl_produit_BI.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             if (Pnl_infos.Visible)
             {
@@ -630,11 +630,11 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     Application.DoEvents();
-                } while (this.Height > 345);
+                } while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_infos.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             if (Pnl_reference.Visible)
             {
@@ -642,14 +642,14 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     Application.DoEvents();
-                } while (this.Height > 345);
+                } while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_reference.Visible = false;
                 Pnl_MIP.Visible = false;
                 Pnl_MPB.Visible = false;
                 Pnl_securité_BT.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             #endregion
 
@@ -660,13 +660,13 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     Application.DoEvents();
-                } while (this.Height > 345);
+                } while (this.Height > Constantes.Hauteur_reduite);
 
                 Pnl_SN.Visible = false;
                 Pnl_config.Visible = false;
                 Pnl_scenarios.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             else
             {

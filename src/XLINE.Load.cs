@@ -47,7 +47,7 @@ namespace SETLINE
 
             // Reglage taille des controles
             this.Width = 250;
-            this.Height = 305;
+            this.Height = Constantes.Basse_hauteur;
             this.Lbl_cache_info.Top = 0;
             this.Lbl_cache_info.Left = 0;
             this.Tool_retour.Width = this.Width - 7;

@@ -740,11 +740,11 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     System.Windows.Forms.Application.DoEvents();
-                } while (this.Height > 305 + 40);
+                } while (this.Height > Constantes.Basse_hauteur + 40);
                 Pnl_recherche_produit.Visible = false;
                 Pnl_produit_BI.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             if (Pnl_SN.Visible == true)
             {
@@ -752,12 +752,12 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     System.Windows.Forms.Application.DoEvents();
-                } while (this.Height > 305 + 40);
+                } while (this.Height > Constantes.Basse_hauteur + 40);
                 Pnl_config.Visible = false;
                 Pnl_SN.Visible = false;
                 Pnl_scenarios.Visible = false;              // phase 2
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             if (Pnl_infos.Visible == true)
             {
@@ -765,10 +765,10 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     System.Windows.Forms.Application.DoEvents();
-                } while (this.Height > 305 + 40);
+                } while (this.Height > Constantes.Basse_hauteur + 40);
                 Pnl_infos.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             if (Pnl_reference.Visible == true)
             {
@@ -776,13 +776,13 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     System.Windows.Forms.Application.DoEvents();
-                } while (this.Height > 305 + 40);
+                } while (this.Height > Constantes.Basse_hauteur + 40);
                 Pnl_reference.Visible = false;
                 Pnl_MIP.Visible = false;
                 Pnl_MPB.Visible = false;
                 Pnl_securité_BT.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             else
             {
@@ -879,11 +879,11 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     System.Windows.Forms.Application.DoEvents();
-                } while (this.Height > 305 + 40);
+                } while (this.Height > Constantes.Basse_hauteur + 40);
                 Pnl_recherche_produit.Visible = false;
                 Pnl_produit_BI.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             if (Pnl_reference.Visible == true)
             {
@@ -891,13 +891,13 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     System.Windows.Forms.Application.DoEvents();
-                } while (this.Height > 305 + 40);
+                } while (this.Height > Constantes.Basse_hauteur + 40);
                 Pnl_reference.Visible = false;
                 Pnl_MIP.Visible = false;
                 Pnl_MPB.Visible = false;
                 Pnl_securité_BT.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             if (Pnl_SN.Visible == true)
             {
@@ -905,12 +905,12 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     System.Windows.Forms.Application.DoEvents();
-                } while (this.Height > 305 + 40);
+                } while (this.Height > Constantes.Basse_hauteur + 40);
                 Pnl_config.Visible = false;
                 Pnl_SN.Visible = false;
                 Pnl_scenarios.Visible = false;              // phase 2
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             if (Pnl_infos.Visible == true)
             {
@@ -918,10 +918,10 @@ namespace SETLINE
                 {
                     this.Height -= 40;
                     System.Windows.Forms.Application.DoEvents();
-                } while (this.Height > 305 + 40);
+                } while (this.Height > Constantes.Basse_hauteur + 40);
                 Pnl_infos.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 305;
+                this.Height = Constantes.Basse_hauteur;
             }
             else
             {

@@ -545,9 +545,9 @@ namespace SETLINE
                 int Ecart = e.Y - evolution_taille;
                 // The form never gets shorter than 305 pixels. Hitting the limit snaps to 305 and
                 // skips the repositioning below for this event.
-                if (this.Height + Ecart < 305)
+                if (this.Height + Ecart < Constantes.Basse_hauteur)
                 {
-                    this.Height = 305;
+                    this.Height = Constantes.Basse_hauteur;
                     return;
                 }
                 // The form can always shrink. It grows only while the scroll bar is enabled, that
