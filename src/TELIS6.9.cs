@@ -59,13 +59,13 @@ namespace SETLINE
 					// tags et commentaire //
 					Encoding encodage = Encoding.ASCII;
 					byte[] tampon = new byte[20];
-					// The four tags are joined into one 20-byte block, five bytes per tag,
-					// matching the split made when reading. Any tag shorter than five characters
-					// moves the later tags toward the start of the block.
-					string tags = Chx_tag_1.Text + Chx_tag_2.Text + Chx_tag_3.Text + Chx_tag_4.Text;
-					for (int i = 0; i < tags.Length; i++)
+					// The four tags go into one 20-byte block, five bytes per tag, matching the
+					// split made when reading. A tag shorter than five characters is padded with
+					// zero bytes, which the read drops.
+					string[] tags = { Chx_tag_1.Text, Chx_tag_2.Text, Chx_tag_3.Text, Chx_tag_4.Text };
+					for (int t = 0; t < 4; t++)
 					{
-						encodage.GetBytes(tags, i, 1, tampon, i);
+						encodage.GetBytes(tags[t], 0, Math.Min(tags[t].Length, 5), tampon, t * 5);
 					}
 					// The tag and comment block is written from index 0 of the output, not from
 					// the current position. This layout only holds when the request starts at the
