@@ -893,11 +893,10 @@ namespace SETLINE
                         Trame = new byte[20];
 
                         // Tags 2002 to 2021 are 20 characters of one text field; the four parts
-                        // are sent together with the edited part overwritten at its offset, e.g.
-                        // 2007 starts at byte 5.
-                        string laine = (this.Chx_tag_1.Text + this.Chx_tag_2.Text + this.Chx_tag_3.Text + this.Chx_tag_4.Text);
-
-                        affichage.GetBytes(laine, 0, laine.Length, Trame, 0);
+                        // are sent together, each in its own 5-byte slot, with the edited part
+                        // overwritten at its offset, e.g. 2007 starts at byte 5.
+                        foreach (LinkLabel champ in new LinkLabel[] { this.Chx_tag_1, this.Chx_tag_2, this.Chx_tag_3, this.Chx_tag_4 })
+                        { affichage.GetBytes(champ.Text, 0, Math.Min(champ.Text.Length, 5), Trame, Convert.ToInt16(champ.Tag) - 2002); }
                         affichage.GetBytes(modifie, 0, modifie.Length, Trame, Convert.ToInt16(original.Tag) - 2002);
                         #region Ecriture 
                         Cle_comm_ecriture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_ecriture.ToString(), this.Chx_connexion.Text, this.Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "ecriture mot", 1100, 10, Trame, 3, true);
