@@ -306,7 +306,7 @@ namespace SETLINE
                     // Searches backwards from the line count for key 2300, the first mapping entry
                     // Enregistrer_configuration_2 writes; index 0 is never checked, so indexisc == 0
                     // means not found.
-                    for (int k = LectureOK; k > 0; k--)
+                    for (int k = Math.Min(LectureOK, MAPPINGLIEU.Length - 1); k > 0; k--)
                     {                        
                         if (MAPPINGLIEU[k] == "2300")
                         {
