@@ -157,12 +157,12 @@ namespace SETLINE
             // mA; 2 allows 0 to 110 mA; 3 and 4 allow 0 to 55 V; 5 and 6 allow 0 to 110 V. Any
             // other calibre allows -110 to 110 V, unless characters 6 to 9 of the designation read
             // "9150" or "9300", where the range is 0 to 110 V. The designation is only read in
-            // that last case and needs at least 10 characters there, or Substring throws.
+            // that last case; one shorter than 10 characters gets -110 to 110 V.
             if ((Chx_calibre_SA1.Text == Calibre_SA[0]) | (Chx_calibre_SA1.Text == Calibre_SA[1]) | (Chx_calibre_SA1.Text == Calibre_SA[7])) Configurer(Chx_limite_basse_SA1, Lbl_limite_SA1.Text, 1, null, 0, 210, 1, "mA");
             else if (Chx_calibre_SA1.Text == Calibre_SA[2]) Configurer(Chx_limite_basse_SA1, Lbl_limite_SA1.Text, 1, null, 0, 110, 1, "mA");
             else if ((Chx_calibre_SA1.Text == Calibre_SA[3]) || (Chx_calibre_SA1.Text == Calibre_SA[4]))  Configurer(Chx_limite_basse_SA1, Lbl_limite_SA1.Text, 1, null, 0, 55, 1, "V");
             else if ((Chx_calibre_SA1.Text == Calibre_SA[5]) || (Chx_calibre_SA1.Text == Calibre_SA[6])) Configurer(Chx_limite_basse_SA1, Lbl_limite_SA1.Text, 1, null, 0, 110, 1, "V");
-            else if ((Chx_designation.Text.Substring(6, 4).ToString() != "9150") && (Chx_designation.Text.Substring(6, 4).ToString() != "9300")) Configurer(Chx_limite_basse_SA1, Lbl_limite_SA1.Text, 1, null, -110, 110, 1, "V");
+            else if (Chx_designation.Text.Length < 10 || ((Chx_designation.Text.Substring(6, 4).ToString() != "9150") && (Chx_designation.Text.Substring(6, 4).ToString() != "9300"))) Configurer(Chx_limite_basse_SA1, Lbl_limite_SA1.Text, 1, null, -110, 110, 1, "V");
             else Configurer(Chx_limite_basse_SA1, Lbl_limite_SA1.Text, 1, null, 0, 110, 1, "V");
         }
         /// <summary>
@@ -175,7 +175,7 @@ namespace SETLINE
             else if (Chx_calibre_SA1.Text == Calibre_SA[2]) Configurer(Chx_limite_haute_SA1, Lbl_limite_SA1.Text, 1, null, 0, 110, 1, "mA");
             else if ((Chx_calibre_SA1.Text == Calibre_SA[3]) || (Chx_calibre_SA1.Text == Calibre_SA[4])) Configurer(Chx_limite_haute_SA1, Lbl_limite_SA1.Text, 1, null, 0, 55, 1, "V");
             else if ((Chx_calibre_SA1.Text == Calibre_SA[5]) || (Chx_calibre_SA1.Text == Calibre_SA[6])) Configurer(Chx_limite_haute_SA1, Lbl_limite_SA1.Text, 1, null, 0, 110, 1, "V");
-            else if ((Chx_designation.Text.Substring(6, 4).ToString() != "9150") && (Chx_designation.Text.Substring(6, 4).ToString() != "9300")) Configurer(Chx_limite_haute_SA1, Lbl_limite_SA1.Text, 1, null, -110, 110, 1, "V");
+            else if (Chx_designation.Text.Length < 10 || ((Chx_designation.Text.Substring(6, 4).ToString() != "9150") && (Chx_designation.Text.Substring(6, 4).ToString() != "9300"))) Configurer(Chx_limite_haute_SA1, Lbl_limite_SA1.Text, 1, null, -110, 110, 1, "V");
             else Configurer(Chx_limite_haute_SA1, Lbl_limite_SA1.Text, 1, null, 0, 110, 1, "V");
         }
         private void Pic_SA2_Click(object sender, EventArgs e)
