@@ -71,6 +71,25 @@ namespace SETLINE.Tests
         }
 
         [Fact]
+        public void P2_un_fichier_de_1183_lignes_et_plus_s_ouvre()
+        {
+            string fichier = Path.Combine(Path.GetTempPath(), "telis6_p2_long.jmc");
+            File.Delete(fichier);
+            Avec(En_ligne, (p, f) =>
+            {
+                Cliquer(Communication(f, "Btn_offline"));
+                using (new Dialogues(fichier))
+                    Clique(f, "Btn_save");
+                f.Dispose();
+                File.AppendAllLines(fichier, Enumerable.Repeat("2497=99", 1200));   // the same line again and again
+
+                TELIS6 relue = Fenetre<TELIS6>(p, fichier);
+                Assert.Equal("AB1234", Texte(relue, "Chx_num_serie"));
+                Assert.Equal("99", Champ<string[]>(relue, "Mapping")[197]);
+            });
+        }
+
+        [Fact]
         public void P3_modifier_une_valeur_et_ses_refus()
         {
             Avec(En_ligne, (p, f) =>
