@@ -165,6 +165,34 @@ namespace SETLINE.Tests
         }
 
         [Fact]
+        public void P4_une_etiquette_courte_garde_sa_place()
+        {
+            Form principale = Ouvrir();
+            try
+            {
+                Ecrire(1105, (byte)'A', (byte)'B', 0, 0, 0, (byte)' ');   // tag 3 "AB", padded with zero bytes
+                TELIS6 f = Fenetre<TELIS6>(principale, En_ligne);
+                Clique(f, "Btn_parametres");
+                Assert.Equal("AB", Texte(f, "Chx_tag_3"));
+                using (Dialogues messages = new Dialogues())
+                {
+                    Saisir(f, Ctl(f, "Chx_tag_4"), "W4");                  // online: the four tags are sent
+                    Assert.Equal("AB\0\0\0W4   ", Encoding.ASCII.GetString(Lire(1105, 5), 0, 10));
+                    Cliquer(Communication(f, "Btn_offline"));
+                    Saisir(f, Ctl(f, "Chx_tag_4"), "V5");
+                    Cliquer(Communication(f, "Btn_ecriture"));             // full write
+                    Assert.Equal("AB\0\0\0V5   ", Encoding.ASCII.GetString(Lire(1105, 5), 0, 10));
+                    Assert.Empty(messages.Messages);
+                }
+            }
+            finally
+            {
+                Ecrire(1105, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20);
+                principale.Dispose();
+            }
+        }
+
+        [Fact]
         public void P5_relecture_de_ce_que_tient_le_produit()
         {
             Avec(En_ligne, (p, f) =>
