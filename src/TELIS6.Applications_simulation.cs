@@ -85,14 +85,14 @@ namespace SETLINE
             if (Pnl_reference_entree.Visible)
             {
                 // Shrinking in 40-pixel steps with DoEvents between them draws the collapse as an
-                // animation. The loop always runs at least once and stops at 0x159 (345) or below.
+                // animation. The loop always runs at least once and stops at 345 or below.
                 // Starting from 505, it takes four steps to reach 345.
                 do
                 {
                     Height -= 40;
                     Application.DoEvents();
                 }
-                while (Height > 0x159);
+                while (Height > Constantes.Hauteur_reduite);
                 Pnl_entree_P.Visible = false;
                 Pnl_entree_I.Visible = false;
                 Pnl_entree_V.Visible = false;
@@ -103,8 +103,8 @@ namespace SETLINE
                 Pnl_RL3.Visible = false;
                 Pnl_RL4.Visible = false;
                 ScrollBar.Visible = false;
-                // The form then snaps to 0x131 (305), whatever height the animation stopped at.
-                this.Height = 0x131;
+                // The form then snaps to 305, whatever height the animation stopped at.
+                this.Height = Constantes.Basse_hauteur;
             }
             if (Pnl_infos.Visible)
             {
@@ -113,13 +113,13 @@ namespace SETLINE
                     Height -= 40;
                     Application.DoEvents();
                 }
-                while (Height > 0x159);
+                while (Height > Constantes.Hauteur_reduite);
                 Pnl_infos.Visible = false;
                 Pnl_parametres.Visible = false;
                 Pnl_SN.Visible = false;
                 Pnl_mapping.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 0x131;
+                this.Height = Constantes.Basse_hauteur;
             }
             if (Pnl_simulation.Visible)
             {
@@ -128,11 +128,11 @@ namespace SETLINE
                     Height -= 40;
                     Application.DoEvents();
                 }
-                while (Height > 0x159);
+                while (Height > Constantes.Hauteur_reduite);
                 Pnl_entree_P.Visible = false;
                 Pnl_simulation.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 0x131;
+                this.Height = Constantes.Basse_hauteur;
             }
             // Only this block has an else branch. When the applications panel was hidden, it is
             // opened after any other open group has been collapsed above.
@@ -143,10 +143,10 @@ namespace SETLINE
                     Height -= 40;
                     Application.DoEvents();
                 }
-                while (Height > 0x159);
+                while (Height > Constantes.Hauteur_reduite);
                 Pnl_applications.Visible = false;
                 ScrollBar.Visible = false;
-                this.Height = 0x131;
+                this.Height = Constantes.Basse_hauteur;
             }
             else
             {

@@ -162,7 +162,7 @@ namespace SETLINE
                 // The form never shrinks below 305 pixels, the same height set at load. A move
                 // that would go under it snaps to 305 and skips the panel and scroll updates
                 // below.
-                if (this.Height + MouseEvent.Y - evolution_taille >= 305)
+                if (this.Height + MouseEvent.Y - evolution_taille >= Constantes.Basse_hauteur)
                 {
                     // Growing is allowed only while the scroll bar is enabled; shrinking, a
                     // negative delta, is always allowed. Example: at a height of 400 with a press
@@ -174,7 +174,7 @@ namespace SETLINE
                 }
                 else
                 {
-                    this.Height = 305;
+                    this.Height = Constantes.Basse_hauteur;
                     return;
                 }
                 // The chosen height is remembered apart for the input-configuration view and the
@@ -241,7 +241,7 @@ namespace SETLINE
             Pic_SN.Width = Lbl_parametres0.Height;
 
             this.Width = 250;
-            this.Height = 305;
+            this.Height = Constantes.Basse_hauteur;
             // Both remembered heights start 100 pixels short of the MDI parent. This needs
             // MdiParent set before Load, otherwise it throws.
             Taille_config = MdiParent.Height - 100;

@@ -182,10 +182,10 @@ namespace SETLINE
 					ScrollBar.Value = 0;
 					Pnl_reference_entree.Top = Pnl_retour.Height;
 
-					if ((Altitude - Pnl_reference_entree.Top) > 305 - Pnl_retour.Height - 40)
+					if ((Altitude - Pnl_reference_entree.Top) > Constantes.Basse_hauteur - Pnl_retour.Height - 40)
 						this.Height = Altitude - Pnl_reference_entree.Top + Pnl_retour.Height + 40;
 					else
-						this.Height = 305;
+						this.Height = Constantes.Basse_hauteur;
 
 					Mise_a_jour_affichage();
 				}
@@ -205,10 +205,10 @@ namespace SETLINE
 					ScrollBar.Value = 0;
 					Pnl_infos.Top = Pnl_retour.Height;
 
-					if ((Altitude - Pnl_infos.Top) > 305 - Pnl_retour.Height - 40)
+					if ((Altitude - Pnl_infos.Top) > Constantes.Basse_hauteur - Pnl_retour.Height - 40)
 						this.Height = Altitude - Pnl_infos.Top + Pnl_retour.Height + 40;
 					else
-						this.Height = 305;
+						this.Height = Constantes.Basse_hauteur;
 
 					Mise_a_jour_affichage();
 				}
@@ -323,7 +323,7 @@ namespace SETLINE
 					ScrollBar.Visible = false;
 					Btn_total_mini.Enabled = false;
 					Btn_retour.Visible = false;
-					this.Height = 305;
+					this.Height = Constantes.Basse_hauteur;
 					Pnl_taille.Top = this.Height - Pnl_retour.Height - 6;
 					Rangement_pages_mesures();
 					// Setting Page_mesure to 5 and then calling the next-page handler restarts the
@@ -354,7 +354,7 @@ namespace SETLINE
 					Btn_total_mini.Enabled = false;
 					Btn_retour.Visible = false;
 					Pnl_start.Visible = true;
-					this.Height = 305;
+					this.Height = Constantes.Basse_hauteur;
 					Pnl_taille.Top = this.Height - Pnl_retour.Height - 6;
 				}
 				if (Pnl_simulation.Visible)

@@ -91,13 +91,13 @@ namespace SETLINE
                 {
                     Height -= 40;
                     Application.DoEvents();
-                } while (Height > 330 + 15);
+                } while (Height > Constantes.Hauteur_reduite);
                 Pnl_infos.Visible = false;
                 Pnl_parametres.Visible = false;
                 Pnl_SN.Visible = false;
                 Pnl_mapping.Visible = false;
                 ScrollBar.Visible = false;
-                Height = 305;
+                Height = Constantes.Basse_hauteur;
             }
 
             if (Pnl_simulation.Visible)
@@ -106,10 +106,10 @@ namespace SETLINE
                 {
                     Height -= 40;
                     Application.DoEvents();
-                } while (Height > 330 + 15);
+                } while (Height > Constantes.Hauteur_reduite);
                 Pnl_simulation.Visible = false;
                 ScrollBar.Visible = false;
-                Height = 305;
+                Height = Constantes.Basse_hauteur;
             }
             if (Pnl_applications.Visible)
             {
@@ -117,10 +117,10 @@ namespace SETLINE
                 {
                     Height -= 40;
                     Application.DoEvents();
-                } while (Height > 330 + 15);
+                } while (Height > Constantes.Hauteur_reduite);
                 Pnl_applications.Visible = false;
                 ScrollBar.Visible = false;
-                Height = 305;
+                Height = Constantes.Basse_hauteur;
             }
 
             // When the input panels are open, this click only closes them. Otherwise it opens
@@ -131,7 +131,7 @@ namespace SETLINE
                 {
                     Height -= 40;
                     Application.DoEvents();
-                } while (Height > 330 + 15);
+                } while (Height > Constantes.Hauteur_reduite);
                 Pnl_entree_P.Visible = false;
                 Pnl_entree_I.Visible = false;
                 Pnl_entree_V.Visible = false;
@@ -142,7 +142,7 @@ namespace SETLINE
                 Pnl_RL3.Visible = false;
                 Pnl_RL4.Visible = false;
                 ScrollBar.Visible = false;
-                Height = 305;
+                Height = Constantes.Basse_hauteur;
             }
             else
             {
@@ -278,7 +278,7 @@ namespace SETLINE
                 {
                     Height -= 40;
                     Application.DoEvents();
-                } while (Height > 330 + 15);
+                } while (Height > Constantes.Hauteur_reduite);
                 Pnl_entree_P.Visible = false;
                 Pnl_entree_I.Visible = false;
                 Pnl_entree_V.Visible = false;
@@ -289,7 +289,7 @@ namespace SETLINE
                 Pnl_RL3.Visible = false;
                 Pnl_RL4.Visible = false;
                 ScrollBar.Visible = false;
-                Height = 305;
+                Height = Constantes.Basse_hauteur;
             }
 
             if (Pnl_simulation.Visible)
@@ -298,11 +298,11 @@ namespace SETLINE
                 {
                     Height -= 40;
                     Application.DoEvents();
-                } while (Height > 330 + 15);
+                } while (Height > Constantes.Hauteur_reduite);
                 Pnl_entree_P.Visible = false;
                 Pnl_simulation.Visible = false;
                 ScrollBar.Visible = false;
-                Height = 305;
+                Height = Constantes.Basse_hauteur;
             }
             if (Pnl_applications.Visible)
             {
@@ -310,10 +310,10 @@ namespace SETLINE
                 {
                     Height -= 40;
                     Application.DoEvents();
-                } while (Height > 330 + 15);
+                } while (Height > Constantes.Hauteur_reduite);
                 Pnl_applications.Visible = false;
                 ScrollBar.Visible = false;
-                Height = 305;
+                Height = Constantes.Basse_hauteur;
             }
 
             if (Pnl_infos.Visible)
@@ -322,13 +322,13 @@ namespace SETLINE
                 {
                     Height -= 40;
                     Application.DoEvents();
-                } while (Height > 330 + 15);
+                } while (Height > Constantes.Hauteur_reduite);
                 Pnl_infos.Visible = false;
                 Pnl_parametres.Visible = false;
                 Pnl_SN.Visible = false;
                 Pnl_mapping.Visible = false;
                 ScrollBar.Visible = false;
-                Height = 305;
+                Height = Constantes.Basse_hauteur;
             }
             else
             {
@@ -402,7 +402,7 @@ namespace SETLINE
                 {
                     Height -= 40;
                     Application.DoEvents();
-                } while (Height > 330 + 15);
+                } while (Height > Constantes.Hauteur_reduite);
                 Pnl_entree_P.Visible = false;
                 Pnl_entree_I.Visible = false;
                 Pnl_entree_V.Visible = false;
@@ -413,7 +413,7 @@ namespace SETLINE
                 Pnl_RL3.Visible = false;
                 Pnl_RL4.Visible = false;
                 ScrollBar.Visible = false;
-                Height = 305;
+                Height = Constantes.Basse_hauteur;
             }
 
             if (Pnl_infos.Visible)
@@ -422,13 +422,13 @@ namespace SETLINE
                 {
                     Height -= 40;
                     Application.DoEvents();
-                } while (Height > 330 + 15);
+                } while (Height > Constantes.Hauteur_reduite);
                 Pnl_infos.Visible = false;
                 Pnl_parametres.Visible = false;
                 Pnl_SN.Visible = false;
                 Pnl_mapping.Visible = false;
                 ScrollBar.Visible = false;
-                Height = 305;
+                Height = Constantes.Basse_hauteur;
             }
             if (Pnl_applications.Visible)
             {
@@ -436,10 +436,10 @@ namespace SETLINE
                 {
                     Height -= 40;
                     Application.DoEvents();
-                } while (Height > 330 + 15);
+                } while (Height > Constantes.Hauteur_reduite);
                 Pnl_applications.Visible = false;
                 ScrollBar.Visible = false;
-                Height = 305;
+                Height = Constantes.Basse_hauteur;
             }
 
             if (Pnl_simulation.Visible)
@@ -448,10 +448,10 @@ namespace SETLINE
                 {
                     Height -= 40;
                     Application.DoEvents();
-                } while (Height > 330 + 15);
+                } while (Height > Constantes.Hauteur_reduite);
                 Pnl_simulation.Visible = false;
                 ScrollBar.Visible = false;
-                Height = 305;
+                Height = Constantes.Basse_hauteur;
             }
             else
             {
