@@ -755,7 +755,7 @@ namespace SETLINE
         /// </summary>
         private void Lancer_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs ev)
         {
-            Font PehrintFont = new Font("Arial", 9);
+            Font PrintFont = new Font("Arial", 9);
             Font TitrePrintFont = new Font("Arial", 9, FontStyle.Bold);
             Font TitrePrintFont2 = new Font("Arial", 8);
 
@@ -763,7 +763,7 @@ namespace SETLINE
             int y = 14;
             float x_min;
             float y_min;
-            float WitdhB;
+            float WidthB;
             float HeightB;
             Pen pn;
 
@@ -790,7 +790,7 @@ namespace SETLINE
             {
                 y_min = 0;
             }
-            WitdhB = ev.PageSettings.PrintableArea.Width;
+            WidthB = ev.PageSettings.PrintableArea.Width;
             HeightB = ev.PageSettings.PrintableArea.Height - 5;
             y_min = y_min + 5;
 
@@ -798,13 +798,13 @@ namespace SETLINE
 
             ev.Graphics.DrawLine(pn, x_min - 0.5f, y_min, x_min + 10, y_min);
             ev.Graphics.DrawString("DrareNo", TitrePrintFont2, Brushes.Black, x_min + 10, y_min - 5);
-            ev.Graphics.DrawLine(pn, x_min + ev.Graphics.MeasureString("DrareNo", TitrePrintFont2).Width + 10, y_min, WitdhB - ev.Graphics.MeasureString(System.DateTime.Now.ToString(), TitrePrintFont2).Width - 10, y_min);
-            ev.Graphics.DrawString(System.DateTime.Now.ToString(), TitrePrintFont2, Brushes.Black, WitdhB - ev.Graphics.MeasureString(System.DateTime.Now.ToString(), TitrePrintFont2).Width - 10, y_min - 5);
-            ev.Graphics.DrawLine(pn, WitdhB - 10, y_min, WitdhB, y_min);
-            ev.Graphics.DrawLine(pn, WitdhB - 0.5f, y_min, WitdhB - 0.5f, HeightB);
-            ev.Graphics.DrawLine(pn, WitdhB - 10, HeightB, WitdhB, HeightB);
-            ev.Graphics.DrawString("SET LINE", TitrePrintFont2, Brushes.Black, WitdhB - ev.Graphics.MeasureString("SET LINE", TitrePrintFont2).Width - 10, HeightB - 5);
-            ev.Graphics.DrawLine(pn, x_min - 0.5f, HeightB, WitdhB - ev.Graphics.MeasureString("SET LINE", TitrePrintFont2).Width - 10, HeightB);
+            ev.Graphics.DrawLine(pn, x_min + ev.Graphics.MeasureString("DrareNo", TitrePrintFont2).Width + 10, y_min, WidthB - ev.Graphics.MeasureString(System.DateTime.Now.ToString(), TitrePrintFont2).Width - 10, y_min);
+            ev.Graphics.DrawString(System.DateTime.Now.ToString(), TitrePrintFont2, Brushes.Black, WidthB - ev.Graphics.MeasureString(System.DateTime.Now.ToString(), TitrePrintFont2).Width - 10, y_min - 5);
+            ev.Graphics.DrawLine(pn, WidthB - 10, y_min, WidthB, y_min);
+            ev.Graphics.DrawLine(pn, WidthB - 0.5f, y_min, WidthB - 0.5f, HeightB);
+            ev.Graphics.DrawLine(pn, WidthB - 10, HeightB, WidthB, HeightB);
+            ev.Graphics.DrawString("SET LINE", TitrePrintFont2, Brushes.Black, WidthB - ev.Graphics.MeasureString("SET LINE", TitrePrintFont2).Width - 10, HeightB - 5);
+            ev.Graphics.DrawLine(pn, x_min - 0.5f, HeightB, WidthB - ev.Graphics.MeasureString("SET LINE", TitrePrintFont2).Width - 10, HeightB);
             ev.Graphics.DrawLine(pn, x_min, y_min, x_min, HeightB);
             if (Page_count == 0)
             {
@@ -829,11 +829,11 @@ namespace SETLINE
                         {
                             x = 204;
                             y = 14;
-                            ev.Graphics.DrawString(Page_print[Ligne, i, 0], PehrintFont, Brushes.Black, x_min + 10 + (x * i), 20 + (y * Ligne) + y_min);
+                            ev.Graphics.DrawString(Page_print[Ligne, i, 0], PrintFont, Brushes.Black, x_min + 10 + (x * i), 20 + (y * Ligne) + y_min);
                         }
                         else if (Page_print[Ligne, i, 1] == "ligne")
                         {
-                            ev.Graphics.DrawLine(pn, x_min, 20 + (y * Ligne) + y_min, WitdhB, 20 + (y * Ligne) + y_min);
+                            ev.Graphics.DrawLine(pn, x_min, 20 + (y * Ligne) + y_min, WidthB, 20 + (y * Ligne) + y_min);
                         }
                         else
                         {
