@@ -18,7 +18,7 @@ namespace SETLINE
             // would throw.
             if (!this.IsDisposed)
             {
-                string graduations_linear = "";
+                string titre = "";
                 int i, j;
 
                 // Clears the whole 100-line by 4-column print buffer and every column's line
@@ -45,7 +45,7 @@ namespace SETLINE
                 }
                 else
                 {
-                    graduations_linear = Chx_tag_1.Text;
+                    titre = Chx_tag_1.Text;
                 }
                 if (Chx_tag_2.Text == "?" || Chx_tag_2.Text == "" || Chx_tag_2.Text == "     ")
                 {
@@ -53,7 +53,7 @@ namespace SETLINE
                 }
                 else
                 {
-                    graduations_linear += " " + Chx_tag_2.Text;
+                    titre += " " + Chx_tag_2.Text;
                 }
                 if (Chx_tag_3.Text == "?" || Chx_tag_3.Text == "" || Chx_tag_3.Text == "     ")
                 {
@@ -61,7 +61,7 @@ namespace SETLINE
                 }
                 else
                 {
-                    graduations_linear += " " + Chx_tag_3.Text;
+                    titre += " " + Chx_tag_3.Text;
                 }
                 if (Chx_tag_4.Text == "?" || Chx_tag_4.Text == "" || Chx_tag_4.Text == "     ")
                 {
@@ -69,23 +69,23 @@ namespace SETLINE
                 }
                 else
                 {
-                    graduations_linear += " " + Chx_tag_4.Text;
+                    titre += " " + Chx_tag_4.Text;
                 }
                 // The title falls back first to the opened file name and then to the device
                 // designation. For example, tags "A" and "B" give the title "A B".
-                if (graduations_linear == "" && Lbl_nom_fichier_clair.Text != "")
+                if (titre == "" && Lbl_nom_fichier_clair.Text != "")
                 {
-                    graduations_linear = Lbl_nom_fichier_clair.Text;
+                    titre = Lbl_nom_fichier_clair.Text;
                     
                 }
-                if (graduations_linear == "")
+                if (titre == "")
                 {
-                    graduations_linear = Chx_designation.Text;
+                    titre = Chx_designation.Text;
                 }
                 // The title is assigned only when it changes, which avoids needless repaints.
-                if (graduations_linear != this.Text)
+                if (titre != this.Text)
                 {
-                    this.Text = graduations_linear;
+                    this.Text = titre;
                 }
 
                 // The status label's exact text is the online/offline flag, so changing its
