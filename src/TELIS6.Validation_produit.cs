@@ -603,14 +603,14 @@ namespace SETLINE
 		private bool Validation_produit(bool lecture)
 		{
 			bool Valide=false;
-			byte[] TO_SEND= new byte[16];
+			byte[] identite= new byte[16];
 			ASCIIEncoding Ascii = new ASCIIEncoding();
 			byte[] reception;
 			string new_NS, new_DESI, new_VERSION;
 			int B1, B2, B3;
 			DialogResult Rep;
 
-			reception = TO_SEND;
+			reception = identite;
 			Bar_update.Maximum = 2;
 			Bar_update.Value = 0;
 			// The baud rate is auto-detected only while the bus position is unknown ("") or the
@@ -644,11 +644,11 @@ namespace SETLINE
 			if (Position_Bus == "")
 			{
 				Position_Bus = "true";
-				Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(),Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", 5000, 1, TO_SEND, 2, true);     // detection type et version
+				Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(),Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", 5000, 1, identite, 2, true);     // detection type et version
 				if (Attente_reponse(Cle_comm_lecture) == false)
 				{
 					Position_Bus = "false";
-					Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(),Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, "true", "255", "lecture mot", 5000, 1, TO_SEND, 2, true);     // detection type et version
+					Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(),Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, "true", "255", "lecture mot", 5000, 1, identite, 2, true);     // detection type et version
 					if (Attente_reponse(Cle_comm_lecture) == false)
 					{
 						return false;
@@ -656,15 +656,15 @@ namespace SETLINE
 				}
 			}
 
-			Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(),Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", 5000, 1, TO_SEND, 2, true);     // detection type et version
+			Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(),Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", 5000, 1, identite, 2, true);     // detection type et version
 
 			if (Attente_reponse(Cle_comm_lecture) == true)
 			{
 				// The first returned value (column 11) must equal 32 for the product to belong to
 				// this page.
-				TO_SEND[0] = Convert.ToByte(Globale.CommView.Items[Cle_comm_lecture].SubItems[11].Text);
+				identite[0] = Convert.ToByte(Globale.CommView.Items[Cle_comm_lecture].SubItems[11].Text);
             
-				if (TO_SEND[0] != 32)
+				if (identite[0] != 32)
 				{
 					MessageBox.Show("La réference du produit est incompatible avec cette page\nIl est impossible de mettre à jour", "Mise à jour", MessageBoxButtons.OK , MessageBoxIcon.Error);
 					return false;
@@ -678,21 +678,21 @@ namespace SETLINE
 					Bar_update.Value += 1;
                 
 					// Reads 8 words from register 50, which land as 16 bytes in columns 11..26.
-					Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(),Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", 50, 8, TO_SEND, 2, true);     // detection type et version
+					Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(),Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", 50, 8, identite, 2, true);     // detection type et version
 
 					if (Attente_reponse(Cle_comm_lecture) == true)
 					{
 						for (int i=0; i<16; i++)
 						{
-							TO_SEND[i] = Convert.ToByte(Globale.CommView.Items[Cle_comm_lecture].SubItems[11+i].Text);
+							identite[i] = Convert.ToByte(Globale.CommView.Items[Cle_comm_lecture].SubItems[11+i].Text);
 						}
 						// Serial number is two ASCII letters followed by a 16-bit big-endian
 						// number. For example, bytes 6..9 = 'A','B',0x01,0x02 give "AB258".
-						new_NS = Ascii.GetString(TO_SEND, 6, 1) + Ascii.GetString(TO_SEND, 7, 1) + Convert.ToString(TO_SEND[8]*256 + TO_SEND[9]);
+						new_NS = Ascii.GetString(identite, 6, 1) + Ascii.GetString(identite, 7, 1) + Convert.ToString(identite[8]*256 + identite[9]);
 						// Bit 5 of byte 4 selects the "    JK" prefix, which is padded to 6
 						// characters like "TELIS ". This keeps the later fixed offsets in
 						// Aiguillage_reference aligned.
-						if ((TO_SEND[4] & 32) == 0)
+						if ((identite[4] & 32) == 0)
 						{
 							new_DESI = "TELIS ";
 						}
@@ -700,29 +700,29 @@ namespace SETLINE
 						{
 							new_DESI = "    JK";
 						}
-						new_DESI += Convert.ToString(TO_SEND[0]*256 + TO_SEND[1]);
-						new_DESI += Ascii.GetString(TO_SEND, 3, 1);
+						new_DESI += Convert.ToString(identite[0]*256 + identite[1]);
+						new_DESI += Ascii.GetString(identite, 3, 1);
 						// The low two bits of byte 4 are appended as a digit from 0 to 3.
-						new_DESI += (TO_SEND[4] & 0x03);
+						new_DESI += (identite[4] & 0x03);
 
 						// Bytes 10..12 carry optional suffix letters. A zero byte is skipped.
-						if ((TO_SEND[10] != 0)||(TO_SEND[11] != 0)||(TO_SEND[12] != 0))
+						if ((identite[10] != 0)||(identite[11] != 0)||(identite[12] != 0))
 						{
 							new_DESI += "-";
-							if (TO_SEND[10] != 0)
-								new_DESI += Ascii.GetString(TO_SEND, 10, 1);
-							if (TO_SEND[11] != 0)
-								new_DESI += Ascii.GetString(TO_SEND, 11, 1);
-							if (TO_SEND[12] != 0)
-								new_DESI += Ascii.GetString(TO_SEND, 12, 1);
+							if (identite[10] != 0)
+								new_DESI += Ascii.GetString(identite, 10, 1);
+							if (identite[11] != 0)
+								new_DESI += Ascii.GetString(identite, 11, 1);
+							if (identite[12] != 0)
+								new_DESI += Ascii.GetString(identite, 12, 1);
 							MessageBox.Show("Ce produit est une version speciale non définie sur ce logiciel.\r\nIl sera traité comme un produit standard", "Version speciale", MessageBoxButtons.OK , MessageBoxIcon.Information);
 						}
 
 						// Byte 5 is split into decimal digits to build the version string. For
 						// example, 123 gives B1=1, B2=2, B3=3, which is "1.23".
-						B1 = (int)(TO_SEND[5]/100);
-						B2 = (int)(TO_SEND[5]/10 - B1*10);
-						B3 = TO_SEND[5] - B1*100 - B2*10;
+						B1 = (int)(identite[5]/100);
+						B2 = (int)(identite[5]/10 - B1*10);
+						B3 = identite[5] - B1*100 - B2*10;
                 
 						new_VERSION = B1.ToString() + "." + B2.ToString() + B3.ToString();
 
@@ -753,7 +753,7 @@ namespace SETLINE
 						}
 						if (lecture)
 						{
-							Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(),Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", 57, 1, TO_SEND, 2, true);
+							Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), Cle_comm_lecture.ToString(),Chx_connexion.Text, Chx_peripherique.Text, Vitesse_modbus_valide, Position_Bus, Adresse_modbus_valide, "lecture mot", 57, 1, identite, 2, true);
 							if (Attente_reponse(Cle_comm_lecture) == true)
 							{
 								Chx_adresse_modbus.Text = Globale.CommView.Items[Cle_comm_lecture].SubItems[11].Text;
