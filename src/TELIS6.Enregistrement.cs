@@ -82,7 +82,7 @@ namespace SETLINE
         {
             bool found = false;
             Control ctrl = null;
-            byte[] point_decimale = new byte[1];
+            byte[] octets = new byte[1];
             int i;
 
             for (i = 0; i < 12; i++)
@@ -154,14 +154,14 @@ namespace SETLINE
                                             if (linklabel.Tag.ToString() != "" && 
                                                 linklabel.ToString().Substring(0, 30) == "System.Windows.Forms.LinkLabel")
                                             {
-                                                point_decimale = Mise_a_jour_comm(false, (LinkLabel)linklabel, linklabel.Text,
+                                                octets = Mise_a_jour_comm(false, (LinkLabel)linklabel, linklabel.Text,
                                                                                     "", "", "");
                                                 // A null return means a choice-list value, saved as
                                                 // "list;index". If the text is in no list, j ends
                                                 // equal to Length and the raw text is saved instead.
                                                 // On a match, j is set past Length so that the two
                                                 // cases can be told apart.
-                                                if (point_decimale == null)
+                                                if (octets == null)
                                                 {
                                                     int j = 0, k = 0;
                                                     for (j = 0; j < (MAP_config_suppl.Length); j++)
@@ -187,9 +187,9 @@ namespace SETLINE
                                                     // followed by ';'. For example, bytes 1 and 44 are
                                                     // saved as "1;44;".
                                                     string num_str = "";
-                                                    for (int ii = 0; ii < point_decimale.Length; ii++)
+                                                    for (int ii = 0; ii < octets.Length; ii++)
                                                     {
-                                                        num_str += point_decimale[ii] + ";";
+                                                        num_str += octets[ii] + ";";
                                                     }
                                                     w.WriteLine(linklabel.Tag.ToString() + "=" + num_str);
                                                 }
