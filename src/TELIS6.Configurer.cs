@@ -17,7 +17,7 @@ namespace SETLINE
             string[] MAPPINGPARAM = new string[1183];
             string MAPPINGREGISTER="";
             string MAPPINGADD ="";
-            int LectureOK = 0;
+            int Compteur = 0;
 
             this.Fichier_en_cours = Globale.Fichier_configuration;
 
@@ -172,7 +172,7 @@ namespace SETLINE
 
                             // Counts every line read, including ones that failed to parse, so it
                             // can exceed the number of filled MAPPINGLIEU slots.
-                            LectureOK++;
+                            Compteur++;
 
                         }
 
@@ -302,33 +302,33 @@ namespace SETLINE
 
 
 
-                    int indexisc = 0;
+                    int debut_mapping = 0;
                     // Searches backwards from the line count for key 2300, the first mapping entry
-                    // Enregistrer_configuration_2 writes; index 0 is never checked, so indexisc == 0
+                    // Enregistrer_configuration_2 writes; index 0 is never checked, so debut_mapping == 0
                     // means not found.
-                    for (int k = Math.Min(LectureOK, MAPPINGLIEU.Length - 1); k > 0; k--)
+                    for (int k = Math.Min(Compteur, MAPPINGLIEU.Length - 1); k > 0; k--)
                     {                        
                         if (MAPPINGLIEU[k] == "2300")
                         {
-                            indexisc = k;
+                            debut_mapping = k;
                             break;
                         }
                     }
 
-                    LectureOK = 0;
+                    Compteur = 0;
                     // Copies the 198 values from key 2300 on, in sorted order, into Mapping; slots
                     // past the array end or still null become "0", and all become "0" when 2300 is
                     // missing.
-                    for (; LectureOK < 198; LectureOK++)
+                    for (; Compteur < 198; Compteur++)
                     {
                         try
                         {
-                            this.Mapping[LectureOK] = MAPPINGPARAM[indexisc + LectureOK];
+                            this.Mapping[Compteur] = MAPPINGPARAM[debut_mapping + Compteur];
                         }
                         catch
                         { }
-                        if ((this.Mapping[LectureOK] == null) || (indexisc == 0))
-                        { this.Mapping[LectureOK] = "0"; }
+                        if ((this.Mapping[Compteur] == null) || (debut_mapping == 0))
+                        { this.Mapping[Compteur] = "0"; }
                     }
 
 
