@@ -395,7 +395,7 @@ namespace SETLINE
         /// </summary>
         public void Configurer(LinkLabel Source, string Nom, byte Valnum, string[] Liste, float Val_min, float Val_max, int Pos_virg, string Unite)
         {
-            bool Valeur_recu = false;
+            bool trouve = false;
             Control A = null;
 
             #region Blocage accès lien "configurer"
@@ -448,24 +448,24 @@ namespace SETLINE
                 // each Dispose because the collection changes while it is enumerated.
                 do
                 {                    
-                    Valeur_recu = false;
+                    trouve = false;
                     foreach (Control B in this.Pnl_configure.Controls)
                     {
                         if ((B.Tag != null) && (B.Tag.ToString() == "linklabel"))
                         {
                             A = B;
-                            Valeur_recu = true;
+                            trouve = true;
                             break;
                         }
                     }
-                    if (Valeur_recu == true)
+                    if (trouve == true)
                     {
                         A.Visible = false;
                         A.Dispose();
                         GC.Collect();
                         GC.WaitForPendingFinalizers();
                     }
-                } while (Valeur_recu == true);
+                } while (trouve == true);
             }
 
 
