@@ -8,13 +8,11 @@ namespace SETLINE
     {
         private void Chx_activer_RAZ_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            byte[] buffer;
+            byte[] buffer = new byte[1];
             bool flag;
-            byte[] buffer1 = new byte[1];
             // The device expects a one-based code, so the zero-based position of the chosen reset
             // type in Type_RAZ is raised by one. The first entry sends 1 and the third sends 3.
-            buffer1[0] = (byte) (Fcts.Recup_index(Chx_type_RAZ.Text, this.Type_RAZ) + 1);
-            buffer = buffer1;
+            buffer[0] = (byte) (Fcts.Recup_index(Chx_type_RAZ.Text, this.Type_RAZ) + 1);
             flag = false;
             Cursor = Cursors.WaitCursor;
             // The previous key goes in as the second argument and the returned key replaces it.
@@ -50,12 +48,10 @@ namespace SETLINE
 
         private void Chx_activer_top_synchro_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            byte[] buffer;
+            byte[] buffer = new byte[1];
             bool flag;
-            byte[] buffer1 = new byte[1];
             // The synchronisation command always writes the single byte 1 to its fixed address.
-            buffer1[0] = 1;
-            buffer = buffer1;
+            buffer[0] = 1;
             flag = false;
             Cursor = Cursors.WaitCursor;
             this.Cle_comm_acquit = Globale.Ajouter_communication(Tag.ToString(), this.Cle_comm_acquit.ToString(), Chx_connexion.Text, Chx_peripherique.Text, this.Vitesse_modbus_valide, this.Position_Bus, this.Adresse_modbus_valide, "ecriture", 0xac0, 1, buffer, 3, true);

@@ -63,16 +63,7 @@ namespace SETLINE
 							break;
 						}
 					}
-					bool flag3;
 					if (!flag)
-					{
-						flag3 = true;
-					}
-					else
-					{
-						flag3 = false;
-					}
-					if (flag3)
 					{
 						this.Chx_peripherique.Text = Globale.Interfaces_Portserie[0];
 					}
@@ -137,16 +128,7 @@ namespace SETLINE
 							break;
 						}
 					}
-					bool flag3;
 					if (!flag)
-					{
-						flag3 = true;
-					}
-					else
-					{
-						flag3 = false;
-					}
-					if (flag3)
 					{
 						this.Chx_peripherique.Text = Globale.Interfaces_USB[0];
 					}

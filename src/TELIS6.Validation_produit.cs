@@ -605,12 +605,10 @@ namespace SETLINE
 			bool Valide=false;
 			byte[] identite= new byte[16];
 			ASCIIEncoding Ascii = new ASCIIEncoding();
-			byte[] reception;
 			string new_NS, new_DESI, new_VERSION;
 			int B1, B2, B3;
 			DialogResult Rep;
 
-			reception = identite;
 			Bar_update.Maximum = 2;
 			Bar_update.Value = 0;
 			// The baud rate is auto-detected only while the bus position is unknown ("") or the
@@ -916,7 +914,6 @@ namespace SETLINE
 		private LinkLabel Recherche_control(string Tag)
 		{
 			char[] Delimit = new char[1];
-			LinkLabel[] Unused_results = null;
 			string[] Result;
 			Delimit[0] = Convert.ToChar(";");
 		
