@@ -243,7 +243,7 @@ namespace SETLINE
             // of the unit label is looked up in Exposant, and the value is multiplied by 1000
             // raised to that index, then rounded to 3 decimals. At index 2, 1.5 becomes 1500000.
             // The unit label must not be empty, or Substring throws.
-            Chx_mes_1.Text = Convert.ToString(Math.Round((double) (Fcts.Decompose_en_float(Chx_mes_1.Text) * ((float) Math.Pow(1000.0, (double) Fcts.Recup_index(Lbl_unit_1.Text.Substring(0, 1), Exposant)))), 3));
+            Chx_mes_1.Text = Convert.ToString(Math.Round((Fcts.Decompose_en_float(Chx_mes_1.Text) * ((float) Math.Pow(1000.0, Fcts.Recup_index(Lbl_unit_1.Text.Substring(0, 1), Exposant)))), 3));
             if (Lbl_mes_1.Text == Affectation_mesures[0])
             {
                 // The first assigned quantity is edited with limits 0 to 1e8 and 3 decimals. Any
@@ -258,7 +258,7 @@ namespace SETLINE
 
         private void Btn_val_simul2_Click(object sender, EventArgs e)
         {
-            Chx_mes_2.Text = Convert.ToString(Math.Round((double) (Fcts.Decompose_en_float(Chx_mes_2.Text) * ((float) Math.Pow(1000.0, (double) Fcts.Recup_index(Lbl_unit_2.Text.Substring(0, 1), Exposant)))), 3));
+            Chx_mes_2.Text = Convert.ToString(Math.Round((Fcts.Decompose_en_float(Chx_mes_2.Text) * ((float) Math.Pow(1000.0, Fcts.Recup_index(Lbl_unit_2.Text.Substring(0, 1), Exposant)))), 3));
             if (Lbl_mes_2.Text == Affectation_mesures[0])
             {
                 Configurer(Chx_mes_2, Lbl_mes_2.Text, 1, null, 0f, 1e+08f, 3, "V");
@@ -380,7 +380,7 @@ namespace SETLINE
             // Editing is offered only while this measurement's simulation marker is visible.
             if (Lbl_simul_mes1.Visible)
             {
-                Chx_mes_1.Text = Convert.ToString(Math.Round((double) (Fcts.Decompose_en_float(Chx_mes_1.Text) * ((float) Math.Pow(1000.0, (double) Fcts.Recup_index(Lbl_unit_1.Text.Substring(0, 1), Exposant)))), 3));
+                Chx_mes_1.Text = Convert.ToString(Math.Round((Fcts.Decompose_en_float(Chx_mes_1.Text) * ((float) Math.Pow(1000.0, Fcts.Recup_index(Lbl_unit_1.Text.Substring(0, 1), Exposant)))), 3));
                 if (Lbl_mes_1.Text == Affectation_mesures[0])
                 {
                     Configurer(Chx_mes_1, Lbl_mes_1.Text, 1, null, 0f, 1e+08f, 3, "V");

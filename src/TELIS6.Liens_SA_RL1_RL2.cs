@@ -162,7 +162,7 @@ namespace SETLINE
             else if (Chx_calibre_SA1.Text == Calibre_SA[2]) Configurer(Chx_limite_basse_SA1, Lbl_limite_SA1.Text, 1, null, 0, 110, 1, "mA");
             else if ((Chx_calibre_SA1.Text == Calibre_SA[3]) || (Chx_calibre_SA1.Text == Calibre_SA[4]))  Configurer(Chx_limite_basse_SA1, Lbl_limite_SA1.Text, 1, null, 0, 55, 1, "V");
             else if ((Chx_calibre_SA1.Text == Calibre_SA[5]) || (Chx_calibre_SA1.Text == Calibre_SA[6])) Configurer(Chx_limite_basse_SA1, Lbl_limite_SA1.Text, 1, null, 0, 110, 1, "V");
-            else if (Chx_designation.Text.Length < 10 || ((Chx_designation.Text.Substring(6, 4).ToString() != "9150") && (Chx_designation.Text.Substring(6, 4).ToString() != "9300"))) Configurer(Chx_limite_basse_SA1, Lbl_limite_SA1.Text, 1, null, -110, 110, 1, "V");
+            else if (Chx_designation.Text.Length < 10 || ((Chx_designation.Text.Substring(6, 4) != "9150") && (Chx_designation.Text.Substring(6, 4) != "9300"))) Configurer(Chx_limite_basse_SA1, Lbl_limite_SA1.Text, 1, null, -110, 110, 1, "V");
             else Configurer(Chx_limite_basse_SA1, Lbl_limite_SA1.Text, 1, null, 0, 110, 1, "V");
         }
         /// <summary>
@@ -175,7 +175,7 @@ namespace SETLINE
             else if (Chx_calibre_SA1.Text == Calibre_SA[2]) Configurer(Chx_limite_haute_SA1, Lbl_limite_SA1.Text, 1, null, 0, 110, 1, "mA");
             else if ((Chx_calibre_SA1.Text == Calibre_SA[3]) || (Chx_calibre_SA1.Text == Calibre_SA[4])) Configurer(Chx_limite_haute_SA1, Lbl_limite_SA1.Text, 1, null, 0, 55, 1, "V");
             else if ((Chx_calibre_SA1.Text == Calibre_SA[5]) || (Chx_calibre_SA1.Text == Calibre_SA[6])) Configurer(Chx_limite_haute_SA1, Lbl_limite_SA1.Text, 1, null, 0, 110, 1, "V");
-            else if (Chx_designation.Text.Length < 10 || ((Chx_designation.Text.Substring(6, 4).ToString() != "9150") && (Chx_designation.Text.Substring(6, 4).ToString() != "9300"))) Configurer(Chx_limite_haute_SA1, Lbl_limite_SA1.Text, 1, null, -110, 110, 1, "V");
+            else if (Chx_designation.Text.Length < 10 || ((Chx_designation.Text.Substring(6, 4) != "9150") && (Chx_designation.Text.Substring(6, 4) != "9300"))) Configurer(Chx_limite_haute_SA1, Lbl_limite_SA1.Text, 1, null, -110, 110, 1, "V");
             else Configurer(Chx_limite_haute_SA1, Lbl_limite_SA1.Text, 1, null, 0, 110, 1, "V");
         }
         private void Pic_SA2_Click(object sender, EventArgs e)

@@ -51,7 +51,7 @@ namespace SETLINE
                 // Characters 6 to 9 of the designation pick the model. Models 9150 and 9300 get 0
                 // to 100 V instead of -100 to 100. A designation shorter than 10 characters gets
                 // -100 to 100.
-                if (Chx_designation.Text.Length < 10 || (Chx_designation.Text.Substring(6, 4).ToString() != "9150" && Chx_designation.Text.Substring(6, 4).ToString() != "9300"))
+                if (Chx_designation.Text.Length < 10 || (Chx_designation.Text.Substring(6, 4) != "9150" && Chx_designation.Text.Substring(6, 4) != "9300"))
                 {
                     Configurer(Chx_depart_SA1, Lbl_sortie_SA1.Text, 1, null, -100, 100, 1, "V");
                 }
@@ -70,7 +70,7 @@ namespace SETLINE
             }
             else if (Chx_calibre_SA1.Text == Calibre_SA[8])
             {
-                if (Chx_designation.Text.Length < 10 || (Chx_designation.Text.Substring(6, 4).ToString() != "9150" && Chx_designation.Text.Substring(6, 4).ToString() != "9300"))
+                if (Chx_designation.Text.Length < 10 || (Chx_designation.Text.Substring(6, 4) != "9150" && Chx_designation.Text.Substring(6, 4) != "9300"))
                 {
                     Configurer(Chx_arrivee_SA1, Lbl_sortie_SA1.Text, 1, null, -100, 100, 1, "V");
                 }

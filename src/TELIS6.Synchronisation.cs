@@ -594,7 +594,7 @@ namespace SETLINE
 						else
 						{
 							octets = new byte[2];
-							octets = Fcts.Decompose_le_c2((float)(Fcts.Decompose_en_float(valeur1) * Math.Pow(10d, (double)virgule)), true);
+							octets = Fcts.Decompose_le_c2((float)(Fcts.Decompose_en_float(valeur1) * Math.Pow(10d, virgule)), true);
 						}
 					}
 					else if (MAP_modbus_type[index] == 4)
@@ -631,10 +631,10 @@ namespace SETLINE
 						// The four-byte values are IEEE floats sent with the most significant byte
 						// first. facteur scales the value before it is sent, and the four indices
 						// below override it with 1 and put the decimals into decalage instead.
-						float facteur = (float)Math.Pow(10d, (double)virgule);
+						float facteur = (float)Math.Pow(10d, virgule);
 						if (decalage > virgule)
 						{
-							facteur *= (float)Math.Pow(10d, (double)decalage);
+							facteur *= (float)Math.Pow(10d, decalage);
 						}
 						if (index == 274)
 						{
@@ -675,7 +675,7 @@ namespace SETLINE
 						}
 						else
 						{
-							octets = BitConverter.GetBytes((float)Math.Round((double)(Fcts.Decompose_en_float(Fcts.Replace_valeur_num(valeur1, virgule, decalage)) * facteur), 4));
+							octets = BitConverter.GetBytes((float)Math.Round((Fcts.Decompose_en_float(Fcts.Replace_valeur_num(valeur1, virgule, decalage)) * facteur), 4));
 							// BitConverter returns little-endian bytes on Windows, so swapping 0↔3
 							// and 1↔2 puts them in the big-endian order that the reading branch
 							// expects.
