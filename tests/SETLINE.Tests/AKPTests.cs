@@ -130,6 +130,40 @@ namespace SETLINE.Tests
         }
 
         [Fact]
+        public void P2_fichier_sans_designation_ou_de_plus_de_1182_lignes_s_ouvre()
+        {
+            string fichier = Path.Combine(Path.GetTempPath(), "akp_p2.jmc");
+            string court = Path.Combine(Path.GetTempPath(), "akp_p2_court.jmc");
+            File.Delete(fichier);
+            En_ligne((principale, fenetre) =>
+            {
+                using (new Dialogues(fichier))
+                    Bouton(fenetre, "Btn_save");
+                fenetre.Dispose();
+                string[] lignes = File.ReadAllLines(fichier);
+                File.WriteAllLines(court, lignes.Take(5));
+                File.AppendAllLines(fichier, Enumerable.Repeat("9999=0", 1200));
+
+                Valeurs_du_fichier_memoire(Fenetre<AKP>(principale, fichier));
+                Assert.Equal("AK9400U2", Texte(Fenetre<AKP>(principale, court), "Chx_designation"));
+            });
+        }
+
+        [Fact]
+        public void P3_afficheur_choisi_deux_fois_en_resolution_1_degre_ne_change_pas_les_seuils()
+        {
+            En_ligne((principale, fenetre) =>
+            {
+                Choisir(fenetre, "Chx_type_entree", "Température");
+                Choisir(fenetre, "Chx_resolution", "1 °");
+                Choisir(fenetre, "Chx_afficheur", "Permanent");
+                string seuil = Texte(fenetre, "Chx_seuil1_RL1");
+                Choisir(fenetre, "Chx_afficheur", "Permanent");
+                Assert.Equal(seuil, Texte(fenetre, "Chx_seuil1_RL1"));
+            }, true);
+        }
+
+        [Fact]
         public void P3_choix_et_nombre_ecrits_refus_hors_bornes_et_vide()
         {
             En_ligne((principale, fenetre) =>
