@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static SETLINE.Tests.Programme;
@@ -51,6 +52,72 @@ namespace SETLINE.Tests
                 }
                 Assert.Empty(arbre.Nodes);
                 Assert.Equal("0", new IniFile(Globale.CheminFichierIni).GetValue("BUS", "i_Noeuds"));
+            }
+            finally { principale.Dispose(); }
+        }
+
+        [Fact]
+        public void Vitesse_choisie_gardee_sur_le_port_serie()
+        {
+            Form principale = Ouvrir();
+            try
+            {
+                Globale.fichier_ini.RemoveSection("BUS");
+                AccesBus bus = new AccesBus();
+                bus.MdiParent = principale;
+                bus.Show();
+                Cliquer(Champ<Button>(bus, "Btn_menu_ajouter_noeud"));
+                Choisir(bus, "Chx_connexion", "Port série");
+                Choisir(bus, "Chx_vitesse_modbus", "19200");
+                Assert.Equal("19200", Champ<LinkLabel>(bus, "Chx_vitesse_modbus").Text);
+            }
+            finally { principale.Dispose(); }
+        }
+
+        [Fact]
+        public void Noeud_enleve_depuis_une_de_ses_lignes()
+        {
+            Form principale = Ouvrir();
+            try
+            {
+                Globale.fichier_ini.RemoveSection("BUS");
+                Globale.fichier_ini.SetValue("BUS", "i_Noeuds", "2");
+                foreach (string n in new[] { "0", "1" })
+                {
+                    Globale.fichier_ini.SetValue("BUS", "i_Noeud " + n, n == "0" ? "Ligne A" : "Ligne B");
+                    Globale.fichier_ini.SetValue("BUS", "i_Noeud " + n + " connexion", "Ethernet TCPIP");
+                    Globale.fichier_ini.SetValue("BUS", "i_Noeud " + n + " peripherique", "127.0.0.1");
+                    Globale.fichier_ini.SetValue("BUS", "i_Noeud " + n + " vitesse", "Défini par le périphérique");
+                }
+                AccesBus bus = new AccesBus();
+                bus.MdiParent = principale;
+                bus.Show();
+                TreeView arbre = Champ<TreeView>(bus, "Trv_Bus");
+                Button enlever = Champ<Button>(bus, "Btn_supprimer_noeud");
+
+                // Inside the scan of the first node, as in the test above: a line of the second
+                // node is selected and that node removed, then the first one likewise.
+                string reste = null;
+                Timer regard = new Timer { Interval = 200 };
+                regard.Tick += delegate
+                {
+                    if (arbre.Nodes.Count == 2 && arbre.Nodes[0].Nodes.Count > 1)
+                    {
+                        regard.Stop();
+                        arbre.SelectedNode = arbre.Nodes[1].Nodes[0];
+                        Cliquer(enlever);
+                        reste = string.Join(",", arbre.Nodes.Cast<TreeNode>().Select(n => n.Text)) + ";" + Globale.fichier_ini.GetValue("BUS", "i_Noeud 0");
+                        arbre.SelectedNode = arbre.Nodes[0].Nodes[0];
+                        Cliquer(enlever);
+                    }
+                };
+                using (Dialogues dialogues = new Dialogues())
+                {
+                    regard.Start();
+                    Assert.True(Attendre(() => reste != null && arbre.Nodes.Count == 0, 60000));
+                    Assert.Equal("Voulez-vous vraiment enlever le noeud Ligne B?", dialogues.Messages[0]);
+                }
+                Assert.Equal("Ligne A;Ligne A", reste);
             }
             finally { principale.Dispose(); }
         }
