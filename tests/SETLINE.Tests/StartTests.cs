@@ -268,6 +268,21 @@ namespace SETLINE.Tests
         }
 
         [Fact]
+        public void S3_traduction_garde_les_lignes_sans_egal()
+        {
+            string v11 = Fichier_jmc("s3_v11_lignes.jmc", "1.1", "Lg_English", "93", "commentaire=Line 1", "High band{@#", "1=High band");
+            Form principale = Ouvrir();
+            try
+            {
+                Globale.fichier_ini.SetValue("GENERAL", "i_Langue", "Français");
+                using (new Dialogues(v11))
+                    Cliquer(Champ<Button>(Fenetre_start(principale), "Btn_fichiers"));
+                Assert.Equal(new[] { "1.1", "Lg_Français", "93", "commentaire=Line 1", "High band{@#", "1=Bande haute" }, File.ReadAllLines(v11));
+            }
+            finally { principale.Dispose(); }
+        }
+
+        [Fact]
         public void S3_disposition_mosaique_et_cascade()
         {
             string fichier = Fichier_jmc("s3_mosaique.jmc", "2.0", "Lg_Français", "93");
