@@ -6,7 +6,7 @@ namespace SETLINE
 	using System.Threading;
     public partial class AKP : System.Windows.Forms.Form
     {
-        // Duplicate without values: the copy built is the one with its values in AKP.2.cs.
+        // Duplicate without values: the copy built is the one with its values in AKP.Ouverture.cs.
 #if false
         private LinkLabel Retour_chx;
         private Fonctions_generales Fcts;
@@ -19,7 +19,7 @@ namespace SETLINE
         private float Valeur_maxi;
         private int Position_virgule;
         private int Page_segment;
-        // Duplicate without values: the copy built is the one with its values in AKP.2.cs.
+        // Duplicate without values: the copy built is the one with its values in AKP.Ouverture.cs.
 #if false
         private string[,] Segments;
         private bool First_open;
@@ -29,7 +29,7 @@ namespace SETLINE
         private int Taille_param;
         private byte Nbre_SA;
         private byte Nbre_REL;
-        // Duplicate without values: the copy built is the one with its values in AKP.2.cs.
+        // Duplicate without values: the copy built is the one with its values in AKP.Ouverture.cs.
 #if false
         private bool premiere_comm;
         private string[,] Bornes_Capteur_TC;
@@ -62,13 +62,13 @@ namespace SETLINE
         private bool Mise_a_jour_continue;
 #endif
         private byte Compteur_Online;
-        // Duplicate without values: the copy built is the one with its values in AKP.2.cs.
+        // Duplicate without values: the copy built is the one with its values in AKP.Ouverture.cs.
 #if false
         private bool Mise_a_jour_mesures;
         private string[] Mesures;
 #endif
         private byte Page_mesure;
-        // Duplicate without values: the copy built is the one with its values in AKP.2.cs.
+        // Duplicate without values: the copy built is the one with its values in AKP.Ouverture.cs.
 #if false
         private string Adresse_modbus_valide,
                        Vitesse_modbus_valide;
@@ -79,7 +79,7 @@ namespace SETLINE
         private int Cle_comm_lecture,
                     Cle_comm_ecriture,
                     Cle_comm_acquit;
-        // Duplicate without values: the copy built is the one with its values in AKP.2.cs.
+        // Duplicate without values: the copy built is the one with its values in AKP.Ouverture.cs.
 #if false
         private string[,,] Page_print;
         private byte[] Ligne_print;
@@ -87,7 +87,7 @@ namespace SETLINE
         private bool Requete_print;
         private byte Page_count;
 
-        // Duplicate without values: the copy built is the one with its values in AKP.2.cs.
+        // Duplicate without values: the copy built is the one with its values in AKP.Ouverture.cs.
 #if false
         private string[] Branchement;
 #endif
