@@ -368,8 +368,8 @@ namespace SETLINE
 					string ligne = "";
 					// 1183 is the maximum number of distinct codes that can be stored; further
 					// codes sort past the end and are dropped.
-					string[] ligne_coupe = new string[1183];
-					string[] Puissance_2 = new string[1183];
+					string[] codes = new string[1183];
+					string[] valeurs = new string[1183];
 					string code = "";
 					string texte = "";
 					int Compteur = 0;
@@ -422,23 +422,23 @@ namespace SETLINE
 									// Insertion sort into the first null slot or after the last
 									// smaller code; a repeated code overwrites the earlier value,
 									// so the last occurrence in the file wins.
-									for (int g = 0; g < ligne_coupe.Length; g++) //Met les données dans les tableaux de manière "triée"
+									for (int g = 0; g < codes.Length; g++) //Met les données dans les tableaux de manière "triée"
 									{
-										if (code.CompareTo(ligne_coupe[g]) < 0)
+										if (code.CompareTo(codes[g]) < 0)
 										{
-											for (int h = ligne_coupe.Length - 1; h > g; h--)
+											for (int h = codes.Length - 1; h > g; h--)
 											{
-												ligne_coupe[h] = ligne_coupe[h - 1];
-												Puissance_2[h] = Puissance_2[h - 1];
+												codes[h] = codes[h - 1];
+												valeurs[h] = valeurs[h - 1];
 											}
-											ligne_coupe[g] = code;
-											Puissance_2[g] = texte;
+											codes[g] = code;
+											valeurs[g] = texte;
 											break;
 										}
-										else if (code.CompareTo(ligne_coupe[g]) == 0 || ligne_coupe[g] == null) //Si il a trouvé il sort du programme pour ne pas avoir a parcourir tous les tableaux !
+										else if (code.CompareTo(codes[g]) == 0 || codes[g] == null) //Si il a trouvé il sort du programme pour ne pas avoir a parcourir tous les tableaux !
 										{
-											ligne_coupe[g] = code;
-											Puissance_2[g] = texte;
+											codes[g] = code;
+											valeurs[g] = texte;
 											break;
 										}
 									}
@@ -500,21 +500,21 @@ namespace SETLINE
 						// Done after the file is closed and before the links are filled, whatever
 						// the read outcome.
 						Aiguillage_reference();
-						for (int g = 0; g < ligne_coupe.Length; g++) //Met les données dans les tableaux de manière "triée"
+						for (int g = 0; g < codes.Length; g++) //Met les données dans les tableaux de manière "triée"
 						{
-							if (ligne_coupe[g] != null)
+							if (codes[g] != null)
 							{
-								while (ligne_coupe[g].Substring(0, 1) == "0" && ligne_coupe[g].Length > 1)
+								while (codes[g].Substring(0, 1) == "0" && codes[g].Length > 1)
 								{
-									ligne_coupe[g] = ligne_coupe[g].Substring(1, ligne_coupe[g].Length - 1);
+									codes[g] = codes[g].Substring(1, codes[g].Length - 1);
 								}
 							}
 						}
 						bool flag = false;
-						for (int g = 0; g < ligne_coupe.Length; g++)
+						for (int g = 0; g < codes.Length; g++)
 						{
 							flag = false;
-							if (ligne_coupe[g] != null)
+							if (codes[g] != null)
 							{
 								foreach (System.Windows.Forms.Control ctrls in this.Controls)
 								{
@@ -528,28 +528,28 @@ namespace SETLINE
 											{
 												try
 												{
-													if (lbl.Tag != null && lbl.Tag.ToString() == ligne_coupe[g])
+													if (lbl.Tag != null && lbl.Tag.ToString() == codes[g])
 													{
 														//SETLINE : Explore les données mémoire
-														if (Puissance_2[g].Substring(Puissance_2[g].Length - 1, 1) == ";")
+														if (valeurs[g].Substring(valeurs[g].Length - 1, 1) == ";")
 														{
-															string[] test = Puissance_2[g].Split(';');
-															string[] jack = new string[4] { "", "", "", "" };
+															string[] test = valeurs[g].Split(';');
+															string[] champs = new string[4] { "", "", "", "" };
 															// Only the first four fields are kept; more than
 															// four ';'-separated fields throw and are swallowed,
 															// leaving that link unchanged.
 															for (int u = 0; u < test.Length - 1; u++)
-																jack[u] = test[u];
-															Mise_a_jour_comm(true, (LinkLabel)lbl, jack[0], jack[1], jack[2], jack[3]);
+																champs[u] = test[u];
+															Mise_a_jour_comm(true, (LinkLabel)lbl, champs[0], champs[1], champs[2], champs[3]);
 														}
 														else
 														{
 															//SPics : Explore les données techniques
-															string[] test = Puissance_2[g].Split(';');
+															string[] test = valeurs[g].Split(';');
 															if (test.Length > 1)
 																lbl.Text = MAP_config_suppl[System.Convert.ToInt16(test[0])][System.Convert.ToInt16(test[1])];
 															else
-																lbl.Text = Puissance_2[g];
+																lbl.Text = valeurs[g];
 														}
 														flag = true;
 														break;
@@ -569,23 +569,23 @@ namespace SETLINE
 								}
 							}
 						}
-						int des_num_serie = 0;
+						int debut_segments = 0;
 						int des_nom_config = 0;
                         // Scans from the last inserted position toward the start for code 312,
                         // which marks where the segment pairs begin; index 0 is never checked, so
                         // a 312 stored first counts as absent.
-                        for (int i = Math.Min(Compteur, ligne_coupe.Length - 1); i > 0; i--)
+                        for (int i = Math.Min(Compteur, codes.Length - 1); i > 0; i--)
                         {
-                            if (ligne_coupe[i] == "312")
+                            if (codes[i] == "312")
                             {
-                                des_num_serie = i;
+                                debut_segments = i;
                                 if (des_nom_config != 0)
                                     break;
                             }
-                            if (ligne_coupe[i] == "11964")
+                            if (codes[i] == "11964")
                             {
                                 des_nom_config = i;
-                                if (des_num_serie != 0)
+                                if (debut_segments != 0)
                                     break;
                             }
                         }
@@ -595,11 +595,11 @@ namespace SETLINE
 							// Segment pairs are read as consecutive sorted values starting at the
 							// 312 entry; indexes past the array end throw and the pair falls back
 							// to "0".
-							try { Segments[Compteur, 0] = Puissance_2[des_num_serie + 2 * Compteur]; } catch { }
-							try { Segments[Compteur, 1] = Puissance_2[des_num_serie + 1 + 2 * Compteur]; } catch { }
-							if (Segments[Compteur, 0] == null || des_num_serie == 0)
+							try { Segments[Compteur, 0] = valeurs[debut_segments + 2 * Compteur]; } catch { }
+							try { Segments[Compteur, 1] = valeurs[debut_segments + 1 + 2 * Compteur]; } catch { }
+							if (Segments[Compteur, 0] == null || debut_segments == 0)
 								Segments[Compteur, 0] = "0";
-							if (Segments[Compteur, 1] == null || des_num_serie == 0)
+							if (Segments[Compteur, 1] == null || debut_segments == 0)
 								Segments[Compteur, 1] = "0";
 						}
 						if (Chx_designation.Text == "")
