@@ -473,12 +473,11 @@ namespace SETLINE
         private bool Validation_produit(bool lecture)
         {
             bool result = false;
-            byte[] array = new byte[10];
+            byte[] donnees = new byte[10];
             var encoding = new System.Text.ASCIIEncoding();
             int value = 0;
-            string text = "";
-            string text2 = "";
-            byte[] array2 = array;
+            string num_serie = "";
+            string designation = "";
             this.Bar_update.Maximum = 2;
             this.Bar_update.Value = 0;
             if (this.Position_Bus == "" || this.Position_Bus == "false")
@@ -501,22 +500,22 @@ namespace SETLINE
             if (this.Position_Bus == "")
             {
                 this.Position_Bus = "true";
-                this.Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), this.Cle_comm_lecture.ToString(), this.Chx_connexion.Text, this.Chx_peripherique.Text, this.Vitesse_modbus_valide, this.Position_Bus, this.Adresse_modbus_valide, "lecture mot", 5000, 1, array2, 2, true);
+                this.Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), this.Cle_comm_lecture.ToString(), this.Chx_connexion.Text, this.Chx_peripherique.Text, this.Vitesse_modbus_valide, this.Position_Bus, this.Adresse_modbus_valide, "lecture mot", 5000, 1, donnees, 2, true);
                 if (!this.Attente_reponse(this.Cle_comm_lecture))
                 {
                     this.Position_Bus = "false";
-                    this.Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), this.Cle_comm_lecture.ToString(), this.Chx_connexion.Text, this.Chx_peripherique.Text, this.Vitesse_modbus_valide, "true", "255", "lecture mot", 5000, 1, array2, 2, true);
+                    this.Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), this.Cle_comm_lecture.ToString(), this.Chx_connexion.Text, this.Chx_peripherique.Text, this.Vitesse_modbus_valide, "true", "255", "lecture mot", 5000, 1, donnees, 2, true);
                     if (!this.Attente_reponse(this.Cle_comm_lecture))
                     {
                         return false;
                     }
                 }
             }
-            this.Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), this.Cle_comm_lecture.ToString(), this.Chx_connexion.Text, this.Chx_peripherique.Text, this.Vitesse_modbus_valide, this.Position_Bus, this.Adresse_modbus_valide, "lecture mot", 5000, 1, array2, 2, true);
+            this.Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), this.Cle_comm_lecture.ToString(), this.Chx_connexion.Text, this.Chx_peripherique.Text, this.Vitesse_modbus_valide, this.Position_Bus, this.Adresse_modbus_valide, "lecture mot", 5000, 1, donnees, 2, true);
             if (this.Attente_reponse(this.Cle_comm_lecture))
             {
-                array2[0] = Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[11].Text);
-                if ((int)array2[0] != 90)
+                donnees[0] = Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[11].Text);
+                if (donnees[0] != 90)
                 {
                     System.Windows.Forms.MessageBox.Show("La réference du produit est incompatible avec cette page\nIl est impossible de mettre à jour", "Mise à jour", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                     return false;
@@ -524,47 +523,47 @@ namespace SETLINE
                 Globale.CommView.Items[this.Cle_comm_lecture].SubItems[2].Text = "S";
                 result = true;
                 this.Bar_update.Value++;
-                this.Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), this.Cle_comm_lecture.ToString(), this.Chx_connexion.Text, this.Chx_peripherique.Text, this.Vitesse_modbus_valide, this.Position_Bus, this.Adresse_modbus_valide, "lecture mot", 87, 4, array2, 2, true);
+                this.Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), this.Cle_comm_lecture.ToString(), this.Chx_connexion.Text, this.Chx_peripherique.Text, this.Vitesse_modbus_valide, this.Position_Bus, this.Adresse_modbus_valide, "lecture mot", 87, 4, donnees, 2, true);
                 if (this.Attente_reponse(this.Cle_comm_lecture))
                 {
                     for (int i = 0; i < 8; i++)
                     {
-                        array2[i] = Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[11 + i].Text);
+                        donnees[i] = Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[11 + i].Text);
                     }
-                    text = encoding.GetString(array2, 0, 1) + encoding.GetString(array2, 1, 1) + Convert.ToString((int)array2[2] * 256 + (int)array2[3]);
-                    array2[6] |= 128;
-                    if ((array2[6] & 192) == 128)
+                    num_serie = encoding.GetString(donnees, 0, 1) + encoding.GetString(donnees, 1, 1) + Convert.ToString(donnees[2] * 256 + donnees[3]);
+                    donnees[6] |= 128;
+                    if ((donnees[6] & 192) == 128)
                     {
-                        text2 = "AK";
+                        designation = "AK";
                     }
-                    else if ((array2[6] & 192) == 192)
+                    else if ((donnees[6] & 192) == 192)
                     {
-                        text2 = "AK";
+                        designation = "AK";
                     }
                     else
                     {
                         System.Windows.Forms.MessageBox.Show("La réference du produit est incompatible avec cette page\nIl est impossible de mettre à jour", "Mise à jour", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                         return false;
                     }
-                    text2 += Convert.ToString((int)array2[4] * 256 + (int)array2[5]);
-                    if ((int)(array2[4] * 256 + array2[5]) < 9000)
+                    designation += Convert.ToString(donnees[4] * 256 + donnees[5]);
+                    if (donnees[4] * 256 + donnees[5] < 9000)
                     {
-                        text2 += "P";
+                        designation += "P";
                     }
                     else
                     {
-                        text2 += "U";
+                        designation += "U";
                     }
-                    text2 = text2 + Convert.ToString(array2[6] & 3);
-                    int num = (int)((float)array2[7] / 100f);
-                    int num2 = (int)((float)array2[7] / 10f - (float)(num * 10));
-                    value = ((int)array2[7] - num * 100 - num2 * 10);
-                    string text3 = Convert.ToString(num) + "." + Convert.ToString(num2) + Convert.ToString(value);
+                    designation = designation + Convert.ToString(donnees[6] & 3);
+                    int num = (int)(donnees[7] / 100f);
+                    int num2 = (int)(donnees[7] / 10f - num * 10);
+                    value = donnees[7] - num * 100 - num2 * 10;
+                    string firmware = Convert.ToString(num) + "." + Convert.ToString(num2) + Convert.ToString(value);
                     if (num == 0)
                     {
-                        text3 = "A." + Convert.ToString(num2) + Convert.ToString(value);
+                        firmware = "A." + Convert.ToString(num2) + Convert.ToString(value);
                     }
-                    if (text != this.Chx_num_serie.Text || text2 != this.Chx_designation.Text || text3 != this.Chx_firmware.Text)
+                    if (num_serie != this.Chx_num_serie.Text || designation != this.Chx_designation.Text || firmware != this.Chx_firmware.Text)
                     {
                         if (result)
                         {
@@ -582,19 +581,19 @@ namespace SETLINE
                                 Globale.CommView.Items[this.Cle_comm_lecture].SubItems[2].Text = "S";
                                 return false;
                             }
-                            this.Chx_num_serie.Text = text;
-                            this.Chx_designation.Text = text2;
-                            this.Chx_firmware.Text = text3;
+                            this.Chx_num_serie.Text = num_serie;
+                            this.Chx_designation.Text = designation;
+                            this.Chx_firmware.Text = firmware;
                             this.premiere_comm = false;
                         }
                     }
                     if (lecture)
                     {
-                        this.Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), this.Cle_comm_lecture.ToString(), this.Chx_connexion.Text, this.Chx_peripherique.Text, this.Vitesse_modbus_valide, this.Position_Bus, this.Adresse_modbus_valide, "lecture mot", 82, 1, array2, 2, true);
+                        this.Cle_comm_lecture = Globale.Ajouter_communication(this.Tag.ToString(), this.Cle_comm_lecture.ToString(), this.Chx_connexion.Text, this.Chx_peripherique.Text, this.Vitesse_modbus_valide, this.Position_Bus, this.Adresse_modbus_valide, "lecture mot", 82, 1, donnees, 2, true);
                         if (this.Attente_reponse(this.Cle_comm_lecture))
                         {
                             this.Chx_adresse_modbus.Text = Globale.CommView.Items[this.Cle_comm_lecture].SubItems[11].Text;
-                            this.Chx_vitesse_modbus.Text = this.Vitesse_modbus[(int)Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[12].Text)];
+                            this.Chx_vitesse_modbus.Text = this.Vitesse_modbus[Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[12].Text)];
                         }
                     }
                     this.Aiguillage_reference();
