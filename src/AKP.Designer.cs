@@ -650,49 +650,49 @@ namespace SETLINE
         }
         private byte[] Regroupement_data(int adresse_debut, int longueur)
         {
-            byte[] array = new byte[4];
-            byte[] array2 = new byte[longueur * 2];
-            int num = 0;
+            byte[] octets = new byte[4];
+            byte[] trame = new byte[longueur * 2];
+            int position = 0;
             LinkLabel linkLabel;
-            int num2 = (adresse_debut - 6) * 2;
-            while (num2 < (adresse_debut - 6) * 2 + longueur * 2)
+            int index_map = (adresse_debut - 6) * 2;
+            while (index_map < (adresse_debut - 6) * 2 + longueur * 2)
             {
-                if (num2 < 188)
+                if (index_map < 188)
                 {
-                    linkLabel = this.Recherche_control(num2.ToString());
+                    linkLabel = this.Recherche_control(index_map.ToString());
                     if (linkLabel != null)
                     {
-                        array = this.Mise_a_jour_comm(false, linkLabel, linkLabel.Text, "", "", "");
-                        for (int i = 0; i < (int)this.MAP_modbus_type[(int)Convert.ToInt16(linkLabel.Tag.ToString())]; i++)
+                        octets = this.Mise_a_jour_comm(false, linkLabel, linkLabel.Text, "", "", "");
+                        for (int i = 0; i < this.MAP_modbus_type[Convert.ToInt16(linkLabel.Tag.ToString())]; i++)
                         {
-                            array2[num + i] = array[i];
+                            trame[position + i] = octets[i];
                         }
-                        num += (int)this.MAP_modbus_type[(int)Convert.ToInt16(linkLabel.Tag.ToString())];
-                        num2 += (int)(this.MAP_modbus_type[(int)Convert.ToInt16(linkLabel.Tag.ToString())] - 1);
+                        position += this.MAP_modbus_type[Convert.ToInt16(linkLabel.Tag.ToString())];
+                        index_map += this.MAP_modbus_type[Convert.ToInt16(linkLabel.Tag.ToString())] - 1;
                     }
                     else
                     {
-                        num++;
+                        position++;
                     }
                 }
-                else if (num2 < 980)
+                else if (index_map < 980)
                 {
                     linkLabel = new LinkLabel();
-                    linkLabel.Tag = num2;
-                    if (num2 - 188 == (num2 - 188) / 8 * 8)
+                    linkLabel.Tag = index_map;
+                    if (index_map - 188 == (index_map - 188) / 8 * 8)
                     {
-                        array = this.Mise_a_jour_comm(false, linkLabel, this.Segments[(num2 - 188) / 8, 0], "", "", "");
+                        octets = this.Mise_a_jour_comm(false, linkLabel, this.Segments[(index_map - 188) / 8, 0], "", "", "");
                     }
                     else
                     {
-                        array = this.Mise_a_jour_comm(false, linkLabel, this.Segments[(num2 - 188) / 8, 1], "", "", "");
+                        octets = this.Mise_a_jour_comm(false, linkLabel, this.Segments[(index_map - 188) / 8, 1], "", "", "");
                     }
-                    for (int j = 0; j < (int)this.MAP_modbus_type[(int)Convert.ToInt16(linkLabel.Tag.ToString())]; j++)
+                    for (int j = 0; j < this.MAP_modbus_type[Convert.ToInt16(linkLabel.Tag.ToString())]; j++)
                     {
-                        array2[num + j] = array[j];
+                        trame[position + j] = octets[j];
                     }
-                    num += (int)this.MAP_modbus_type[(int)Convert.ToInt16(linkLabel.Tag.ToString())];
-                    num2 += (int)(this.MAP_modbus_type[(int)Convert.ToInt16(linkLabel.Tag.ToString())] - 1);
+                    position += this.MAP_modbus_type[Convert.ToInt16(linkLabel.Tag.ToString())];
+                    index_map += this.MAP_modbus_type[Convert.ToInt16(linkLabel.Tag.ToString())] - 1;
                 }
                 else
                 {
@@ -700,7 +700,7 @@ namespace SETLINE
                     byte[] array3 = new byte[20];
                     for (int k = 0; k < 20; k++)
                     {
-                        array2[k] = array3[k];
+                        trame[k] = array3[k];
                     }
                     array3 = new byte[80];
                     for (int l = 0; l < this.Chx_commentaire.Text.Length; l++)
@@ -709,12 +709,12 @@ namespace SETLINE
                     }
                     for (int m = 0; m < 80; m++)
                     {
-                        array2[m + 20] = array3[m];
+                        trame[m + 20] = array3[m];
                     }
                 }
-                num2++;
+                index_map++;
             }
-            return array2;
+            return trame;
         }
 
         private void Ecriture_Totale(bool visible)
@@ -751,8 +751,7 @@ namespace SETLINE
         {
             
             bool result;
-            byte[] buffer = new byte[1];
-            byte[] array = buffer;
+            byte[] array = new byte[1];
             if (!this.Pnl_configure.Visible && Lbl_status.Text != "O f f l i n e")
             {
                 if (lecture)
@@ -768,9 +767,9 @@ namespace SETLINE
                                 this.Mise_a_jour_comm(true, this.Recherche_control(Convert.ToString(num + (Convert.ToInt16(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[7].Text) - 6) * 2)), Globale.CommView.Items[this.Cle_comm_lecture].SubItems[11 + num].Text, Globale.CommView.Items[this.Cle_comm_lecture].SubItems[12 + num].Text, Globale.CommView.Items[this.Cle_comm_lecture].SubItems[13 + num].Text, Globale.CommView.Items[this.Cle_comm_lecture].SubItems[14 + num].Text);
                                 if (visible)
                                 {
-                                    Bar_update.Value = (int)(Bar_update.Value + this.MAP_modbus_type[(int)num + (int)((Convert.ToInt16(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[7].Text) - 6) * 2)]);
+                                    Bar_update.Value = Bar_update.Value + this.MAP_modbus_type[num + (Convert.ToInt16(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[7].Text) - 6) * 2];
                                 }
-                                num = checked(num + ((int)this.MAP_modbus_type[(int)num + (int)((Convert.ToInt16(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[7].Text) - 6) * 2)] - 1));
+                                num = checked(num + (this.MAP_modbus_type[num + (Convert.ToInt16(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[7].Text) - 6) * 2] - 1));
                                 num++;
                             }
                         }
@@ -783,15 +782,15 @@ namespace SETLINE
                                 {
                                     if (i == 0)
                                     {
-                                        this.Segments[(int)num + (int)((adresse - 100) / 4), (int)((byte)i)] = Fcts.Forcer_Formatage(Fcts.Recompose_le_float(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[11 + num * 8 + i * 4].Text), Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[12 + num * 8 + i * 4].Text), Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[13 + num * 8 + i * 4].Text), Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[14 + num * 8 + i * 4].Text)), 2);
+                                        this.Segments[num + (adresse - 100) / 4, i] = Fcts.Forcer_Formatage(Fcts.Recompose_le_float(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[11 + num * 8 + i * 4].Text), Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[12 + num * 8 + i * 4].Text), Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[13 + num * 8 + i * 4].Text), Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[14 + num * 8 + i * 4].Text)), 2);
                                     }
                                     else
                                     {
-                                        this.Segments[(int)num + (int)((adresse - 100) / 4), (int)((byte)i)] = Fcts.Replace_valeur_num(Fcts.Recompose_le_float(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[11 + num * 8 + i * 4].Text), Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[12 + num * 8 + i * 4].Text), Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[13 + num * 8 + i * 4].Text), Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[14 + num * 8 + i * 4].Text)), 3 - Fcts.Recup_index(this.Chx_point.Text, this.Point), 0);
+                                        this.Segments[num + (adresse - 100) / 4, i] = Fcts.Replace_valeur_num(Fcts.Recompose_le_float(Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[11 + num * 8 + i * 4].Text), Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[12 + num * 8 + i * 4].Text), Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[13 + num * 8 + i * 4].Text), Convert.ToByte(Globale.CommView.Items[this.Cle_comm_lecture].SubItems[14 + num * 8 + i * 4].Text)), 3 - Fcts.Recup_index(this.Chx_point.Text, this.Point), 0);
                                     }
                                     if (visible)
                                     {
-                                        Bar_update.Value = (int)(Bar_update.Value + 4);
+                                        Bar_update.Value = Bar_update.Value + 4;
                                     }
                                 }
                                 num++;
