@@ -553,10 +553,8 @@ namespace SETLINE
 
 		private void Lecture_Mesure()
 		{
-			byte[] Chaine;
+			byte[] Chaine = new byte[1] { 0 };
 			int i, j, k;
-			byte[] teste = new byte[1] { 0 };
-			Chaine = teste;
 
 			// The first request reads 6 words from address 0, which hold three floats. Their bytes
 			// start at subitem 11, four per float.
