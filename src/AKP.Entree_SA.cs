@@ -430,15 +430,15 @@ namespace SETLINE
 			    {
 				    // The scale bounds use the same decimal rule as the display bounds, so the
 				    // output scale matches what the display shows.
-				    var AffichageFin = 3 - Fcts.Recup_index(Chx_point.Text,this.Point);
-				    Chx_debut_echelle_SA1.Text = Fcts.Replace_valeur_num(Chx_debut_echelle_SA1.Text, (byte)AffichageFin, 0);
-				    Chx_fin_echelle_SA1.Text = Fcts.Replace_valeur_num(Chx_fin_echelle_SA1.Text, (byte)AffichageFin, 0);
+				    var Decimales = 3 - Fcts.Recup_index(Chx_point.Text,this.Point);
+				    Chx_debut_echelle_SA1.Text = Fcts.Replace_valeur_num(Chx_debut_echelle_SA1.Text, (byte)Decimales, 0);
+				    Chx_fin_echelle_SA1.Text = Fcts.Replace_valeur_num(Chx_fin_echelle_SA1.Text, (byte)Decimales, 0);
             }
 			    else
 			    {
-				    var AffichageFin = 1 - Fcts.Recup_index(Chx_resolution.Text,this.Resolution_t);
-				    Chx_debut_echelle_SA1.Text = Fcts.Replace_valeur_num(Chx_debut_echelle_SA1.Text, (byte)AffichageFin, 1);
-				    Chx_fin_echelle_SA1.Text = Fcts.Replace_valeur_num(Chx_fin_echelle_SA1.Text, (byte)AffichageFin, 1);
+				    var Decimales = 1 - Fcts.Recup_index(Chx_resolution.Text,this.Resolution_t);
+				    Chx_debut_echelle_SA1.Text = Fcts.Replace_valeur_num(Chx_debut_echelle_SA1.Text, (byte)Decimales, 1);
+				    Chx_fin_echelle_SA1.Text = Fcts.Replace_valeur_num(Chx_fin_echelle_SA1.Text, (byte)Decimales, 1);
 				}
                     Compil_print(Lbl_echelle_SA1.Text + " : " + Chx_debut_echelle_SA1.Text + " / " + Chx_fin_echelle_SA1.Text,false,"false",0,0);
                     Compil_print(Lbl_securite_SA1.Text + " : " + Chx_securite_SA1.Text, false, "false", 0, 0);
@@ -468,15 +468,15 @@ namespace SETLINE
 
                     if (Chx_type_entree.Text == Type_entree[0] || Chx_type_entree.Text == Type_entree[1])
                     {
-					    var AffichageFin = 3 - Fcts.Recup_index(Chx_point.Text,this.Point);
-					    Chx_debut_echelle_SA2.Text = Fcts.Replace_valeur_num(Chx_debut_echelle_SA2.Text, (byte)AffichageFin, 0);
-					    Chx_fin_echelle_SA2.Text = Fcts.Replace_valeur_num(Chx_fin_echelle_SA2.Text, (byte)AffichageFin,0);
+					    var Decimales = 3 - Fcts.Recup_index(Chx_point.Text,this.Point);
+					    Chx_debut_echelle_SA2.Text = Fcts.Replace_valeur_num(Chx_debut_echelle_SA2.Text, (byte)Decimales, 0);
+					    Chx_fin_echelle_SA2.Text = Fcts.Replace_valeur_num(Chx_fin_echelle_SA2.Text, (byte)Decimales,0);
                 }
 				    else
 				    {
-					    var AffichageFin = 1 - Fcts.Recup_index(Chx_resolution.Text,this.Resolution_t);
-					    Chx_debut_echelle_SA2.Text = Fcts.Replace_valeur_num(Chx_debut_echelle_SA2.Text, (byte)AffichageFin, 1);
-					    Chx_fin_echelle_SA2.Text = Fcts.Replace_valeur_num(Chx_fin_echelle_SA2.Text, (byte)AffichageFin, 1);
+					    var Decimales = 1 - Fcts.Recup_index(Chx_resolution.Text,this.Resolution_t);
+					    Chx_debut_echelle_SA2.Text = Fcts.Replace_valeur_num(Chx_debut_echelle_SA2.Text, (byte)Decimales, 1);
+					    Chx_fin_echelle_SA2.Text = Fcts.Replace_valeur_num(Chx_fin_echelle_SA2.Text, (byte)Decimales, 1);
 				    }
                     Compil_print(Lbl_echelle_SA2.Text + " : " + Chx_debut_echelle_SA2.Text + " / " + Chx_fin_echelle_SA2.Text,false,"false",1,0);
                     Compil_print(Lbl_securite_SA2.Text + " : " + Chx_securite_SA2.Text, false, "false", 1, 0);
