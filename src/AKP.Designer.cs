@@ -193,7 +193,7 @@ namespace SETLINE
                     this.Pnl_RL4.Visible = false;
                     this.ScrollBar.Visible = false;
                     this.Btn_retour.Visible = false;
-                    Height = 305;
+                    Height = Constantes.Basse_hauteur;
                     this.Pnl_taille.Top = Height - Pnl_retour.Height-6;
                     this.Rangement_pages_mesures();
                     this.Page_mesure = 5;
@@ -221,7 +221,7 @@ namespace SETLINE
                     this.ScrollBar.Visible = false;
                     this.Btn_retour.Visible = false;
                     Pnl_start.Visible = true;
-                    Height = 305;
+                    Height = Constantes.Basse_hauteur;
                     this.Pnl_taille.Top = Height - Pnl_retour.Height-6;
                 }
                 if (Pnl_simulation.Visible)
@@ -368,7 +368,7 @@ namespace SETLINE
                     this.Lbl_status.Text = "O n l i n e";
                     try
                     {
-                        this.Lbl_status.Image = this.imageList3.Images[0];
+                        this.Lbl_status.Image = this.imageList3.Images[(int)Constantes.STATUS.ONLINE];
                     }
                     catch
                     {
@@ -393,7 +393,7 @@ namespace SETLINE
                     this.Lbl_status.Text = "O f f l i n e";
                     try
                     {
-                        this.Lbl_status.Image = this.imageList3.Images[1];
+                        this.Lbl_status.Image = this.imageList3.Images[(int)Constantes.STATUS.OFFLINE];
                     }
                     catch
                     {
@@ -411,7 +411,7 @@ namespace SETLINE
                 this.Lbl_status.Text = "O f f l i n e";
                 try
                 {
-                    this.Lbl_status.Image = this.imageList3.Images[1];
+                    this.Lbl_status.Image = this.imageList3.Images[(int)Constantes.STATUS.OFFLINE];
                 }
                 catch
                 {
@@ -735,7 +735,7 @@ namespace SETLINE
                     this.Lbl_status.Text = "O f f l i n e";
                     try
                     {
-                        this.Lbl_status.Image = this.imageList3.Images[1];
+                        this.Lbl_status.Image = this.imageList3.Images[(int)Constantes.STATUS.OFFLINE];
                     }
                     catch
                     {

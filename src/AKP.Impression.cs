@@ -127,7 +127,7 @@ namespace SETLINE
                 // Any missing answer marks the unit offline; the status image is optional and a
                 // missing imageList3 entry is ignored.
                 this.Lbl_status.Text = "O f f l i n e";
-                try { Lbl_status.Image = imageList3.Images[1]; }
+                try { Lbl_status.Image = imageList3.Images[(int)Constantes.STATUS.OFFLINE]; }
                 catch { }
             }
             this.Cursor = Cursors.Default;

@@ -79,7 +79,7 @@ namespace SETLINE
                                     if (Chx_online.Checked)
                                     {
                                         Lbl_status.Text = "O n l i n e";
-                                        try { Lbl_status.Image = imageList3.Images[0]; } catch { }
+                                        try { Lbl_status.Image = imageList3.Images[(int)Constantes.STATUS.ONLINE]; } catch { }
                                     }
                                     this.Cursor = System.Windows.Forms.Cursors.Default;
                                     return;
@@ -119,7 +119,7 @@ namespace SETLINE
                                     if (Chx_online.Checked)
                                     {
                                         Lbl_status.Text = "O n l i n e";
-                                        try { Lbl_status.Image = imageList3.Images[0]; } catch { }
+                                        try { Lbl_status.Image = imageList3.Images[(int)Constantes.STATUS.ONLINE]; } catch { }
                                     }
                                     this.Cursor = System.Windows.Forms.Cursors.Default;
                                     return;
@@ -142,7 +142,7 @@ namespace SETLINE
 
                                 Bar_update.Visible = false;
                                 Lbl_status.Text = "O f f l i n e";
-                                try { Lbl_status.Image = imageList3.Images[1]; } catch { }
+                                try { Lbl_status.Image = imageList3.Images[(int)Constantes.STATUS.OFFLINE]; } catch { }
                                 return;
                             }
                             else Globale.CommView.Items[Cle_comm_ecriture].SubItems[2].Text = "S";
@@ -157,7 +157,7 @@ namespace SETLINE
                 if (Chx_online.Checked)
                 {
                     Lbl_status.Text = "O n l i n e";
-                    try { Lbl_status.Image = imageList3.Images[0]; } catch { }
+                    try { Lbl_status.Image = imageList3.Images[(int)Constantes.STATUS.ONLINE]; } catch { }
                 }
                 this.Cursor=System.Windows.Forms.Cursors.Default;
             }

@@ -198,7 +198,7 @@ namespace SETLINE
 			{
 				// The window never shrinks below 305 pixels, the same minimum height set on load;
 				// a drag below it snaps back to 305 and skips the save and scroll update.
-				if (this.Height + (MouseEvent.Y - evolution_taille) >= 305)
+				if (this.Height + (MouseEvent.Y - evolution_taille) >= Constantes.Basse_hauteur)
 				{
 					// Growing is only allowed while the scrollbar is enabled, meaning content
 					// still overflows; shrinking is always allowed.
@@ -207,7 +207,7 @@ namespace SETLINE
 				}
 				else
 				{
-					this.Height = 305;
+					this.Height = Constantes.Basse_hauteur;
 					return ;
 				}
 				
@@ -273,7 +273,7 @@ namespace SETLINE
 
 			//Calibration de la taille
 			this.Width = 250;
-			this.Height = 305;
+			this.Height = Constantes.Basse_hauteur;
 			// Needs MdiParent set before Load; a form opened without an MDI parent throws here.
 			Taille_config = this.MdiParent.Height - 100;
 			Taille_param = this.MdiParent.Height - 100;

@@ -539,7 +539,7 @@ namespace SETLINE
 				}
 			}
 			Verif_continuite_segment();
-			this.Height = 305;
+			this.Height = Constantes.Basse_hauteur;
 			Mise_a_jour_affichage();
 		}
 
