@@ -12,7 +12,7 @@ namespace SETLINE
             // Rates are tried in this order, so 38400 is tested first and 4800 last.
             uint[] vitesses = new uint[6] {38400, 9600,19200, 1200, 2400, 4800} ;
             byte b;
-            byte[] Balb = new byte[2];
+            byte[] donnees = new byte[2];
 
             for (b = 0; b < 6; b++)
             {
@@ -20,7 +20,7 @@ namespace SETLINE
                 // passed back in on the next try.
                 ligne = Globale.Ajouter_communication(Page, ligne.ToString(), "USB", Periph, vitesses[b].ToString(),
                                 "false", "255", "lecture mot", 5000,
-                                1, Balb, 0, true);
+                                1, donnees, 0, true);
                 // Blocks until this row is marked answered or failed, so rates are never tested in
                 // parallel.
                 if (Attente_reponse(Page, ligne))
