@@ -144,7 +144,7 @@ namespace SETLINE
 					// Any control that gets focus hands it straight back to the form, so clicks
 					// never leave a caret or focus rectangle on labels and links.
 					o.GotFocus += new System.EventHandler(chx_GotFocus);
-					o.MouseUp += new System.Windows.Forms.MouseEventHandler(Aide_MouseHover);
+					o.MouseUp += new System.Windows.Forms.MouseEventHandler(Aide_MouseUp);
 				}
 			}
 		}

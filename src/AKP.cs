@@ -458,7 +458,7 @@ namespace SETLINE
         /// name. The page path is the form's Name, a backslash, then the control's Tag, then
         /// ".html". A control without a Tag therefore yields "Name\.html".
         /// </summary>
-        private void Aide_MouseHover(object sender,
+        private void Aide_MouseUp(object sender,
                 MouseEventArgs e)
         {
             Control Ctrl;

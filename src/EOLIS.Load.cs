@@ -69,7 +69,7 @@ namespace SETLINE
         }
     }
 
-    private void Aide_MouseHover(System.Object sender, System.Windows.Forms.MouseEventArgs MouseEvent)
+    private void Aide_MouseUp(System.Object sender, System.Windows.Forms.MouseEventArgs MouseEvent)
     {
         if (MouseEvent.Button == MouseButtons.Right)
         {
@@ -97,7 +97,7 @@ namespace SETLINE
                 // Each non-panel control hands focus back to the form, and right-click release on
                 // it opens the help page named after its Tag.
                 Ctrl.GotFocus += new System.EventHandler(chx_GotFocus);
-                Ctrl.MouseUp += new MouseEventHandler(Aide_MouseHover);
+                Ctrl.MouseUp += new MouseEventHandler(Aide_MouseUp);
             }
         }
     }

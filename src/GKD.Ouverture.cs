@@ -84,7 +84,7 @@ namespace SETLINE
                 else
                 {
                     control.GotFocus += Chx_GotFocus;
-                    control.MouseUp += Aide_MouseHover;
+                    control.MouseUp += Aide_MouseUp;
                 }
             }
         }

@@ -602,7 +602,7 @@ namespace SETLINE
 		/// giving "&lt;FormName&gt;\&lt;Tag&gt;.html", so each control needing help must carry a
 		/// Tag that matches an existing page name.
 		/// </summary>
-		private void Aide_MouseHover(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void Aide_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			// Affiche la page d'aide en fonction du texte Tag du label sur lequel on a placé le curseur
 			if (e.Button == MouseButtons.Right)

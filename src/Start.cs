@@ -607,7 +607,7 @@ namespace SETLINE
 		/// <summary>
 		/// Description apparait au survol de la souris
 		/// </summary>
-		private void Aide_MouseHover(object sender, MouseEventArgs e)
+		private void Aide_MouseUp(object sender, MouseEventArgs e)
 		{
 			// Wired to MouseUp, so help opens only on a right click. The page is named after the
 			// form and the control's Tag.
@@ -2158,7 +2158,7 @@ namespace SETLINE
 			this.Btn_annuler_detection.TabIndex = 3;
 			this.Btn_annuler_detection.UseVisualStyleBackColor = false;
 			this.Btn_annuler_detection.Click += new System.EventHandler(this.Btn_annuler_detection_Click);
-			this.Btn_annuler_detection.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseHover);
+			this.Btn_annuler_detection.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseUp);
 			// 
 			// Lbl_info_load
 			// 
@@ -2239,7 +2239,7 @@ namespace SETLINE
 			this.Btn_rechercher.Text = "Rechercher le produit";
 			this.Btn_rechercher.UseVisualStyleBackColor = true;
 			this.Btn_rechercher.Click += new System.EventHandler(this.Btn_rechercher_Click);
-			this.Btn_rechercher.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseHover);
+			this.Btn_rechercher.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseUp);
 			// 
 			// Rad_Acces_Direct
 			// 
@@ -2265,7 +2265,7 @@ namespace SETLINE
 			this.Chx_vitesse_modbus.Text = "38400";
 			this.Chx_vitesse_modbus.Visible = false;
 			this.Chx_vitesse_modbus.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_vitesse_modbus_LinkClicked);
-			this.Chx_vitesse_modbus.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseHover);
+			this.Chx_vitesse_modbus.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseUp);
 			// 
 			// Chx_adresse_modbus
 			// 
@@ -2278,7 +2278,7 @@ namespace SETLINE
 			this.Chx_adresse_modbus.Text = "1";
 			this.Chx_adresse_modbus.Visible = false;
 			this.Chx_adresse_modbus.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_adresse_modbus_LinkClicked);
-			this.Chx_adresse_modbus.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseHover);
+			this.Chx_adresse_modbus.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseUp);
 			// 
 			// Lbl_adresse_modbus
 			// 
@@ -2308,7 +2308,7 @@ namespace SETLINE
 			this.Btn_retour.TabIndex = 14;
 			this.Btn_retour.UseVisualStyleBackColor = true;
 			this.Btn_retour.Click += new System.EventHandler(this.Btn_retour_Click);
-			this.Btn_retour.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseHover);
+			this.Btn_retour.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseUp);
 			// 
 			// Chx_peripherique
 			// 
@@ -2321,7 +2321,7 @@ namespace SETLINE
 			this.Chx_peripherique.Tag = "";
 			this.Chx_peripherique.Text = "?";
 			this.Chx_peripherique.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_peripherique_LinkClicked);
-			this.Chx_peripherique.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseHover);
+			this.Chx_peripherique.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseUp);
 			// 
 			// Lbl_peripherique
 			// 
@@ -2343,7 +2343,7 @@ namespace SETLINE
 			this.Chx_connexion.Tag = "";
 			this.Chx_connexion.Text = "?";
 			this.Chx_connexion.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Chx_connexion_LinkClicked);
-			this.Chx_connexion.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseHover);
+			this.Chx_connexion.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseUp);
 			// 
 			// Lbl_connexion
 			// 
@@ -2399,7 +2399,7 @@ namespace SETLINE
 			this.Pic_retour_config.TabIndex = 0;
 			this.Pic_retour_config.TabStop = false;
 			this.Pic_retour_config.Click += new System.EventHandler(this.Pic_retour_config_Click);
-			this.Pic_retour_config.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseHover);
+			this.Pic_retour_config.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseUp);
 			// 
 			// Lbl_info_configure
 			// 
@@ -2429,7 +2429,7 @@ namespace SETLINE
 			this.Btn_ok.Text = "ok";
 			this.Btn_ok.UseVisualStyleBackColor = true;
 			this.Btn_ok.Click += new System.EventHandler(this.Btn_ok_Click);
-			this.Btn_ok.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseHover);
+			this.Btn_ok.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseUp);
 			// 
 			// Titre
 			// 
@@ -2459,7 +2459,7 @@ namespace SETLINE
 			this.Btn_config.Tag = "config en ligne";
 			this.Btn_config.UseVisualStyleBackColor = true;
 			this.Btn_config.Click += new System.EventHandler(this.Btn_config_Click);
-			this.Btn_config.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseHover);
+			this.Btn_config.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseUp);
 			// 
 			// Btn_transfert
 			// 
@@ -2474,7 +2474,7 @@ namespace SETLINE
 			this.Btn_transfert.UseVisualStyleBackColor = true;
 			this.Btn_transfert.Visible = false;
 			this.Btn_transfert.Click += new System.EventHandler(this.Btn_transfert_Click);
-			this.Btn_transfert.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseHover);
+			this.Btn_transfert.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseUp);
 			// 
 			// Btn_fichiers
 			// 
@@ -2487,7 +2487,7 @@ namespace SETLINE
 			this.Btn_fichiers.Tag = "Répertoire des configurations";
 			this.Btn_fichiers.UseVisualStyleBackColor = true;
 			this.Btn_fichiers.Click += new System.EventHandler(this.Btn_fichiers_Click);
-			this.Btn_fichiers.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseHover);
+			this.Btn_fichiers.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseUp);
 			// 
 			// Btn_bus
 			// 
@@ -2500,7 +2500,7 @@ namespace SETLINE
 			this.Btn_bus.UseVisualStyleBackColor = true;
 			this.Btn_bus.Visible = false;
 			this.Btn_bus.Click += new System.EventHandler(this.Btn_bus_Click);
-			this.Btn_bus.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseHover);
+			this.Btn_bus.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseUp);
 			// 
 			// Btn_mesures
 			// 
@@ -2525,7 +2525,7 @@ namespace SETLINE
 			this.Btn_params.TabIndex = 53;
 			this.Btn_params.UseVisualStyleBackColor = true;
 			this.Btn_params.Visible = false;
-			this.Btn_params.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseHover);
+			this.Btn_params.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Aide_MouseUp);
 			// 
 			// listBox1
 			// 

@@ -661,7 +661,7 @@ namespace SETLINE
         /// This handler is attached to MouseUp, so it reacts when any mouse button is released.
         /// Only the right button opens help.
         /// </summary>
-        private void Aide_MouseHover(object sender, MouseEventArgs e)
+        private void Aide_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
             {
@@ -1137,7 +1137,7 @@ namespace SETLINE
                 else
                 {
                     chx.GotFocus += new EventHandler(chx_GotFocus);
-                    chx.MouseUp += new MouseEventHandler(Aide_MouseHover);
+                    chx.MouseUp += new MouseEventHandler(Aide_MouseUp);
                 }
             }
         }

@@ -100,7 +100,7 @@ namespace SETLINE
                     // Only a right-button release opens help; the page path is the form Name, a
                     // backslash, the control Tag and ".html". A control with no Tag gives a path
                     // with an empty file name.
-                    c.MouseUp += new MouseEventHandler(Aide_MouseHover);
+                    c.MouseUp += new MouseEventHandler(Aide_MouseUp);
                 }
             }
         }
@@ -110,7 +110,7 @@ namespace SETLINE
             this.Focus();
         }
 
-        private void Aide_MouseHover(object sender, MouseEventArgs e)
+        private void Aide_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
             {

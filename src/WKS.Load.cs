@@ -104,7 +104,7 @@ namespace SETLINE
 					// Any control that gains focus hands it straight back to the form, so the form
 					// keeps receiving the key events that WKS_KeyUp relies on.
 					chx.GotFocus += new System.EventHandler(chx_GotFocus);
-					chx.MouseUp += new System.Windows.Forms.MouseEventHandler(Aide_MouseHover);
+					chx.MouseUp += new System.Windows.Forms.MouseEventHandler(Aide_MouseUp);
 				}
 			}
 		}

@@ -415,7 +415,7 @@ namespace SETLINE {
         /// Help opens only on a right button press, even though the handler is written for a mouse
         /// event. Any other button returns at once.
         /// </summary>
-        private void Aide_MouseHover(object sender, MouseEventArgs e) {
+        private void Aide_MouseUp(object sender, MouseEventArgs e) {
             if (e.Button != MouseButtons.Right) return;
             // sender is cast straight to Control, so this handler works only for events raised by
             // controls.

@@ -430,8 +430,8 @@ namespace  SETLINE
 		}
 		#endregion
 		
-		#region Aide_MouseHover
-		private void  Aide_MouseHover(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+		#region Aide_MouseUp
+		private void  Aide_MouseUp(System.Object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			Control control =( Control) sender;
 			if (e.Button == System.Windows.Forms.MouseButtons.Right)

@@ -92,7 +92,7 @@ namespace SETLINE {
                 } else {
                     //" _ Got the control. It is not a panel...ok makes the necessary
                     c.GotFocus += new System.EventHandler(chx_GotFocus);
-                    c.MouseUp += new System.Windows.Forms.MouseEventHandler(Aide_MouseHover);
+                    c.MouseUp += new System.Windows.Forms.MouseEventHandler(Aide_MouseUp);
                 }
             }
         }

@@ -478,7 +478,7 @@ namespace SETLINE
         /// Help is opened only on a right-button event. Other buttons do nothing. Despite the
         /// handler's name, it reads MouseEventArgs.Button.
         /// </summary>
-        private void Aide_MouseHover(object sender, MouseEventArgs e)
+        private void Aide_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
             {

@@ -108,7 +108,7 @@ namespace SETLINE
                 else
                 {
                     cont.GotFocus += new EventHandler(chx_GotFocus);
-                    cont.MouseUp += new MouseEventHandler(Aide_MouseHover);
+                    cont.MouseUp += new MouseEventHandler(Aide_MouseUp);
                 }
             }
 

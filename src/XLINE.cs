@@ -451,7 +451,7 @@ namespace SETLINE
         /// button. The page path is the form's Name, a backslash, then the control's Tag and
         /// ".html". Controls share a page when they share a Tag.
         /// </summary>
-        void Aide_MouseHover(object sender, System.Windows.Forms.MouseEventArgs e)
+        void Aide_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             Control Control_affiche = (Control)sender;
             if (e.Button == MouseButtons.Right)
@@ -490,7 +490,7 @@ namespace SETLINE
                     // Any child control that gains focus gives it straight back to the form.
                     // Clicking a field therefore never leaves the keyboard focus inside it.
                     Contenu.GotFocus += new EventHandler(Chx_GotFocus);
-                    Contenu.MouseUp += new MouseEventHandler(this.Aide_MouseHover);
+                    Contenu.MouseUp += new MouseEventHandler(this.Aide_MouseUp);
                 }
             }
         }
