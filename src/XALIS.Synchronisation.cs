@@ -411,10 +411,10 @@ namespace SETLINE
                             }
                             else
                             {
-                                // This branch writes into the Vitesse_modbus table, using the new
-                                // address and speed bytes as indexes.
-                                Vitesse_modbus[Regroupement_data(adresse, longueur)[0]] = Adresse_modbus_valide;
-                                Vitesse_modbus[Regroupement_data(adresse, longueur)[1]] = Vitesse_modbus_valide;
+                                // The new settings were not confirmed, so the address and speed
+                                // links get back the last confirmed values.
+                                Chx_esc_modbus.Text = Adresse_modbus_valide;
+                                Chx_vitesse_modbus.Text = Vitesse_modbus_valide;
                                 if (Chx_online.Checked)
                                 {
                                     Lbl_status.Text = "O n l i n e";
