@@ -90,8 +90,14 @@ namespace SETLINE
             Compil_print("", false, "false", 2, 0);
             byte NbLigne = Ligne_print[2];
 
-            // This line takes the channel 1 text as it stands before the bit field below is
-            // decoded.
+            // Chx_simul_ttv holds a bit field. Bit 0 is channel 1, bit 1 is channel 2, and bit 2
+            // is the mode. For example, "5" selects Flag_OffOn[1], Flag_OffOn[0] and
+            // Mode_pilote[1]. Non-numeric text makes Convert.ToInt16 throw.
+            Chx_simulation_voie1.Text = Flag_OffOn[System.Convert.ToInt16(Chx_simul_ttv.Text) & 0x01];
+            Chx_simulation_voie2.Text = Flag_OffOn[(System.Convert.ToInt16(Chx_simul_ttv.Text) & 0x02) >> 1];
+            Chx_mode_pilote.Text = Mode_pilote[(System.Convert.ToInt16(Chx_simul_ttv.Text) & 0x04) >> 2];
+
+            // This line takes the channel 1 text as decoded from the bit field above.
             Compil_print(Lbl_simulation_voie1.Text + " : " + Chx_simulation_voie1.Text, false, "false", 2, 0);
             if (Lbl_mode_pilote.Visible)
             {
@@ -100,13 +106,6 @@ namespace SETLINE
                 // is placed one row further down.
                 NbLigne++;
             }
-
-            // Chx_simul_ttv holds a bit field. Bit 0 is channel 1, bit 1 is channel 2, and bit 2
-            // is the mode. For example, "5" selects Flag_OffOn[1], Flag_OffOn[0] and
-            // Mode_pilote[1]. Non-numeric text makes Convert.ToInt16 throw.
-            Chx_simulation_voie1.Text = Flag_OffOn[System.Convert.ToInt16(Chx_simul_ttv.Text) & 0x01];
-            Chx_simulation_voie2.Text = Flag_OffOn[(System.Convert.ToInt16(Chx_simul_ttv.Text) & 0x02) >> 1];
-            Chx_mode_pilote.Text = Mode_pilote[(System.Convert.ToInt16(Chx_simul_ttv.Text) & 0x04) >> 2];
 
             Compil_print(Lbl_simulation_voie2.Text + " : " + Chx_simulation_voie2.Text, false, "false", 2, 0);
             Compil_print(Lbl_retour_simul.Text + " : " + Chx_retour_simul.Text, false, "false", 3, NbLigne);

@@ -333,6 +333,21 @@ namespace SETLINE.Tests
         }
 
         [Fact]
+        public void P9_impression_de_la_simulation_choisie()
+        {
+            Avec("", (p, f) =>
+            {
+                // Offline, the refresh after each choice compiles the print page.
+                Func<string> impression = () => string.Join("|", System.Linq.Enumerable.Cast<string>(Champ<string[,,]>(f, "Page_print")));
+                Cliquer(f, "Btn_simulation");
+                Choisir(f, "Chx_simulation_voie1", "On");
+                Assert.Contains(Texte(f, "Lbl_simulation_voie1") + " : On", impression());
+                Choisir(f, "Chx_mode_pilote", "Automatic 4-20");
+                Assert.Contains(Texte(f, "Lbl_mode_pilote") + " : Automatic 4-20", impression());
+            });
+        }
+
+        [Fact]
         public void P10_volets_des_sorties_suivent_la_designation_relue()
         {
             using (new Dialogues())
