@@ -345,7 +345,7 @@ namespace SETLINE
 
 					// Test si V2 est en Simu (Value de A-Min dépend du format mesure...)
 					if (Chx_simul_ttv.Text == "2" || Chx_simul_ttv.Text == "3"
-						|| Chx_simul_ttv.Text == "4" || Chx_simul_ttv.Text == "7")
+						|| Chx_simul_ttv.Text == "6" || Chx_simul_ttv.Text == "7")
 					{
 						if (Chx_designation.Text.Substring(6, 1) == "6")
 							Chx_simul_v2.Text = Fcts.Mise_expo(Fcts.Decompose_en_float(Mesures[19, 0]), 3);
