@@ -378,7 +378,7 @@ namespace SETLINE
 								// Sinon la mesure est affichée avec le bon format...
 								else
 								{
-									Chx_mes_v3_format.Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[6, 0]) * Math.Pow(10, j), 0)), index_resolution_v3, decimales_2bits);
+									Chx_mes_v3_format.Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[6, 0]) * Math.Pow(10, index_resolution_v3), 0)), index_resolution_v3, decimales_2bits);
 								}
 							}
 						}
