@@ -240,7 +240,7 @@ namespace SETLINE
 											else
 											{
 												Chx_mes_v1_unite.Text = "V";
-												Chx_mes_v1_phy.Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[15, 0]), 0)), 2, 0);
+												Chx_mes_v1_phy.Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[15, 0]) * Math.Pow(10, 2), 0)), 2, 0);
 											}
 										}
 										else
@@ -326,7 +326,7 @@ namespace SETLINE
 											else
 											{
 												Chx_mes_v2_unite.Text = "V";
-												Chx_mes_v2_phy.Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[16, 0]), 0)), 2, 0);
+												Chx_mes_v2_phy.Text = Fcts.Replace_valeur_num(Convert.ToString(Math.Round(Fcts.Decompose_en_float(Mesures[16, 0]) * Math.Pow(10, 2), 0)), 2, 0);
 											}
 										}
 										else
