@@ -291,6 +291,26 @@ namespace SETLINE.Tests
         }
 
         [Fact]
+        public void P7_mesures_en_tension_voie_3_et_simulation_voie_2()
+        {
+            Avec(null, (p, f) =>
+            {
+                // Mode TOR (channel 3 shown, 4 decimals against channel 1's 2), channels 1 and 2 in voltage on a volt
+                // range, channel 2 simulated with the mode bit (code 6); v3 12.5, v1 12.3 V, v2 4.5 V, simulation 2000.
+                try
+                {
+                    Ecrire(12, 0x4148, 0); Ecrire(26, 0x0601); Ecrire(27, 0x0201); Ecrire(46, 0x0101);
+                    Ecrire(91, 0x4090, 0, 0x44FA, 0, 0x4144, 0xCCCD);
+                    Ecrire(77, 0x0001);
+                    Assert.True(Attendre(() => Texte(f, "Chx_mode_entree") == "TOR" && Texte(f, "Chx_mes_v2_unite") == "V", 20000));
+                    Assert.Equal(new[] { "12.30", "4.50", "0.2", "12.5000" },
+                        Array.ConvertAll(new[] { "Chx_mes_v1_phy", "Chx_mes_v2_phy", "Chx_mes_v2_format", "Chx_mes_v3_format" }, n => Texte(f, n)));
+                }
+                finally { Ecrire(12, 0, 0); Ecrire(26, 0x0001); Ecrire(27, 0x0100); Ecrire(46, 0); Ecrire(91, 0, 0, 0, 0, 0, 0); Ecrire(77, 0); }
+            });
+        }
+
+        [Fact]
         public void P8_tarage_acquittement_et_simulation()
         {
             Avec(null, (p, f) =>
