@@ -750,10 +750,10 @@ namespace SETLINE
 
 
 
-            // Writes before updating the text, since Mise_a_jour_Online compares the old text with
-            // the new value.
+            // Mise_a_jour_Online sets the text itself, online only once the device took the value;
+            // a link with no Tag is not sent, so its text is set here.
             Mise_a_jour_Online(Retour_chx, Selection.Text);
-            Retour_chx.Text = Selection.Text;
+            if (Retour_chx.Tag.ToString() == "") { Retour_chx.Text = Selection.Text; }
 
             this.Stop_Configurer();
             Mise_a_jour_affichage();

@@ -165,6 +165,24 @@ namespace SETLINE.Tests
         }
 
         [Fact]
+        public void P4_un_choix_sans_reponse_garde_l_ancien_texte()
+        {
+            try
+            {
+                Avec(En_ligne, (p, f) =>
+                {
+                    Clique(f, "Btn_parametres");
+                    string avant = Texte(f, "Chx_affichage");
+                    Assert.True(Ouvrir_editeur(f, Ctl(f, "Chx_affichage")));          // the open editor holds the measure polls
+                    Adresse(7);                                                      // the device leaves slave 1: the write gets no reply
+                    Clic(Ctl(f, "Pnl_configure").Controls.Cast<Control>().First(c => "linklabel".Equals(c.Tag) && c.Text != avant));
+                    Assert.Equal(avant, Texte(f, "Chx_affichage"));
+                });
+            }
+            finally { Adresse(1); }
+        }
+
+        [Fact]
         public void P4_une_etiquette_courte_garde_sa_place()
         {
             Form principale = Ouvrir();
@@ -402,6 +420,14 @@ namespace SETLINE.Tests
             byte[] octets = Enumerable.Range(11, mots * 2).Select(i => Convert.ToByte(Globale.CommView.Items[ligne].SubItems[i].Text)).ToArray();
             Globale.CommView.Items[ligne].SubItems[2].Text = "S";
             return octets;
+        }
+
+        /// <summary>The device's own slave address, set by a broadcast of function 26, which gets no reply.</summary>
+        static void Adresse(byte adresse)
+        {
+            int ligne = Globale.Ajouter_communication("T6", "0", "Ethernet TCPIP", Hote, "9600", "false", "255", "ecriture adresse vitesse", 0, 6, new byte[] { 0, 0, 0, 0, 1, adresse }, 0, true);
+            new Communications().Attente_reponse("T6", ligne);
+            Globale.CommView.Items[ligne].SubItems[2].Text = "S";
         }
 
         static void Ecrire(int adresse, params byte[] octets)
