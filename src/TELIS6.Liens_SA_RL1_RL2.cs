@@ -57,14 +57,12 @@ namespace SETLINE
             SaveFileDialog.Filter = "(*.jmc)|*.jmc";
             if (SaveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                // Set before the write is attempted, so a write that fails still leaves this path
-                // as the current file.
-                Fichier_en_cours = SaveFileDialog.FileName;
                 try
                 {
                     // Opened with append set to false, so an existing file is overwritten, and
-                    // written as UTF-8. Any exception after this point is swallowed by the outer
-                    // catch, which leaves the writer unclosed and the file possibly partial.
+                    // written as UTF-8. Any exception after this point goes to the outer catch,
+                    // which shows a message but leaves the writer unclosed and the file possibly
+                    // partial.
                     StreamWriter sw = new StreamWriter(SaveFileDialog.FileName, false, Encoding.UTF8);
                     // Header order matters to whatever reads the file: a version line, a "Lg_"
                     // line built from the i_Langue value in the GENERAL section, a constant line,
@@ -113,12 +111,16 @@ namespace SETLINE
                     sw.Flush();
                     sw.Close();
                     sw.Dispose();
+                    Fichier_en_cours = SaveFileDialog.FileName;
                     // Shows the file name after the last backslash. For "C:\cfg\a.jmc",
                     // LastIndexOf gives 6, so the substring starts at 7 with length 12 - 6 - 1 =
                     // 5, which is "a.jmc".
                     Lbl_nom_fichier_clair.Text = Fichier_en_cours.Substring(Fichier_en_cours.LastIndexOf("\\") + 1, Fichier_en_cours.Length - Fichier_en_cours.LastIndexOf("\\") - 1);
                 }
-                catch { }
+                catch
+                {
+                    MessageBox.Show("impossible d'enregistrer ici...");
+                }
 
             }
             Mise_a_jour_affichage();
