@@ -122,7 +122,6 @@ namespace SETLINE
                 {
                     if (SaveFileDialog.ShowDialog() == DialogResult.OK)
                     {
-                        Fichier_en_cours = SaveFileDialog.FileName;
                         try
                         {
                             StreamWriter w = new StreamWriter(SaveFileDialog.FileName, false, System.Text.Encoding.UTF8);
@@ -213,6 +212,7 @@ namespace SETLINE
                             w.Flush();
                             w.Close();
                             w.Dispose();
+                            Fichier_en_cours = SaveFileDialog.FileName;
 
                             // Displays the file name without its folder.
                             Lbl_nom_fichier_clair.Text = Fichier_en_cours.Substring(Fichier_en_cours.LastIndexOf("\\") + 1, Fichier_en_cours.Length -

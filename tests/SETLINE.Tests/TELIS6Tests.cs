@@ -55,6 +55,13 @@ namespace SETLINE.Tests
                 Cliquer(Communication(f, "Btn_offline"));
                 Champ<TextBox>(f, "Chx_commentaire").Text = "ligne un\r\nU=230 V";
                 string[] lus = liens.Select(n => Texte(f, n)).ToArray();
+                string courant = Champ<string>(f, "Fichier_en_cours");
+                using (Dialogues messages = new Dialogues(Path.Combine(Path.GetTempPath(), "telis6_absent", "telis6_p6.jmc")))
+                {
+                    Clique(f, "Btn_save");                                              // a folder that does not exist
+                    Assert.Equal(new[] { "impossible d'enregistrer ici..." }, messages.Messages);
+                }
+                Assert.Equal(courant, Champ<string>(f, "Fichier_en_cours"));           // the failed path is not kept
                 using (new Dialogues(fichier))
                     Clique(f, "Btn_save");
                 Assert.True(File.Exists(fichier));
