@@ -692,12 +692,13 @@ namespace SETLINE
                         Lbl_alarmes.Visible = true;
                         Chx_AL1.Visible = true;
                         // Alarm states are compared as exact strings. Relays 1 to 4 are active
-                        // when Mesures[28] to [31] read "128", "64", "32" and "16" respectively.
+                        // when Mesures[36] and [29] to [31] read "128", "64", "32" and "16"
+                        // respectively.
                         // They are memorised when Mesures[32] to [35] read "1", "2", "4" and "8".
                         // An active alarm takes precedence: it is shown in red and its acknowledge
                         // button is hidden. Only a memorised, inactive alarm offers
                         // acknowledgement.
-                        if (this.Mesures[28] == "128") //Alarmes actives
+                        if (this.Mesures[36] == "128") //Alarmes actives
                         {
                             Chx_AL1.Text = "1";
                             Chx_AL1.BackColor = System.Drawing.Color.Red;

@@ -54,8 +54,9 @@ namespace SETLINE
                     }
                     // Alarm states are taken from the high nibble of the first reply byte. Each
                     // entry is stored as a string: "0" when the bit is clear, or the mask value,
-                    // such as "128", when it is set.
-                    Mesures[28] = Convert.ToString(Convert.ToByte(Globale.CommView.Items[Cle_comm_mesure].SubItems[11].Text) & 0x80);
+                    // such as "128", when it is set. Relay 1's goes to 36, since 28 holds the
+                    // simulated cos.
+                    Mesures[36] = Convert.ToString(Convert.ToByte(Globale.CommView.Items[Cle_comm_mesure].SubItems[11].Text) & 0x80);
                     Mesures[29] = Convert.ToString(Convert.ToByte(Globale.CommView.Items[Cle_comm_mesure].SubItems[11].Text) & 0x40);
                     Mesures[30] = Convert.ToString(Convert.ToByte(Globale.CommView.Items[Cle_comm_mesure].SubItems[11].Text) & 0x20);
                     Mesures[31] = Convert.ToString(Convert.ToByte(Globale.CommView.Items[Cle_comm_mesure].SubItems[11].Text) & 0x10);

@@ -249,6 +249,27 @@ namespace SETLINE.Tests
         }
 
         [Fact]
+        public void P7_un_cos_simule_et_l_alarme_1()
+        {
+            try
+            {
+                Avec(En_ligne, (p, f) =>
+                {
+                    Clique(f, "Btn_simulation");
+                    Choisir(f, Ctl(f, "Chx_simulation_cos"), "On");
+                    Clique(f, "Btn_page_mesure_suiv");
+                    Clique(f, "Btn_page_mesure_suiv");
+                    Assert.Equal("Cos", Texte(f, "Lbl_mes_3"));
+                    Ecrire(193, 0x3F, 0, 0, 0);   // simulated cos 0.5
+                    Ecrire(175, 0x80, 0);         // relay 1 alarm active
+                    Assert.True(Attendre(() => Texte(f, "Chx_AL1") == "1", 10000));   // a poll after both writes
+                    Assert.Equal("0.5", Texte(f, "Chx_mes_3"));
+                });
+            }
+            finally { Ecrire(193, 0, 0, 0, 0); Ecrire(175, 0, 0); Ecrire(60, 0, 1); }
+        }
+
+        [Fact]
         public void P8_simulation_acquittements_et_remise_a_zero()
         {
             Avec(En_ligne, (p, f) =>
