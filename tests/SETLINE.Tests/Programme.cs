@@ -128,6 +128,10 @@ namespace SETLINE.Tests
             Globale.Running = 2;
             MethodInfo gestion = typeof(Globale).GetMethod("Gestion_communication", BindingFlags.NonPublic | BindingFlags.Static);
             Globale.Thread_Gestion_Communication = new Thread(() => gestion.Invoke(null, null));
+            // Started here, as the main window's Load would, so that a test reaching the device
+            // before it opens the main window is served.
+            Globale.Thread_Gestion_Communication.IsBackground = true;
+            Globale.Thread_Gestion_Communication.Start();
         }
     }
 }
