@@ -353,8 +353,8 @@ namespace SETLINE.Tests
         {
             using (Dialogues dialogues = new Dialogues())
             {
+                Form principale = Ouvrir();                    // its worker serves the test's own requests too
                 Mots(5000, 1, new byte[] { 0x5D, 0x00 });      // a GKD code behind the link
-                Form principale = Ouvrir();
                 try
                 {
                     AKP autre = Fenetre<AKP>(principale, "ONLINE;Ethernet TCPIP;" + Hote + ";9600;false;255");
